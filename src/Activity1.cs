@@ -1,0 +1,657 @@
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+using Gcm.Client;
+using Android.Preferences;
+using Android.Net;
+using Android.Locations;
+using Android.Util;
+using System.Linq;
+using System.Text;
+using System.IO;
+using Android.Graphics;
+using Xamarin.Auth;
+using Android.Support.V4.App;
+using Android.Support.V4.Widget;
+using System.Json;
+using Android.Content.Res;
+using Android.Provider;
+using Com.Google.ZXing.Client.Android;
+
+namespace Template.Droid
+{
+  [Activity(Label = "Harbor Grocers", Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen", MainLauncher=false, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+  public partial class Activity1 : Activity, ILocationListener
+  {
+    private DrawerLayout drawerLayout;
+    private ListView drawerList;
+    public int lastTapped { get; set; }
+
+    MainMenuListener drawerToggle;
+    Spinner SpinnerItems;
+    Spinner SpinnerItems1;
+
+    LinearLayout menuLayout;
+    FrameLayout navLayout;
+    FrameLayout bottomLayout;
+
+    // Buttons
+    Button menuBtn;
+
+    // Map button
+    Button mapBtn;
+
+    // Menu buttons and text
+    Button menuHomeBtn, menuFavBtn, menuLocBtn, menuFeedBtn, menuAccountBtn, menuMoreBtn;
+    TextView menuHomeText, menuFavText, menuLocText, menuFeedText, menuAccountText, menuMoreText;
+
+    // Offers galery holder
+    Gallery slideGallery;
+
+    // Last tapped regional menu button
+    View lastView;
+
+    // HTML Custom Page
+    WebView w;
+
+    // Help HTML Custom Page
+    WebView helpWebView;
+
+    WebView punchcardWebView;
+
+    // Inbox HTML Custom Page
+     WebView webView;
+
+    Location _currentLocation;
+    LocationManager _locationManager;
+
+    String _locationProvider;
+    public static double _latitude;
+    public static double _longitude;
+
+    public void reloadScreen()
+    {
+    }
+
+    protected override void OnCreate(Bundle bundle)
+    {
+      base.OnCreate(bundle);
+
+      // The Spanish setting is stored as the string "true" or "false", and any other value,
+      // including a missing one, counts as false.
+      ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
+
+      String hasSpanishPref = prefs.GetString("hasSpanish", "false");
+
+      if (hasSpanishPref == "true")
+      {
+        Activity1.hasSpanish = true;
+      }
+      else
+      {
+        Activity1.hasSpanish = false;
+      }
+
+      // Test for location access
+      InitializeLocationManager();
+
+      try
+      {
+        // A minimum time and distance of zero asks for every fix the provider reports. If the
+        // request throws, the user is told once and the screen carries on without location.
+        _locationManager.RequestLocationUpdates(_locationProvider, 0, 0, this);
+      }
+      catch
+      {
+        AlertDialog.Builder alert = new AlertDialog.Builder(this);
+       
+        alert.SetMessage("Location Not Available. Please confirm locations are enabled. Some functions will be disabled.");
+        alert.SetNegativeButton("Close", (s, ea) =>
+        {
+        });
+        alert.Create();
+        alert.Show();
+        
+      }
+
+      Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
+      // This service call runs synchronously on the UI thread during creation, and the screen
+      // waits for it to return.
+      _subProgram = _ws.GetSubProgramByID(Convert.ToInt16(subProgramID));
+
+      try
+      {
+        // The colour overrides sit in a try because the loaded settings may be absent; on failure
+        // the server colours are kept.
+        if (isR)
+        {
+          _subProgram.appSettings.backgroundColor = "000000";
+          _subProgram.appSettings.menuColor = "2c4f69";
+        }
+      }
+      catch
+      {
+
+      }
+
+      SpinnerItems = FindViewById<Spinner>(Template.Droid.Resource.Id.spinner1);
+      SpinnerItems1 = FindViewById<Spinner>(Template.Droid.Resource.Id.spinner2);
+      txtAddress = FindViewById<TextView>(Template.Droid.Resource.Id.txtViewAddress);
+      txtAddress2 = FindViewById<TextView>(Template.Droid.Resource.Id.txtViewAddress2);
+      
+      // Every FindViewById from here on depends on this layout having been set; lookups for views
+      // in the Main layout must come after this call.
+      SetContentView(Resource.Layout.Main);
+      
+      drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawerLayout);
+      drawerList = FindViewById<ListView>(Resource.Id.left_drawer);
+
+
+      ImageButton menuBtn = FindViewById<ImageButton>(Resource.Id.btn_menu);
+
+      menuBtn.Click += (object sender, EventArgs e) =>
+      {
+        // Show menu
+        drawerLayout.OpenDrawer(drawerList);
+      };
+      
+      var adapter = new MenuAdapter(this);
+
+      drawerList.Adapter = adapter;
+
+      drawerToggle = new MainMenuListener(this, drawerLayout);
+      
+      drawerLayout.SetDrawerShadow(Resource.Drawable.drawer_shadow, 0);
+      drawerLayout.SetDrawerListener(drawerToggle);
+
+      // Stores this activity in a field so it can be reached through that reference later.
+      instance = this;
+      
+      // Load resources
+      LoadResources();
+
+      map_btn_bg = FindViewById<ImageView>(Resource.Id.imageView5);
+      map_btn_bg2 = FindViewById<ImageView>(Resource.Id.imageView8);
+
+      map_btn_bg.Click += delegate
+      {
+        // Version 12 is the lowest SDK level at which the map screen is opened; older devices get
+        // an alert instead.
+        if ((int)Build.VERSION.SdkInt >= 12)
+        {
+          Intent i = new Intent(this, typeof(MapActivity));
+          // Coordinates are sent as culture-formatted strings, with 0 for both until a first
+          // location fix has been received.
+          i.PutExtra("Latitude", _latitude.ToString());
+          i.PutExtra("Longitude", _longitude.ToString());
+          // The "favourites" source with store type "3" selects the favourite-store view on the
+          // map screen.
+          i.PutExtra("From", "favourites");
+          i.PutExtra("storeType", "3");
+          i.PutExtra("Address", "Current Location");
+          this.StartActivity(i);
+        }
+        else
+        {
+          AlertDialog.Builder alert = new AlertDialog.Builder(this);
+          alert.SetMessage("Error. Maps require Android OS 3.1 or Higher.");
+          alert.SetNegativeButton("Close", (s, ea) =>
+          {
+          });
+          alert.Create();
+          alert.Show();
+        }
+      };
+
+      map_btn_bg2.Click += delegate
+      {
+        if ((int)Build.VERSION.SdkInt >= 12)
+        {
+          Intent i = new Intent(this, typeof(MapActivity));
+          i.PutExtra("Latitude", _latitude.ToString());
+          i.PutExtra("Longitude", _longitude.ToString());
+          i.PutExtra("From", "stores");
+          // The store type passed is the last tapped store category, so the map shows the same
+          // category as the list.
+          i.PutExtra("storeType", lastTapped.ToString());
+          i.PutExtra("Address", "Current Location");
+          this.StartActivity(i);
+        }
+        else
+        {
+          AlertDialog.Builder alert = new AlertDialog.Builder(this);
+          alert.SetMessage("Error. Maps require Android OS 3.1 or Higher.");
+          alert.SetNegativeButton("Close", (s, ea) =>
+          {
+          });
+          alert.Create();
+          alert.Show();
+        }
+      };
+
+      this.w = FindViewById<WebView>(Resource.Id.webview);
+      this.helpWebView = FindViewById<WebView>(Resource.Id.webview6);
+
+      w.Settings.JavaScriptEnabled = true;
+      w.Settings.JavaScriptCanOpenWindowsAutomatically = true;
+      
+      try
+      {
+        w.Settings.AllowContentAccess = true;
+        
+      }
+      catch
+      {
+
+      }
+      
+      w.Settings.SetAppCacheEnabled(true);
+      w.Settings.DatabaseEnabled = true;
+      w.Settings.DomStorageEnabled = true;
+      // The geolocation database and app cache share the app's private data directory.
+      w.Settings.SetGeolocationDatabasePath("/data/data/Template.Droid");
+      w.Settings.SetGeolocationEnabled(true);      
+      w.Settings.CacheMode = CacheModes.Normal;
+      w.Settings.SetAppCachePath("/data/data/Template.Droid");
+      // The app cache limit is given in bytes, so 30000 allows about 30 KB.
+      w.Settings.SetAppCacheMaxSize(30000);       
+      w.Settings.LoadWithOverviewMode = true;
+      w.Settings.UseWideViewPort = true;
+      w.VerticalScrollBarEnabled = true;
+      w.HorizontalScrollBarEnabled = true;
+      w.SetWebChromeClient(new AwesomeWebChromeClient(this));
+      w.SetScrollContainer(true);
+
+      ISharedPreferences prefs2 = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
+      string reg = prefs2.GetString("reg", null);     
+      userID = prefs2.GetString("userID", null);
+
+      // Registration is shown when no "reg" flag of "1" is stored and no user id is stored. The
+      // screen keeps loading beneath it.
+      if ((reg != "1") && (userID == null))
+      {
+        Intent i = new Intent(this, typeof(Register));
+        this.StartActivity(i);
+      }
+
+      AddEvents();
+    }
+
+    private WebView web_view { get; set; } 
+
+    public static string userID;
+    Android.App.Activity instance;
+    
+    ImageView map_btn_bg;
+    ImageView map_btn_bg2;
+
+    ListView earnedOffersListView;
+    ListView recipeListView;
+    ListView shoppingListView;
+    ListView inbox_listView;
+    ListView fav_listView;
+    ListView store_listview;
+    ListView offer_listview;
+    ListView punchcard_listview;
+    TextView txtAddress, txtAddress2;
+
+    List<string> feedbackItems = new List<string>();
+    List<OfferItems> offerItems = new List<OfferItems>();
+    List<Template.Droid.R121WebService.Recipe> _recipeList = new List<Template.Droid.R121WebService.Recipe>();
+    List<PunchcardItems> punchcardItems = new List<PunchcardItems>();
+    List<EarnedOffersItems> earnedOffersItems = new List<EarnedOffersItems>();
+    List<Template.Droid.R121WebService.Recipe> myRecipes = new List<Template.Droid.R121WebService.Recipe>();
+    public List<ShoppingList> _shoppingList = new List<ShoppingList>();
+
+    bool favoritestatus;
+    bool storestatus;
+    bool offerstatus;
+    bool punchcardstatus;
+    bool storeflag;
+    bool recipeStatus;
+    bool shoppingStatus;
+    bool switchflag;
+    public static bool showingList { get; set; }
+    public static bool fromFav { get; set; }
+
+    LinearLayout _fvc;
+    bool sd;
+
+    bool adItem;
+    bool changeStores;
+    bool inboxStatus;
+    bool isShown;
+
+    LinearLayout _list;
+    LinearLayout _recipe;
+    LinearLayout _earnedOffers;
+    LinearLayout _account;
+
+    #region Location
+
+    public void OnLocationChanged(Location location)
+    {
+      try
+      {
+        // A null fix leaves the last known coordinates untouched, so the map buttons keep sending
+        // the previous position, or 0,0 before any fix arrives.
+        _currentLocation = location;
+        if (_currentLocation == null)
+        {
+        }
+        else
+        {
+          _latitude = _currentLocation.Latitude;
+          _longitude = _currentLocation.Longitude;
+
+          ISharedPreferences prefs3 = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
+          ISharedPreferencesEditor editor = prefs3.Edit();
+          // Coordinates are stored as culture-formatted strings under "lat" and "lng", so whatever
+          // reads them back has to parse them with the same culture.
+          editor.PutString("lat", _latitude.ToString());
+          editor.PutString("lng", _longitude.ToString());
+          editor.Commit();
+        }
+
+      }
+      catch
+      {
+      }
+    }
+
+    public void OnProviderDisabled(string provider)
+    {
+    }
+
+    public void OnProviderEnabled(string provider)
+    {
+    }
+
+    public void OnStatusChanged(string provider, Availability status, Bundle extras)
+    {
+      Log.Debug(LogTag, "{0}, {1}", provider, status);
+    }
+
+    void InitializeLocationManager()
+    {
+      _locationManager = (LocationManager)GetSystemService(LocationService);
+      Criteria criteriaForLocationService = new Criteria
+      {
+        Accuracy = Accuracy.Fine
+      };
+      // Only providers that are currently enabled and meet fine accuracy are returned. The first
+      // one is taken; when none qualifies the provider is left empty, and requesting updates from
+      // it throws, which leads to the alert in OnCreate.
+      IList<string> acceptableLocationProviders = _locationManager.GetProviders(criteriaForLocationService, true);
+
+      if (acceptableLocationProviders.Any())
+      {
+        _locationProvider = acceptableLocationProviders.First();
+      }
+      else
+      {
+        _locationProvider = string.Empty;
+      }
+    }
+
+    #endregion
+
+    private void LoadResources()
+    {
+      // Access bottom menu holders
+      this.bottomLayout = FindViewById<FrameLayout>(Resource.Id.bottomLayout);
+      this.menuLayout = FindViewById<LinearLayout>(Resource.Id.menuLayout);
+      this.slideGallery = FindViewById<Gallery>(Resource.Id.gallery1);
+    }
+
+    protected override void OnResume()
+    {
+      base.OnResume();
+
+      ISharedPreferences prefs3 = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
+      
+      // GCM
+      GcmClient.CheckDevice(this);
+      GcmClient.CheckManifest(this);
+
+      // An empty registration id means this device has not registered for push yet. Registering is
+      // asynchronous, so the id read straight after it may still be empty; the id is sent to the
+      // server on a later resume, once it is available.
+      string regid = GcmClient.GetRegistrationId(this);
+
+      Console.WriteLine("reg: " + regid);
+
+      if (string.IsNullOrEmpty(regid))
+      {
+        GcmClient.Register(this, GcmBroadcastReceiver.SENDER_IDS);
+        regid = GcmClient.GetRegistrationId(this);
+      }
+      else
+      {
+        // "regSent" makes the server update run once per install. The flag is committed before the
+        // call is made, so a failed call is not retried.
+        if (prefs3.GetString("regSent", null) == null)
+        {
+          Console.WriteLine("RegId: " + regid);
+
+          if (regid != string.Empty && regid != null)
+          {
+            ISharedPreferencesEditor editor = prefs3.Edit();
+            editor.PutString("regSent", "1");
+            editor.Commit();
+
+            Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
+            // The completion callback is empty, so the result of the device update is neither
+            // checked nor surfaced.
+            _ws.BeginupdateDevIdDroid(userID, regid, (iar2) =>
+            {
+            }, null);
+          }
+        }
+      }
+
+      //Refresh stuff here
+      punchcardstatus = false;
+      showingList = false;
+      changeStores = false;
+
+      sd = false;
+      offerstatus = false;
+      inboxStatus = false;
+      storestatus = false;
+      favoritestatus = false;
+      recipeStatus = false;
+      shoppingStatus = false;
+      isShown = false;
+
+      adItem = false;
+
+      try
+      {
+        if (fromShopping == true)
+        {
+          fromShopping = false;
+          loadShoppingList(currentList);
+        }
+
+        // Redeemed Punchcard
+        if (fromRedeemedPunch == true)
+        {
+          fromRedeemedPunch = false;
+
+          // The list is cleared here and again inside the UI callback, so items added in between
+          // by another refresh are not duplicated.
+          earnedOffersItems.Clear();
+
+          Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
+          _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
+          {
+            var _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList();
+
+            // The service callback runs off the UI thread; list and adapter changes have to be
+            // posted back with RunOnUiThread.
+            RunOnUiThread(() =>
+            {
+              earnedOffersItems.Clear();
+
+              if (_tableData.Count > 0)
+              {
+                for (int i = 0; i < _tableData.Count; i++)
+                {
+                  earnedOffersItems.Add(new EarnedOffersItems
+                  {
+                    cardID = _tableData[i].cardID,
+                    barcode = _tableData[i].barcode,
+                    Name = _tableData[i].description,
+                    Address = _tableData[i].details,
+                    imageUrl = _tableData[i].image,
+                    id = _tableData[i].id,
+                    offerID = _tableData[i].id
+                  });
+                }
+
+                // A new adapter is assigned even when the result is empty, so entries from earlier
+                // data do not linger on screen.
+                earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
+              }
+              else
+              {
+                earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
+              }
+            });
+          }, null);
+        }
+
+        // My recipes list
+        if (fromRec == true)
+        {
+          fromRec = false;
+
+          Template.Droid.R121WebService.BCon _wsIA = new Template.Droid.R121WebService.BCon();
+          _wsIA.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
+          {
+            _recipeList = _wsIA.EndgetUserRecipes(ar).ToList();
+            RunOnUiThread(() =>
+            {
+              // The empty-list label is cleared as soon as results arrive, whether or not any
+              // recipes came back.
+              base.FindViewById<TextView>(Resource.Id.recEmtpyLabel).Text = string.Empty;
+              recipeListView.Adapter = new RecipeListAdapter(this, _recipeList);
+            });
+          }, null);
+        }
+
+        // Favorite Items list
+        if (fromFav == true)
+        {
+          favoriteItems.Clear();
+          // The flag is reset before the request starts, so a second resume does not issue a
+          // duplicate fetch while this one is still pending.
+          fromFav = false;
+
+          Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
+          _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
+            {
+              var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
+              RunOnUiThread(() =>
+                {
+                  favoriteItems.Clear();
+
+                  if (_tableData.Count > 0)
+                  {
+                    // textView1 in the favourites container is the empty-state message. It is
+                    // hidden when stores come back and shown when none do.
+                    _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
+
+                    for (int i = 0; i < _tableData.Count; i++)
+                    {
+                      // Example: address "12 Main St", city "Springfield", state "IL", zip "62701"
+                      // and distance "1.4" give an address of "12 Main St\nSpringfield,IL 62701"
+                      // and "1.4 miles".
+                      favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo});
+                    }
+
+                    fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+                  }
+                  else
+                  {
+                    _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
+                    fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+                  }
+                });
+            }, null);
+        }
+
+        // Refresh offers list if deleted from fav list
+        if (lastTappedLog == 2)
+        {
+          if (fromFav == true)
+          {
+            fromFav = false;
+
+            // Writing an empty "didDelFav" marks the deletion as handled before the favourites are
+            // fetched again.
+            ISharedPreferencesEditor editor = prefs3.Edit();
+            editor.PutString("didDelFav", string.Empty);
+            editor.Commit();
+
+            Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
+            _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
+            {
+              var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
+              RunOnUiThread(() =>
+              {
+                favoriteItems.Clear();
+
+                if (_tableData.Count > 0)
+                {
+                  _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
+
+                  for (int i = 0; i < _tableData.Count; i++)
+                  {
+                    favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo });
+                  }
+
+                  fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+                }
+                else
+                {
+                  _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
+                  fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+                }
+              });
+            }, null);
+          }
+        }
+      }
+      catch
+      {
+      }
+
+      try
+      {
+        // Location updates are removed in OnPause, so they are requested again on every resume;
+        // the empty catch leaves the screen usable when no provider could be chosen or location
+        // access is refused.
+        _locationManager.RequestLocationUpdates(_locationProvider, 0, 0, this);
+      }
+      catch
+      {
+
+      }
+    }
+
+    protected override void OnPause()
+    {
+      base.OnPause();
+      // Pairs with the request in OnResume so the listener stops receiving fixes while the screen
+      // is in the background.
+      _locationManager.RemoveUpdates(this);
+    }
+  }
+}

@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Preferences;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+using System.Json;
+using UrlImageViewHelper;
+
+namespace Template.Droid
+{
+    [Activity(Label = "StoreDealsActivity", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
+    public class StoreDealsActivity : Activity
+    {
+        ListView store_listview;
+        ListView offer_listview;
+        ListView fav_listView;
+        ListView punchcard_listview;
+
+        bool storeflag;
+        bool offerstatus;
+
+        List<OfferItems> offerItems = new List<OfferItems>();
+
+        public string userID = string.Empty;
+        /// <summary>
+        /// Overwritten in OnCreate from preferences, so this value only lasts until OnCreate runs;
+        /// GetString there returns null when the key is absent.
+        /// </summary>
+        public string subProgramID = "71";
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            // Clears the tap guard when the user returns from the details screen, so another offer
+            // can be opened.
+            offerstatus = false;
+        }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
+            userID = pref.GetString("userID", null);
+            subProgramID = pref.GetString("subProgramID", null);
+            string type = Intent.GetStringExtra("type");
+            string id = Intent.GetStringExtra("ID");
+            string isPartner = Intent.GetStringExtra("isPartner");
+            string offerID = Intent.GetStringExtra("offerID");
+            SetContentView(Resource.Layout.StoreDealsLayout);
+            // Hidden only inside the UI callbacks below; if a request never completes, the dialog
+            // stays on screen.
+            var progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
+
+            Button btnCancel = FindViewById<Button>(Resource.Id.btnCancel);
+
+            btnCancel.Click += delegate
+            {
+
+                this.Finish();
+            };
+
+            Button btnStoreOffers = FindViewById<Button>(Resource.Id.btnStoreOffers);
+            Button btnPartnerOffers = FindViewById<Button>(Resource.Id.btnPartnerOffers);
+
+            // Store Offers is drawn as the selected tab to start with, even for the program-wide
+            // list, because both tab buttons show the same request.
+            offerItems.Clear();
+            btnStoreOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.pressedstorebtn));
+            btnPartnerOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.partnerbtn));
+
+            offer_listview = FindViewById<ListView>(Resource.Id.listView2);
+
+            var _ws = new R121WebService.BCon();
+
+            offerstatus = false;
+            // The three branches differ only in the request made; each callback clears the list,
+            // hides the dialog and rebinds the adapter on the UI thread.
+            if (type == "0")
+            {
+                // Store and user are joined with "^" into one argument, for example "12^345" for
+                // store 12 and user 345.
+                _ws.BegingetStoreOffers(id + "^" + userID, (iar) =>
+                {
+                    // The End call runs on the web service callback thread, so the list and views
+                    // are only touched inside RunOnUiThread.
+                    var _tableData = _ws.EndgetStoreOffers(iar).ToList();
+
+                    RunOnUiThread(() =>
+                    {
+                        offerItems.Clear();
+                        progressDialog.Hide();
+                        Console.WriteLine("table data" + _tableData.Count);
+                        // On an empty result the adapter is not replaced; the list keeps whatever
+                        // adapter it had, and offerItems is already cleared.
+                        if (_tableData.Count > 0)
+                        {
+
+                            for (int y = 0; y < _tableData.Count; y++)
+                            {
+                                offerItems.Add(new OfferItems()
+                                {
+                                    Name = _tableData[y].category,
+                                    Address = _tableData[y].description,
+                                    description = _tableData[y].description,
+                                    details = _tableData[y].details,
+                                    barcode = _tableData[y].barcode,
+                                    id = _tableData[y].id,
+                                    plu = _tableData[y].pluCode,
+                                    Miles = " ",
+                                    Icon = Resource.Drawable._custom_noimage,
+                                    Pic = _tableData[y].image
+                                });
+                            }
+                            // The adapter shares the offerItems list itself, so clearing that list
+                            // later also changes what the adapter holds.
+                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
+                        }
+                    });
+                });
+            }
+            else if (type != "1")
+            {
+                // Always empty here, so the third part of the argument is blank, for example
+                // "71^345^".
+                string brandID = string.Empty;
+
+                _ws.BeginnewGetProgramWideOffers(subProgramID + "^" + userID + "^" + brandID, (ar) =>
+                {
+                    var _tableData = _ws.EndnewGetProgramWideOffers(ar).ToList();
+
+                    RunOnUiThread(() =>
+                    {
+                        offerItems.Clear();
+                        progressDialog.Hide();
+                        Console.WriteLine("table data" + _tableData.Count);
+                        if (_tableData.Count > 0)
+                        {
+
+                            for (int y = 0; y < _tableData.Count; y++)
+                            {
+
+                                offerItems.Add(new OfferItems()
+                                {
+                                    Name = _tableData[y].category,
+                                    Address = _tableData[y].description,
+                                    description = _tableData[y].description,
+                                    details = _tableData[y].details,
+                                    barcode = _tableData[y].barcode,
+                                    id = _tableData[y].id,
+                                    Miles = " ",
+                                    Icon = Resource.Drawable._custom_noimage,
+                                    plu = _tableData[y].pluCode,
+                                    Pic = _tableData[y].image
+                                });
+
+                            }
+                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
+                        }
+                    });
+                });
+            }
+            else
+            {
+                // Unlike the other calls, partner offers take the program and store id as two
+                // separate arguments.
+                _ws.BeginGetPartnerOffers(subProgramID, id, (ar) =>
+                {
+                    var _tableData = _ws.EndGetPartnerOffers(ar).ToList();
+
+                    RunOnUiThread(() =>
+                    {
+                        offerItems.Clear();
+                        progressDialog.Hide();
+                        Console.WriteLine("table data" + _tableData.Count);
+                        if (_tableData.Count > 0)
+                        {
+
+                            for (int y = 0; y < _tableData.Count; y++)
+                            {
+                                offerItems.Add(new OfferItems()
+                                {
+                                    Name = _tableData[y].category,
+                                    Address = _tableData[y].description,
+                                    description = _tableData[y].description,
+                                    details = _tableData[y].details,
+                                    barcode = _tableData[y].barcode,
+                                    Miles = " ",
+                                    id = _tableData[y].id,
+                                    Icon = Resource.Drawable._custom_noimage,
+                                    plu = _tableData[y].pluCode,
+                                    Pic = _tableData[y].image
+                                });
+                            }
+                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
+                        }
+                    });
+
+                });
+            }
+
+            // Reloads program-wide offers with only two "^" parts, unlike the three-part call in
+            // OnCreate, and these rows get no id.
+            btnStoreOffers.Click += (a, c) =>
+            {
+                storeflag = false;
+                // Replaces the variable the earlier callbacks read, so a slow earlier request
+                // hides this newer dialog when it finishes instead of its own.
+                progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
+                btnStoreOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.pressedstorebtn));
+                btnPartnerOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.partnerbtn));
+                // Cleared right away and again in the callback, so a tap before the result arrives
+                // finds no row at that position.
+                offerItems.Clear();
+                var _ws1 = new R121WebService.BCon();
+                // A new client per tap; two quick taps start two requests, and whichever ends last
+                // fills the list.
+                _ws1.BeginnewGetProgramWideOffers(subProgramID + "^" + userID, (ar) =>
+                {
+                    var _tableData = _ws1.EndnewGetProgramWideOffers(ar).ToList();
+
+                    RunOnUiThread(() =>
+                    {
+                        offerItems.Clear();
+                        progressDialog.Hide();
+                        Console.WriteLine("table data" + _tableData.Count);
+                        if (_tableData.Count > 0)
+                        {
+
+                            for (int y = 0; y < _tableData.Count; y++)
+                            {
+                                // Address takes details here, while the OnCreate branches use
+                                // description.
+                                offerItems.Add(new OfferItems()
+                                {
+                                    plu = _tableData[y].pluCode,
+                                    barcode = _tableData[y].barcode,
+                                    details = _tableData[y].details,
+                                    description = _tableData[y].description,
+                                    Name = _tableData[y].category,
+                                    Address = _tableData[y].details,
+                                    Miles = " ",
+                                    Icon = Resource.Drawable._custom_noimage,
+                                    Pic = _tableData[y].image
+                                });
+                            }
+                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
+                        }
+                    });
+                });
+            };
+
+            btnPartnerOffers.Click += (a, c) =>
+            {
+                storeflag = true;
+                btnPartnerOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.pressedpartnerbtn));
+                btnStoreOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.storebtn));
+                progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
+                offerItems.Clear();
+                var _ws1 = new R121WebService.BCon();
+                // Loads the bounce-back offers for the program; these rows get no id either, so
+                // the offerID passed on tap is left unset for them.
+                _ws1.BeginnewGetBounceBackOffers(subProgramID, (ar) =>
+                {
+                    var _tableData = _ws1.EndnewGetBounceBackOffers(ar).ToList();
+
+                    RunOnUiThread(() =>
+                    {
+                        offerItems.Clear();
+                        progressDialog.Hide();
+                        Console.WriteLine("table data" + _tableData.Count);
+                        if (_tableData.Count > 0)
+                        {
+
+                            for (int y = 0; y < _tableData.Count; y++)
+                            {
+                                offerItems.Add(new OfferItems()
+                                {
+                                    plu = _tableData[y].pluCode,
+                                    barcode = _tableData[y].barcode,
+                                    details = _tableData[y].details,
+                                    description = _tableData[y].description,
+                                    Name = _tableData[y].category,
+                                    Address = _tableData[y].description,
+                                    Miles = " ",
+                                    Icon = Resource.Drawable._custom_noimage,
+                                    Pic = _tableData[y].image
+                                });
+                            }
+                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
+                        }
+                    });
+                });
+            };
+
+            offerstatus = false;
+            // Set once here and never re-attached, so it serves both the first load and the later
+            // tab reloads.
+            offer_listview.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>((s, evt) =>
+            {
+                // Blocks a second tap from starting another details screen until OnResume clears
+                // the flag.
+                if (!offerstatus)
+                {
+                    offerstatus = true;
+                    // Taken by position, so offerItems must still match the adapter's rows when
+                    // the tap arrives.
+                    OfferItems item = offerItems[evt.Position];
+                    Intent nextScreen = new Intent(this, typeof(FavoritesDetailsActivity));
+                    nextScreen.PutExtra("Status", "Offers");
+                    // Pic.ToString() throws if the service sends no image for this row.
+                    nextScreen.PutExtra("OfferImage", offerItems[evt.Position].Pic.ToString());
+                    nextScreen.PutExtra("Address", offerItems[evt.Position].details);
+                    // isPartner comes from the launching Intent, not from the row, so every offer
+                    // on this screen gets the same value.
+                    nextScreen.PutExtra("isPartner", isPartner);
+                    nextScreen.PutExtra("barcode", offerItems[evt.Position].barcode);
+                    nextScreen.PutExtra("offerID", offerItems[evt.Position].id);
+                    nextScreen.PutExtra("plu", offerItems[evt.Position].plu);
+                    this.StartActivity(nextScreen);
+                }
+            });
+
+            // Switching tabs is only offered for the program-wide list; the store and partner
+            // lists hide both buttons.
+            if (type == "0" || type == "1")
+            {
+                btnPartnerOffers.Visibility = ViewStates.Gone;
+                btnStoreOffers.Visibility = ViewStates.Gone;
+            }
+
+        }
+
+    }
+}
