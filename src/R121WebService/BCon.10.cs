@@ -118,13 +118,13 @@ namespace Template.Droid.R121WebService {
         /// start, so a handler attached while the call is in flight still receives it.
         /// </summary>
         private void OnAddUserCompleted(object arg) {
-            if ((this.AddUserCompleted != null)) {
+            if ((this.AddUserCompletedHandler != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync posts, so
                 // this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The whole Results array goes into the event args, along with the error, the
                 // cancel flag and the caller's userState.
-                this.AddUserCompleted(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserCompletedHandler(this, new AddUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,11 +174,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnUpdateUserBirthdateCompleted(object arg) {
-            if ((this.UpdateUserBirthdateCompleted != null)) {
+            if ((this.UpdateUserBirthdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result to carry, so plain AsyncCompletedEventArgs holds
                 // only Error, Cancelled and UserState.
-                this.UpdateUserBirthdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUserBirthdateCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnRemoveCategoryByUserCompleted(object arg) {
-            if ((this.RemoveCategoryByUserCompleted != null)) {
+            if ((this.RemoveCategoryByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveCategoryByUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveCategoryByUserCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnUpdateCategoryByUserCompleted(object arg) {
-            if ((this.UpdateCategoryByUserCompleted != null)) {
+            if ((this.UpdateCategoryByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCategoryByUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCategoryByUserCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,11 +304,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetUserIDCompleted(object arg) {
-            if ((this.getUserIDCompleted != null)) {
+            if ((this.getUserIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the raw Results, Error, Cancelled and UserState to the event args
                 // unchanged.
-                this.getUserIDCompleted(this, new getUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserIDCompletedHandler(this, new getUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,10 +347,10 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetUsersCompleted(object arg) {
-            if ((this.GetUsersCompleted != null)) {
+            if ((this.GetUsersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args take the raw Results array rather than a cast users[].
-                this.GetUsersCompleted(this, new GetUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUsersCompletedHandler(this, new GetUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OndeleteUserCompleted(object arg) {
-            if ((this.deleteUserCompleted != null)) {
+            if ((this.deleteUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetUsersByFieldCompleted(object arg) {
-            if ((this.GetUsersByFieldCompleted != null)) {
+            if ((this.GetUsersByFieldCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUsersByFieldCompleted(this, new GetUsersByFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUsersByFieldCompletedHandler(this, new GetUsersByFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogFeedbackCompleted(object arg) {
-            if ((this.logFeedbackCompleted != null)) {
+            if ((this.logFeedbackCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logFeedbackCompleted(this, new logFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logFeedbackCompletedHandler(this, new logFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogRateCommentCompleted(object arg) {
-            if ((this.logRateCommentCompleted != null)) {
+            if ((this.logRateCommentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logRateCommentCompleted(this, new logRateCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logRateCommentCompletedHandler(this, new logRateCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,9 +616,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogSecretShopperCompleted(object arg) {
-            if ((this.logSecretShopperCompleted != null)) {
+            if ((this.logSecretShopperCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logSecretShopperCompleted(this, new logSecretShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logSecretShopperCompletedHandler(this, new logSecretShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogSocialActivityCompleted(object arg) {
-            if ((this.logSocialActivityCompleted != null)) {
+            if ((this.logSocialActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logSocialActivityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logSocialActivityCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -723,9 +723,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogActivityCompleted(object arg) {
-            if ((this.logActivityCompleted != null)) {
+            if ((this.logActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logActivityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logActivityCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -771,9 +771,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddPointsSavingsCompleted(object arg) {
-            if ((this.addPointsSavingsCompleted != null)) {
+            if ((this.addPointsSavingsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addPointsSavingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addPointsSavingsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

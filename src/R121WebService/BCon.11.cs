@@ -64,13 +64,13 @@ namespace Template.Droid.R121WebService {
         private void OnsavePointsSavingsCompleted(object arg) {
             // When ni is null the outcome is dropped, including any error. A failed save is then
             // not reported anywhere.
-            if ((this.ni != null)) {
+            if ((this.savePointsSavingsCompletedHandler != null)) {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so this cast holds
                 // for calls started through savePointsSavingsAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are passed on, because the operation returns
                 // no value. Read Error before assuming the save took effect.
-                this.ni(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savePointsSavingsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -199,11 +199,11 @@ namespace Template.Droid.R121WebService {
         
         private void OnsavePreferencesCompleted(object arg) {
             // When nj is null the outcome and any error of the save are dropped.
-            if ((this.nj != null)) {
+            if ((this.savePreferencesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so only the error, the cancel flag and the
                 // user state are passed on.
-                this.nj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savePreferencesCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -246,9 +246,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnaddProgramCompleted(object arg) {
             // When nk is null the outcome and any error are dropped.
-            if ((this.nk != null)) {
+            if ((this.addProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addProgramCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -292,9 +292,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnaddBrandCompleted(object arg) {
             // When nl is null the outcome and any error are dropped.
-            if ((this.nl != null)) {
+            if ((this.addBrandCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addBrandCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -405,11 +405,11 @@ namespace Template.Droid.R121WebService {
         
         private void OnaddStoreCompleted(object arg) {
             // When nm is null the returned string and any error are both dropped.
-            if ((this.nm != null)) {
+            if ((this.addStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed over unchanged, unlike the void operations,
                 // which drop it.
-                this.nm(this, new addStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addStoreCompletedHandler(this, new addStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -504,9 +504,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnaddAdminCompleted(object arg) {
             // When nn is null the outcome and any error are dropped.
-            if ((this.nn != null)) {
+            if ((this.addAdminCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addAdminCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -552,9 +552,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsaveProgramCompleted(object arg) {
             // When no is null the outcome and any error are dropped.
-            if ((this.no != null)) {
+            if ((this.saveProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.no(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveProgramCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -596,9 +596,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsaveBrandCompleted(object arg) {
             // When np is null the outcome and any error are dropped.
-            if ((this.np != null)) {
+            if ((this.saveBrandCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.np(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveBrandCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -697,9 +697,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsaveStoreCompleted(object arg) {
             // When nq is null the outcome and any error are dropped.
-            if ((this.nq != null)) {
+            if ((this.saveStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveStoreCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -746,9 +746,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsaveMoreCompleted(object arg) {
             // When nr is null the outcome and any error are dropped.
-            if ((this.nr != null)) {
+            if ((this.saveMoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveMoreCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -822,9 +822,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsaveAdminCompleted(object arg) {
             // When ns is null the outcome and any error are dropped.
-            if ((this.ns != null)) {
+            if ((this.saveAdminCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ns(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAdminCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -876,11 +876,11 @@ namespace Template.Droid.R121WebService {
         
         private void OngetTriggerParentsCompleted(object arg) {
             // When nt is null the returned offers and any error are dropped.
-            if ((this.nt != null)) {
+            if ((this.getTriggerParentsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed over unchanged for the offers to be read from
                 // it.
-                this.nt(this, new getTriggerParentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTriggerParentsCompletedHandler(this, new getTriggerParentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -73,11 +73,11 @@ namespace Template.Droid.R121WebService {
             // When nothing is attached to nu, the completion is dropped, but the request itself
             // has still run. Error and Cancelled are forwarded unchanged, so a handler must check
             // them before using the result.
-            if ((this.nu != null)) {
+            if ((this.getTriggerPartnerParentsCompletedHandler != null)) {
                 // The base class hands this callback an InvokeCompletedEventArgs, which is what
                 // makes this cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nu(this, new getTriggerPartnerParentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTriggerPartnerParentsCompletedHandler(this, new getTriggerPartnerParentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Template.Droid.R121WebService {
         private void OngetMyOffersCompleted(object arg) {
             // Same rule as the other completions: with nothing attached to nv, the result is
             // discarded.
-            if ((this.nv != null)) {
+            if ((this.getMyOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nv(this, new getMyOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMyOffersCompletedHandler(this, new getMyOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetAllLevelOffersBySubProgramCompleted(object arg) {
-            if ((this.nw != null)) {
+            if ((this.getAllLevelOffersBySubProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nw(this, new getAllLevelOffersBySubProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllLevelOffersBySubProgramCompletedHandler(this, new getAllLevelOffersBySubProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetOffersByPartnerCompleted(object arg) {
-            if ((this.nx != null)) {
+            if ((this.getOffersByPartnerCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nx(this, new getOffersByPartnerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOffersByPartnerCompletedHandler(this, new getOffersByPartnerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetAllOffersByLevelCompleted(object arg) {
-            if ((this.ny != null)) {
+            if ((this.getAllOffersByLevelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ny(this, new getAllOffersByLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllOffersByLevelCompletedHandler(this, new getAllOffersByLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,11 +295,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddSubProgramQuestionsCompleted(object arg) {
-            if ((this.nz != null)) {
+            if ((this.addSubProgramQuestionsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no return value to carry, the handler gets a plain AsyncCompletedEventArgs
                 // holding only the error, the cancel flag and the user state.
-                this.nz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addSubProgramQuestionsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnUpdateUserBasicInfoCompleted(object arg) {
-            if ((this.oa != null)) {
+            if ((this.UpdateUserBasicInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oa(this, new UpdateUserBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUserBasicInfoCompletedHandler(this, new UpdateUserBasicInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,11 +422,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnupdateSubProgramQuestionsCompleted(object arg) {
-            if ((this.ob != null)) {
+            if ((this.updateSubProgramQuestionsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This handler has no result to forward, only the error, the cancel flag and the
                 // user state.
-                this.ob(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSubProgramQuestionsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddMyOffersCompleted(object arg) {
-            if ((this.oc != null)) {
+            if ((this.addMyOffersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addMyOffersCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,9 +508,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnupdateOfferLocationsCompleted(object arg) {
-            if ((this.oe != null)) {
+            if ((this.updateOfferLocationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateOfferLocationsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -632,9 +632,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddOffersCompleted(object arg) {
-            if ((this.of != null)) {
+            if ((this.addOffersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new addOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addOffersCompleted(this, new addOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

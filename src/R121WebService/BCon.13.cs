@@ -6,9 +6,6 @@ namespace Template.Droid.R121WebService {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(brandDB))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(socialActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(offeractivity))]

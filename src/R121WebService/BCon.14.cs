@@ -7,9 +7,6 @@ namespace Template.Droid.R121WebService {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Ingredient))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InBoxActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(factualProduct))]

@@ -46,12 +46,12 @@ namespace Template.Droid.R121WebService {
 		private void OnpostTWMessageByOfferIDCompleted(object arg) {
 			// The completion is raised only when pl has a handler. Otherwise the outcome,
 			// including any Error, is dropped without a trace.
-			if ((this.pl != null)) {
+			if ((this.postTWMessageByOfferIDCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The operation returns nothing, so only Error, Cancelled and UserState are
 				// forwarded. A failed call does not throw here; handlers must check Error
 				// themselves.
-				this.pl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.postTWMessageByOfferIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -113,9 +113,9 @@ namespace Template.Droid.R121WebService {
 		private void OnpostFBMessageByLocationCompleted(object arg) {
 			// As with the other void operations, nothing is raised when pm is null, so a failure
 			// goes unseen.
-			if ((this.pm != null)) {
+			if ((this.postFBMessageByLocationCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.postFBMessageByLocationCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -168,9 +168,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnpostFBMessageByOfferIDCompleted(object arg) {
-			if ((this.pn != null)) {
+			if ((this.postFBMessageByOfferIDCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.postFBMessageByOfferIDCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -229,9 +229,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnpostFBMessageCompleted(object arg) {
-			if ((this.po != null)) {
+			if ((this.postFBMessageCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.po(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.postFBMessageCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -332,11 +332,11 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnAddUserNewCompleted(object arg) {
-			if ((this.pp != null)) {
+			if ((this.AddUserNewCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The whole Results array is handed to AddUserNewCompletedEventArgs, so the
 				// returned string is unpacked by that type rather than here.
-				this.pp(this, new AddUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddUserNewCompletedHandler(this, new AddUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -432,11 +432,11 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnAddUserNewVer2Completed(object arg) {
-			if ((this.pq != null)) {
+			if ((this.AddUserNewVer2CompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Same pattern as AddUserNew. The returned string stays inside the Results array
 				// passed along.
-				this.pq(this, new AddUserNewVer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddUserNewVer2CompletedHandler(this, new AddUserNewVer2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -476,9 +476,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OndeliverWelcomeCompleted(object arg) {
-			if ((this.pr != null)) {
+			if ((this.deliverWelcomeCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.deliverWelcomeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -583,11 +583,11 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnAddUserNewR121Completed(object arg) {
-			if ((this.pt != null)) {
+			if ((this.AddUserNewR121CompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// If no handler is attached to pt, the registration result, and any error it
 				// carried, is discarded.
-				this.pt(this, new AddUserNewR121CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddUserNewR121CompletedHandler(this, new AddUserNewR121CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -626,9 +626,9 @@ namespace Template.Droid.R121WebService {
 		private void OnHelloWorldCompleted(object arg) {
 			// The string result reaches handlers through HelloWorldCompletedEventArgs, built from
 			// the raw Results array.
-			if ((this.pu != null)) {
+			if ((this.HelloWorldCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pu(this, new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.HelloWorldCompletedHandler(this, new HelloWorldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -665,9 +665,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OngetFPBalanceByUserIDCompleted(object arg) {
-			if ((this.pv != null)) {
+			if ((this.getFPBalanceByUserIDCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pv(this, new getFPBalanceByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getFPBalanceByUserIDCompletedHandler(this, new getFPBalanceByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -708,9 +708,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnFPBalanceInquiryCompleted(object arg) {
-			if ((this.pw != null)) {
+			if ((this.FPBalanceInquiryCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pw(this, new FPBalanceInquiryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.FPBalanceInquiryCompletedHandler(this, new FPBalanceInquiryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -748,9 +748,9 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnGetHelpCompleted(object arg) {
-			if ((this.px != null)) {
+			if ((this.GetHelpCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.px(this, new GetHelpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetHelpCompletedHandler(this, new GetHelpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

@@ -1,5 +1,4 @@
 namespace Template.Droid.R121WebService {
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://loyalty.service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Ingredient))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InBoxActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(factualProduct))]
@@ -8,8 +7,6 @@ namespace Template.Droid.R121WebService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RecipeInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(redeempointsoffersactivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(offeractivity))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class BCon : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
@@ -37,12 +34,12 @@ namespace Template.Droid.R121WebService {
             // If no handler is subscribed, the outcome of the call is dropped without notice,
             // including any Error. Handlers must therefore be attached before the call is started,
             // not after.
-            if ((this.getIconsCompleted != null)) {
+            if ((this.getIconsCompletedHandler != null)) {
                 // This cast holds because every callback registered through InvokeAsync receives
                 // an InvokeCompletedEventArgs. Results, Error, Cancelled and UserState are all
                 // copied into the typed event args unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIconsCompleted(this, new getIconsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIconsCompletedHandler(this, new getIconsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +96,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetAboutUsCompleted(object arg) {
-            if ((this.GetAboutUsCompleted != null)) {
+            if ((this.GetAboutUsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAboutUsCompleted(this, new GetAboutUsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAboutUsCompletedHandler(this, new GetAboutUsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +136,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnHowItWorksCompleted(object arg) {
-            if ((this.HowItWorksCompleted != null)) {
+            if ((this.HowItWorksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HowItWorksCompleted(this, new HowItWorksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HowItWorksCompletedHandler(this, new HowItWorksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +176,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnAboutUsCompleted(object arg) {
-            if ((this.AboutUsCompleted != null)) {
+            if ((this.AboutUsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AboutUsCompleted(this, new AboutUsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AboutUsCompletedHandler(this, new AboutUsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +215,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPunchCardsBySubProgramCompleted(object arg) {
-            if ((this.getPunchCardsBySubProgramCompleted != null)) {
+            if ((this.getPunchCardsBySubProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPunchCardsBySubProgramCompleted(this, new getPunchCardsBySubProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPunchCardsBySubProgramCompletedHandler(this, new getPunchCardsBySubProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +256,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OncheckIsPunchcardCompleteCompleted(object arg) {
-            if ((this.checkIsPunchcardCompleteCompleted != null)) {
+            if ((this.checkIsPunchcardCompleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkIsPunchcardCompleteCompleted(this, new checkIsPunchcardCompleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkIsPunchcardCompleteCompletedHandler(this, new checkIsPunchcardCompleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,12 +315,12 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddCompletedPunchcardCompleted(object arg) {
-            if ((this.addCompletedPunchcardCompleted != null)) {
+            if ((this.addCompletedPunchcardCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations report back with plain AsyncCompletedEventArgs, which has no
                 // Results. Handlers must inspect Error, since no value exists to show whether the
                 // call succeeded.
-                this.addCompletedPunchcardCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCompletedPunchcardCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +360,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetCompletedPunchcardsCompleted(object arg) {
-            if ((this.getCompletedPunchcardsCompleted != null)) {
+            if ((this.getCompletedPunchcardsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCompletedPunchcardsCompleted(this, new getCompletedPunchcardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompletedPunchcardsCompletedHandler(this, new getCompletedPunchcardsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +399,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetCompletedPunchOffersCompleted(object arg) {
-            if ((this.getCompletedPunchOffersCompleted != null)) {
+            if ((this.getCompletedPunchOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCompletedPunchOffersCompleted(this, new getCompletedPunchOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompletedPunchOffersCompletedHandler(this, new getCompletedPunchOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +438,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPunchCardByUserCompleted(object arg) {
-            if ((this.getPunchCardByUserCompleted != null)) {
+            if ((this.getPunchCardByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPunchCardByUserCompleted(this, new getPunchCardByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPunchCardByUserCompletedHandler(this, new getPunchCardByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +491,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnverifyPunchCompleted(object arg) {
-            if ((this.verifyPunchCompleted != null)) {
+            if ((this.verifyPunchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.verifyPunchCompleted(this, new verifyPunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.verifyPunchCompletedHandler(this, new verifyPunchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +539,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPunchcardFeedbackCompleted(object arg) {
-            if ((this.getPunchcardFeedbackCompleted != null)) {
+            if ((this.getPunchcardFeedbackCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPunchcardFeedbackCompleted(this, new getPunchcardFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPunchcardFeedbackCompletedHandler(this, new getPunchcardFeedbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +584,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPunchcardFeedbackSSCompleted(object arg) {
-            if ((this.getPunchcardFeedbackSSCompleted != null)) {
+            if ((this.getPunchcardFeedbackSSCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPunchcardFeedbackSSCompleted(this, new getPunchcardFeedbackSSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPunchcardFeedbackSSCompletedHandler(this, new getPunchcardFeedbackSSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,11 +623,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnclearPCCompleted(object arg) {
-            if ((this.clearPCCompleted != null)) {
+            if ((this.clearPCCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error must be checked here. A null Error with Cancelled false is the only sign
                 // that the card was cleared.
-                this.clearPCCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.clearPCCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,9 +8,6 @@ namespace Template.Droid.R121WebService {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://loyalty.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Ingredient))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InBoxActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(factualProduct))]
@@ -51,11 +48,11 @@ namespace Template.Droid.R121WebService {
         /// </summary>
         private void OngetOfferActivityByUserNewCompleted(object arg) {
             // With no subscriber the outcome is dropped, and that includes any error.
-            if ((this.getOfferActivityByUserNewCompleted != null)) {
+            if ((this.getOfferActivityByUserNewCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded, not thrown, so a failed call shows up only in
                 // the event args.
-                this.getOfferActivityByUserNewCompleted(this, new getOfferActivityByUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOfferActivityByUserNewCompletedHandler(this, new getOfferActivityByUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +127,9 @@ namespace Template.Droid.R121WebService {
         /// outcome is lost.
         /// </summary>
         private void OngetOfferActivityByUserCustomCompleted(object arg) {
-            if ((this.getOfferActivityByUserCustomCompleted != null)) {
+            if ((this.getOfferActivityByUserCustomCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getOfferActivityByUserCustomCompleted(this, new getOfferActivityByUserCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOfferActivityByUserCustomCompletedHandler(this, new getOfferActivityByUserCustomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +181,9 @@ namespace Template.Droid.R121WebService {
         /// Only raised if a handler is attached.
         /// </summary>
         private void OngetOfferActivityByUserCompleted(object arg) {
-            if ((this.getOfferActivityByUserCompleted != null)) {
+            if ((this.getOfferActivityByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getOfferActivityByUserCompleted(this, new getOfferActivityByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOfferActivityByUserCompletedHandler(this, new getOfferActivityByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +230,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPunchCardActivityCompleted(object arg) {
-            if ((this.getPunchCardActivityCompleted != null)) {
+            if ((this.getPunchCardActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPunchCardActivityCompleted(this, new getPunchCardActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPunchCardActivityCompletedHandler(this, new getPunchCardActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,11 +290,11 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogPunchActivityCompleted(object arg) {
-            if ((this.logPunchActivityCompleted != null)) {
+            if ((this.logPunchActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation, so plain AsyncCompletedEventArgs carries only the error,
                 // cancellation flag and user state, with no result.
-                this.logPunchActivityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logPunchActivityCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +347,9 @@ namespace Template.Droid.R121WebService {
         /// Only raised if a handler is attached.
         /// </summary>
         private void OncheckExistingPunchActivityCompleted(object arg) {
-            if ((this.checkExistingPunchActivityCompleted != null)) {
+            if ((this.checkExistingPunchActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkExistingPunchActivityCompleted(this, new checkExistingPunchActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkExistingPunchActivityCompletedHandler(this, new checkExistingPunchActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -13,9 +13,9 @@ namespace Template.Droid.R121WebService {
         /// because this operation returns no value.
         /// </summary>
         private void OnsnCompleted(object arg) {
-            if ((this.rp != null)) {
+            if ((this.snCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.snCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -71,9 +71,9 @@ namespace Template.Droid.R121WebService {
         /// arguments, so the handler must check Error before reading the result.
         /// </summary>
         private void OngetAllOfferImagesCompleted(object arg) {
-            if ((this.rq != null)) {
+            if ((this.getAllOfferImagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rq(this, new getAllOfferImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllOfferImagesCompleted(this, new getAllOfferImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -125,9 +125,9 @@ namespace Template.Droid.R121WebService {
         /// cancel state. Nothing is raised while rr is null.
         /// </summary>
         private void OngetHelpCompleted(object arg) {
-            if ((this.rr != null)) {
+            if ((this.getHelpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rr(this, new getHelpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHelpCompleted(this, new getHelpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace Template.Droid.R121WebService {
         /// raised while rs is null.
         /// </summary>
         private void OnconvertFiestaInventoryCompleted(object arg) {
-            if ((this.rs != null)) {
+            if ((this.convertFiestaInventoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.convertFiestaInventoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -217,9 +217,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while rt is null.
         /// </summary>
         private void OnimportFiestaCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.importFiestaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.importFiestaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -267,9 +267,9 @@ namespace Template.Droid.R121WebService {
         /// The points text is wrapped for the handler. Nothing is raised while ru is null.
         /// </summary>
         private void OngetR121PointsCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.getR121PointsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new getR121PointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getR121PointsCompleted(this, new getR121PointsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -316,9 +316,9 @@ namespace Template.Droid.R121WebService {
         /// The store text is wrapped for the handler. Nothing is raised while rv is null.
         /// </summary>
         private void OnGetStoreInfoCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.GetStoreInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new GetStoreInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreInfoCompleted(this, new GetStoreInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace Template.Droid.R121WebService {
         /// The bool result is wrapped for the handler. Nothing is raised while rw is null.
         /// </summary>
         private void OnconfirmSocialCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.confirmSocialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new confirmSocialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.confirmSocialCompleted(this, new confirmSocialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -443,9 +443,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while rx is null.
         /// </summary>
         private void OnshareToEmailsMessageCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.shareToEmailsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new shareToEmailsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shareToEmailsMessageCompleted(this, new shareToEmailsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -498,9 +498,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while ry is null.
         /// </summary>
         private void OnshareToEmailsCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.shareToEmailsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new shareToEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shareToEmailsCompletedHandler(this, new shareToEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -554,9 +554,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while rz is null.
         /// </summary>
         private void OnshareToTextCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.shareToTextCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new shareToTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shareToTextCompletedHandler(this, new shareToTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -613,9 +613,9 @@ namespace Template.Droid.R121WebService {
         /// The completion is raised through sc, and nothing is raised while sc is null.
         /// </summary>
         private void OnshareToTextMessgeCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.shareToTextMessgeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new shareToTextMessgeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shareToTextMessgeCompletedHandler(this, new shareToTextMessgeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -671,9 +671,9 @@ namespace Template.Droid.R121WebService {
         /// raised while se is null.
         /// </summary>
         private void OnaddShareTextCompleted(object arg) {
-            if ((this.se != null)) {
+            if ((this.addShareTextCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.se(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addShareTextCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -722,9 +722,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while sf is null.
         /// </summary>
         private void OnCheckLikesCompleted(object arg) {
-            if ((this.sf != null)) {
+            if ((this.CheckLikesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sf(this, new CheckLikesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLikesCompletedHandler(this, new CheckLikesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -769,9 +769,9 @@ namespace Template.Droid.R121WebService {
         /// Nothing is raised while sg is null.
         /// </summary>
         private void OnclearShoppingListCompleted(object arg) {
-            if ((this.sg != null)) {
+            if ((this.clearShoppingListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sg(this, new clearShoppingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.clearShoppingListCompletedHandler(this, new clearShoppingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

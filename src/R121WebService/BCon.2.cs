@@ -9,200 +9,200 @@ namespace Template.Droid.R121WebService {
         public event GetSubProgramByIDCompletedEventHandler GetSubProgramByIDCompleted {
             // Adding the same handler twice makes it run twice per completion. Subscribers that
             // reattach on each screen visit should detach first.
-            add { lr += value; }
+            add { GetSubProgramByIDCompletedHandler += value; }
             // Removing takes out only the last matching subscription. Removing a handler that was
             // never added does nothing and does not throw.
-            remove { lr -= value; }
+            remove { GetSubProgramByIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetFavStoresByIDCompletedEventHandler GetFavStoresByIDCompleted {
             // Each event keeps its own subscriber list. A handler attached here is never called
             // when a different call completes.
-            add { ls += value; }
-            remove { ls -= value; }
+            add { GetFavStoresByIDCompletedHandler += value; }
+            remove { GetFavStoresByIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetFavStoresCompletedEventHandler GetFavStoresCompleted {
-            add { lt += value; }
-            remove { lt -= value; }
+            add { GetFavStoresCompletedHandler += value; }
+            remove { GetFavStoresCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetStoreByIDCompletedEventHandler GetStoreByIDCompleted {
-            add { lu += value; }
-            remove { lu -= value; }
+            add { GetStoreByIDCompletedHandler += value; }
+            remove { GetStoreByIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetPartnerByIDCompletedEventHandler GetPartnerByIDCompleted {
-            add { lv += value; }
-            remove { lv -= value; }
+            add { GetPartnerByIDCompletedHandler += value; }
+            remove { GetPartnerByIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getPartnersBySubIDCompletedEventHandler getPartnersBySubIDCompleted {
-            add { lw += value; }
-            remove { lw -= value; }
+            add { getPartnersBySubIDCompletedHandler += value; }
+            remove { getPartnersBySubIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOfferLocationsCompletedEventHandler GetOfferLocationsCompleted {
-            add { lx += value; }
-            remove { lx -= value; }
+            add { GetOfferLocationsCompletedHandler += value; }
+            remove { GetOfferLocationsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOfferLocationsWithObjectCompletedEventHandler GetOfferLocationsWithObjectCompleted {
-            add { ly += value; }
-            remove { ly -= value; }
+            add { GetOfferLocationsWithObjectCompletedHandler += value; }
+            remove { GetOfferLocationsWithObjectCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getBrochurePgByIDCompletedEventHandler getBrochurePgByIDCompleted {
-            add { lz += value; }
-            remove { lz -= value; }
+            add { getBrochurePgByIDCompletedHandler += value; }
+            remove { getBrochurePgByIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOffersByStoreCompletedEventHandler GetOffersByStoreCompleted {
-            add { ma += value; }
-            remove { ma -= value; }
+            add { GetOffersByStoreCompletedHandler += value; }
+            remove { GetOffersByStoreCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetStoresByOfferCompletedEventHandler GetStoresByOfferCompleted {
-            add { mb += value; }
-            remove { mb -= value; }
+            add { GetStoresByOfferCompletedHandler += value; }
+            remove { GetStoresByOfferCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetStoresByDistanceCompletedEventHandler GetStoresByDistanceCompleted {
-            add { mc += value; }
-            remove { mc -= value; }
+            add { GetStoresByDistanceCompletedHandler += value; }
+            remove { GetStoresByDistanceCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetPartnersByDistanceCompletedEventHandler GetPartnersByDistanceCompleted {
-            add { md += value; }
-            remove { md -= value; }
+            add { GetPartnersByDistanceCompletedHandler += value; }
+            remove { GetPartnersByDistanceCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event checkUserLocationCompletedEventHandler checkUserLocationCompleted {
             // The location check has its own list apart from the distance queries above. Screens
             // that need both results must subscribe to each event.
-            add { me += value; }
-            remove { me -= value; }
+            add { checkUserLocationCompletedHandler += value; }
+            remove { checkUserLocationCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event connectionTestCompletedEventHandler connectionTestCompleted {
             // The connection test completes through this list alone. Handlers wired to data-fetch
             // events do not run when it finishes.
-            add { mf += value; }
-            remove { mf -= value; }
+            add { connectionTestCompletedHandler += value; }
+            remove { connectionTestCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetStoresCompletedEventHandler GetStoresCompleted {
-            add { mg += value; }
-            remove { mg -= value; }
+            add { GetStoresCompletedHandler += value; }
+            remove { GetStoresCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllStoresByOfferIDCompletedEventHandler GetAllStoresByOfferIDCompleted {
-            add { mh += value; }
-            remove { mh -= value; }
+            add { GetAllStoresByOfferIDCompletedHandler += value; }
+            remove { GetAllStoresByOfferIDCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getStoreMenuCompletedEventHandler getStoreMenuCompleted {
-            add { mi += value; }
-            remove { mi -= value; }
+            add { getStoreMenuCompletedHandler += value; }
+            remove { getStoreMenuCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event logDiagCompletedEventHandler logDiagCompleted {
             // Diagnostic logging gets its own list too. Detaching a handler from the data events
             // leaves it attached here.
-            add { mj += value; }
-            remove { mj -= value; }
+            add { logDiagCompletedHandler += value; }
+            remove { logDiagCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getStoreOffersCompletedEventHandler getStoreOffersCompleted {
-            add { mk += value; }
-            remove { mk -= value; }
+            add { getStoreOffersCompletedHandler += value; }
+            remove { getStoreOffersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getAllOffersCompletedEventHandler getAllOffersCompleted {
-            add { ml += value; }
-            remove { ml -= value; }
+            add { getAllOffersCompletedHandler += value; }
+            remove { getAllOffersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetBounceBackOffersByUserCompletedEventHandler GetBounceBackOffersByUserCompleted {
-            add { mm += value; }
-            remove { mm -= value; }
+            add { GetBounceBackOffersByUserCompletedHandler += value; }
+            remove { GetBounceBackOffersByUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetStoreOffersByUserCompletedEventHandler GetStoreOffersByUserCompleted {
-            add { mn += value; }
-            remove { mn -= value; }
+            add { GetStoreOffersByUserCompletedHandler += value; }
+            remove { GetStoreOffersByUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetIndividualStoreOffersByUserCompletedEventHandler GetIndividualStoreOffersByUserCompleted {
-            add { mo += value; }
-            remove { mo -= value; }
+            add { GetIndividualStoreOffersByUserCompletedHandler += value; }
+            remove { GetIndividualStoreOffersByUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOfferByUserCompletedEventHandler GetOfferByUserCompleted {
-            add { mp += value; }
-            remove { mp -= value; }
+            add { GetOfferByUserCompletedHandler += value; }
+            remove { GetOfferByUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event newGetProgramWideOffersCompletedEventHandler newGetProgramWideOffersCompleted {
-            add { mq += value; }
-            remove { mq -= value; }
+            add { newGetProgramWideOffersCompletedHandler += value; }
+            remove { newGetProgramWideOffersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event newGetBounceBackOffersCompletedEventHandler newGetBounceBackOffersCompleted {
-            add { mr += value; }
-            remove { mr -= value; }
+            add { newGetBounceBackOffersCompletedHandler += value; }
+            remove { newGetBounceBackOffersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetPartnerOffersCompletedEventHandler GetPartnerOffersCompleted {
-            add { ms += value; }
-            remove { ms -= value; }
+            add { GetPartnerOffersCompletedHandler += value; }
+            remove { GetPartnerOffersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOneOfferCompletedEventHandler GetOneOfferCompleted {
-            add { mt += value; }
-            remove { mt -= value; }
+            add { GetOneOfferCompletedHandler += value; }
+            remove { GetOneOfferCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event AddUserCompletedEventHandler AddUserCompleted {
             // Adding a user and updating a birthdate notify through separate lists. One handler
             // meant for both must be added to each event and removed from each.
-            add { mu += value; }
-            remove { mu -= value; }
+            add { AddUserCompletedHandler += value; }
+            remove { AddUserCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UpdateUserBirthdateCompletedEventHandler UpdateUserBirthdateCompleted {
-            add { mv += value; }
-            remove { mv -= value; }
+            add { UpdateUserBirthdateCompletedHandler += value; }
+            remove { UpdateUserBirthdateCompletedHandler -= value; }
         }
     }
 }

@@ -69,11 +69,11 @@ namespace Template.Droid.R121WebService {
         
         private void OnaddUserRecipeCompleted(object arg) {
             // When ta is null the response, including any error, is discarded without notice.
-            if ((this.ta != null)) {
+            if ((this.addUserRecipeCompletedHandler != null)) {
                 // Results, Error, Cancelled and UserState are copied as they are. A failed call
                 // still arrives here, with Error set.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ta(this, new addUserRecipeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserRecipeCompletedHandler(this, new addUserRecipeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace Template.Droid.R121WebService {
         
         private void OngetUserRecipesCompleted(object arg) {
             // When tb is null the response is discarded.
-            if ((this.tb != null)) {
+            if ((this.getUserRecipesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tb(this, new getUserRecipesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserRecipesCompletedHandler(this, new getUserRecipesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace Template.Droid.R121WebService {
         
         private void OngetRecipeByIdCompleted(object arg) {
             // When tc is null the response is discarded.
-            if ((this.tc != null)) {
+            if ((this.getRecipeByIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tc(this, new getRecipeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRecipeByIdCompletedHandler(this, new getRecipeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsearchRecipeCompleted(object arg) {
             // When td is null the response is discarded.
-            if ((this.td != null)) {
+            if ((this.searchRecipeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.td(this, new searchRecipeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchRecipeCompletedHandler(this, new searchRecipeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -261,9 +261,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnpickPaySendMessageCompleted(object arg) {
             // When te is null the response is discarded.
-            if ((this.te != null)) {
+            if ((this.pickPaySendMessageCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.te(this, new pickPaySendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pickPaySendMessageCompletedHandler(this, new pickPaySendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,11 +323,11 @@ namespace Template.Droid.R121WebService {
         
         private void OnsubmitPickAndPayCompleted(object arg) {
             // When tf is null the outcome is discarded.
-            if ((this.tf != null)) {
+            if ((this.submitPickAndPayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to carry, so plain AsyncCompletedEventArgs holds only the
                 // error, cancel flag and state.
-                this.tf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.submitPickAndPayCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -364,9 +364,9 @@ namespace Template.Droid.R121WebService {
         
         private void OncreateListCompleted(object arg) {
             // When tg is null the response is discarded.
-            if ((this.tg != null)) {
+            if ((this.createListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tg(this, new createListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createListCompletedHandler(this, new createListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnAddTrumpiaContactCompleted(object arg) {
             // When th is null the response is discarded.
-            if ((this.th != null)) {
+            if ((this.AddTrumpiaContactCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.th(this, new AddTrumpiaContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddTrumpiaContactCompletedHandler(this, new AddTrumpiaContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -502,9 +502,9 @@ namespace Template.Droid.R121WebService {
         
         private void OngetFactualProductCompleted(object arg) {
             // When ti is null the response is discarded.
-            if ((this.ti != null)) {
+            if ((this.getFactualProductCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ti(this, new getFactualProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFactualProductCompletedHandler(this, new getFactualProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsubmitShoppingListAsOrderCompleted(object arg) {
             // When tj is null the response is discarded.
-            if ((this.tj != null)) {
+            if ((this.submitShoppingListAsOrderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tj(this, new submitShoppingListAsOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.submitShoppingListAsOrderCompletedHandler(this, new submitShoppingListAsOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -606,9 +606,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsendStoreNotificationCompleted(object arg) {
             // When tl is null the response is discarded.
-            if ((this.tl != null)) {
+            if ((this.sendStoreNotificationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tl(this, new sendStoreNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendStoreNotificationCompletedHandler(this, new sendStoreNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace Template.Droid.R121WebService {
         
         private void OnsendUserNotificationCompleted(object arg) {
             // When tm is null the response is discarded.
-            if ((this.tm != null)) {
+            if ((this.sendUserNotificationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tm(this, new sendUserNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendUserNotificationCompletedHandler(this, new sendUserNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -707,11 +707,11 @@ namespace Template.Droid.R121WebService {
         
         private void OngetOrderStatusCompleted(object arg) {
             // When tn is null the outcome is discarded.
-            if ((this.tn != null)) {
+            if ((this.getOrderStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, cancel flag and state are reported, because the operation has no
                 // result.
-                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOrderStatusCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

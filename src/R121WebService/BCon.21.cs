@@ -83,13 +83,13 @@ namespace Template.Droid.R121WebService {
         /// before starting the call.
         /// </summary>
         private void OnsendInboxCompleted(object arg) {
-            if ((this.sendInboxCompleted != null)) {
+            if ((this.sendInboxCompletedHandler != null)) {
                 // The argument InvokeAsync posts to this callback is an InvokeCompletedEventArgs,
                 // which is what makes this cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded as they came from the call. A
                 // handler should check Error and Cancelled before reading the results.
-                this.sendInboxCompleted(this, new sendInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendInboxCompletedHandler(this, new sendInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnmarkInboxReadCompleted(object arg) {
-            if ((this.markInboxReadCompleted != null)) {
+            if ((this.markInboxReadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.markInboxReadCompleted(this, new markInboxReadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.markInboxReadCompletedHandler(this, new markInboxReadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OndeleteInboxActivityCompleted(object arg) {
-            if ((this.deleteInboxActivityCompleted != null)) {
+            if ((this.deleteInboxActivityCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteInboxActivityCompleted(this, new deleteInboxActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteInboxActivityCompletedHandler(this, new deleteInboxActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace Template.Droid.R121WebService {
         /// dropped.
         /// </summary>
         private void OngetInitiallyFedCouponsCountCompleted(object arg) {
-            if ((this.getInitiallyFedCouponsCountCompleted != null)) {
+            if ((this.getInitiallyFedCouponsCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInitiallyFedCouponsCountCompleted(this, new getInitiallyFedCouponsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInitiallyFedCouponsCountCompletedHandler(this, new getInitiallyFedCouponsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetInitiallyFedTriggersCountCompleted(object arg) {
-            if ((this.getInitiallyFedTriggersCountCompleted != null)) {
+            if ((this.getInitiallyFedTriggersCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInitiallyFedTriggersCountCompleted(this, new getInitiallyFedTriggersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInitiallyFedTriggersCountCompletedHandler(this, new getInitiallyFedTriggersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetInitiallyFedBounceBacksCountCompleted(object arg) {
-            if ((this.getInitiallyFedBounceBacksCountCompleted != null)) {
+            if ((this.getInitiallyFedBounceBacksCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInitiallyFedBounceBacksCountCompleted(this, new getInitiallyFedBounceBacksCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInitiallyFedBounceBacksCountCompletedHandler(this, new getInitiallyFedBounceBacksCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetInitiallyFedBounceBackTriggersCountCompleted(object arg) {
-            if ((this.getInitiallyFedBounceBackTriggersCountCompleted != null)) {
+            if ((this.getInitiallyFedBounceBackTriggersCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInitiallyFedBounceBackTriggersCountCompleted(this, new getInitiallyFedBounceBackTriggersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInitiallyFedBounceBackTriggersCountCompletedHandler(this, new getInitiallyFedBounceBackTriggersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetAllOfferViewsCountCompleted(object arg) {
-            if ((this.getAllOfferViewsCountCompleted != null)) {
+            if ((this.getAllOfferViewsCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllOfferViewsCountCompleted(this, new getAllOfferViewsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllOfferViewsCountCompletedHandler(this, new getAllOfferViewsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetAllUsersCountCompleted(object arg) {
-            if ((this.getAllUsersCountCompleted != null)) {
+            if ((this.getAllUsersCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllUsersCountCompleted(this, new getAllUsersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllUsersCountCompletedHandler(this, new getAllUsersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetFilledPunchcardsCountCompleted(object arg) {
-            if ((this.getFilledPunchcardsCountCompleted != null)) {
+            if ((this.getFilledPunchcardsCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilledPunchcardsCountCompleted(this, new getFilledPunchcardsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilledPunchcardsCountCompletedHandler(this, new getFilledPunchcardsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetRedeemedPunchcardsCountCompleted(object arg) {
-            if ((this.getRedeemedPunchcardsCountCompleted != null)) {
+            if ((this.getRedeemedPunchcardsCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getRedeemedPunchcardsCountCompleted(this, new getRedeemedPunchcardsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRedeemedPunchcardsCountCompletedHandler(this, new getRedeemedPunchcardsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetSecretShopperCountCompleted(object arg) {
-            if ((this.getSecretShopperCountCompleted != null)) {
+            if ((this.getSecretShopperCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSecretShopperCountCompleted(this, new getSecretShopperCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSecretShopperCountCompletedHandler(this, new getSecretShopperCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetFeedbackCountCompleted(object arg) {
-            if ((this.getFeedbackCountCompleted != null)) {
+            if ((this.getFeedbackCountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFeedbackCountCompleted(this, new getFeedbackCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFeedbackCountCompletedHandler(this, new getFeedbackCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,9 +602,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetOfferCountsBySubprogramIDCompleted(object arg) {
-            if ((this.getOfferCountsBySubprogramIDCompleted != null)) {
+            if ((this.getOfferCountsBySubprogramIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getOfferCountsBySubprogramIDCompleted(this, new getOfferCountsBySubprogramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOfferCountsBySubprogramIDCompletedHandler(this, new getOfferCountsBySubprogramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

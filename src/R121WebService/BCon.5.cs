@@ -14,8 +14,8 @@ namespace Template.Droid.R121WebService {
         /// first.
         /// </summary>
         public event postFBMessageByLocationCompletedEventHandler postFBMessageByLocationCompleted {
-            add { pm += value; }
-            remove { pm -= value; }
+            add { postFBMessageByLocationCompletedHandler += value; }
+            remove { postFBMessageByLocationCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -23,13 +23,13 @@ namespace Template.Droid.R121WebService {
         /// handler attached here is not raised when the location-based post completes.
         /// </summary>
         public event postFBMessageByOfferIDCompletedEventHandler postFBMessageByOfferIDCompleted {
-            add { pn += value; }
-            remove { pn -= value; }
+            add { postFBMessageByOfferIDCompletedHandler += value; }
+            remove { postFBMessageByOfferIDCompletedHandler -= value; }
         }
         
         public event postFBMessageCompletedEventHandler postFBMessageCompleted {
-            add { po += value; }
-            remove { po -= value; }
+            add { postFBMessageCompletedHandler += value; }
+            remove { postFBMessageCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -37,18 +37,18 @@ namespace Template.Droid.R121WebService {
         /// subscribing to one will not hear completions of the others.
         /// </summary>
         public event AddUserNewCompletedEventHandler AddUserNewCompleted {
-            add { pp += value; }
-            remove { pp -= value; }
+            add { AddUserNewCompletedHandler += value; }
+            remove { AddUserNewCompletedHandler -= value; }
         }
         
         public event AddUserNewVer2CompletedEventHandler AddUserNewVer2Completed {
-            add { pq += value; }
-            remove { pq -= value; }
+            add { AddUserNewVer2CompletedHandler += value; }
+            remove { AddUserNewVer2CompletedHandler -= value; }
         }
         
         public event deliverWelcomeCompletedEventHandler deliverWelcomeCompleted {
-            add { pr += value; }
-            remove { pr -= value; }
+            add { deliverWelcomeCompletedHandler += value; }
+            remove { deliverWelcomeCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -57,13 +57,13 @@ namespace Template.Droid.R121WebService {
         /// use the field that matches each event.
         /// </summary>
         public event AddUserNewR121CompletedEventHandler AddUserNewR121Completed {
-            add { pt += value; }
-            remove { pt -= value; }
+            add { AddUserNewR121CompletedHandler += value; }
+            remove { AddUserNewR121CompletedHandler -= value; }
         }
         
         public event HelloWorldCompletedEventHandler HelloWorldCompleted {
-            add { pu += value; }
-            remove { pu -= value; }
+            add { HelloWorldCompletedHandler += value; }
+            remove { HelloWorldCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -71,38 +71,38 @@ namespace Template.Droid.R121WebService {
         /// for one balance call's result needs a handler on that call's own event.
         /// </summary>
         public event getFPBalanceByUserIDCompletedEventHandler getFPBalanceByUserIDCompleted {
-            add { pv += value; }
-            remove { pv -= value; }
+            add { getFPBalanceByUserIDCompletedHandler += value; }
+            remove { getFPBalanceByUserIDCompletedHandler -= value; }
         }
         
         public event FPBalanceInquiryCompletedEventHandler FPBalanceInquiryCompleted {
-            add { pw += value; }
-            remove { pw -= value; }
+            add { FPBalanceInquiryCompletedHandler += value; }
+            remove { FPBalanceInquiryCompletedHandler -= value; }
         }
         
         public event GetHelpCompletedEventHandler GetHelpCompleted {
-            add { px += value; }
-            remove { px -= value; }
+            add { GetHelpCompletedHandler += value; }
+            remove { GetHelpCompletedHandler -= value; }
         }
         
         public event getIconsCompletedEventHandler getIconsCompleted {
-            add { py += value; }
-            remove { py -= value; }
+            add { getIconsCompletedHandler += value; }
+            remove { getIconsCompletedHandler -= value; }
         }
         
         public event GetAboutUsCompletedEventHandler GetAboutUsCompleted {
-            add { pz += value; }
-            remove { pz -= value; }
+            add { GetAboutUsCompletedHandler += value; }
+            remove { GetAboutUsCompletedHandler -= value; }
         }
         
         public event HowItWorksCompletedEventHandler HowItWorksCompleted {
-            add { qa += value; }
-            remove { qa -= value; }
+            add { HowItWorksCompletedHandler += value; }
+            remove { HowItWorksCompletedHandler -= value; }
         }
         
         public event AboutUsCompletedEventHandler AboutUsCompleted {
-            add { qb += value; }
-            remove { qb -= value; }
+            add { AboutUsCompletedHandler += value; }
+            remove { AboutUsCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -111,83 +111,83 @@ namespace Template.Droid.R121WebService {
         /// two copies.
         /// </summary>
         public event getPunchCardsBySubProgramCompletedEventHandler getPunchCardsBySubProgramCompleted {
-            add { qc += value; }
-            remove { qc -= value; }
+            add { getPunchCardsBySubProgramCompletedHandler += value; }
+            remove { getPunchCardsBySubProgramCompletedHandler -= value; }
         }
         
         public event checkIsPunchcardCompleteCompletedEventHandler checkIsPunchcardCompleteCompleted {
-            add { qd += value; }
-            remove { qd -= value; }
+            add { checkIsPunchcardCompleteCompletedHandler += value; }
+            remove { checkIsPunchcardCompleteCompletedHandler -= value; }
         }
         
         public event addCompletedPunchcardCompletedEventHandler addCompletedPunchcardCompleted {
-            add { qe += value; }
-            remove { qe -= value; }
+            add { addCompletedPunchcardCompletedHandler += value; }
+            remove { addCompletedPunchcardCompletedHandler -= value; }
         }
         
         public event getCompletedPunchcardsCompletedEventHandler getCompletedPunchcardsCompleted {
-            add { qf += value; }
-            remove { qf -= value; }
+            add { getCompletedPunchcardsCompletedHandler += value; }
+            remove { getCompletedPunchcardsCompletedHandler -= value; }
         }
         
         public event getCompletedPunchOffersCompletedEventHandler getCompletedPunchOffersCompleted {
-            add { qg += value; }
-            remove { qg -= value; }
+            add { getCompletedPunchOffersCompletedHandler += value; }
+            remove { getCompletedPunchOffersCompletedHandler -= value; }
         }
         
         public event getPunchCardByUserCompletedEventHandler getPunchCardByUserCompleted {
-            add { qh += value; }
-            remove { qh -= value; }
+            add { getPunchCardByUserCompletedHandler += value; }
+            remove { getPunchCardByUserCompletedHandler -= value; }
         }
         
         public event verifyPunchCompletedEventHandler verifyPunchCompleted {
-            add { qi += value; }
-            remove { qi -= value; }
+            add { verifyPunchCompletedHandler += value; }
+            remove { verifyPunchCompletedHandler -= value; }
         }
         
         public event getPunchcardFeedbackCompletedEventHandler getPunchcardFeedbackCompleted {
-            add { qj += value; }
-            remove { qj -= value; }
+            add { getPunchcardFeedbackCompletedHandler += value; }
+            remove { getPunchcardFeedbackCompletedHandler -= value; }
         }
         
         public event getPunchcardFeedbackSSCompletedEventHandler getPunchcardFeedbackSSCompleted {
-            add { qk += value; }
-            remove { qk -= value; }
+            add { getPunchcardFeedbackSSCompletedHandler += value; }
+            remove { getPunchcardFeedbackSSCompletedHandler -= value; }
         }
         
         public event clearPCCompletedEventHandler clearPCCompleted {
-            add { ql += value; }
-            remove { ql -= value; }
+            add { clearPCCompletedHandler += value; }
+            remove { clearPCCompletedHandler -= value; }
         }
         
         public event getOfferActivityByUserNewCompletedEventHandler getOfferActivityByUserNewCompleted {
-            add { qm += value; }
-            remove { qm -= value; }
+            add { getOfferActivityByUserNewCompletedHandler += value; }
+            remove { getOfferActivityByUserNewCompletedHandler -= value; }
         }
         
         public event getOfferActivityByUserCustomCompletedEventHandler getOfferActivityByUserCustomCompleted {
-            add { qn += value; }
-            remove { qn -= value; }
+            add { getOfferActivityByUserCustomCompletedHandler += value; }
+            remove { getOfferActivityByUserCustomCompletedHandler -= value; }
         }
         
         public event getOfferActivityByUserCompletedEventHandler getOfferActivityByUserCompleted {
-            add { qo += value; }
-            remove { qo -= value; }
+            add { getOfferActivityByUserCompletedHandler += value; }
+            remove { getOfferActivityByUserCompletedHandler -= value; }
         }
         
         public event getPunchCardActivityCompletedEventHandler getPunchCardActivityCompleted {
-            add { qp += value; }
-            remove { qp -= value; }
+            add { getPunchCardActivityCompletedHandler += value; }
+            remove { getPunchCardActivityCompletedHandler -= value; }
         }
         
         public event logPunchActivityCompletedEventHandler logPunchActivityCompleted {
-            add { qq += value; }
-            remove { qq -= value; }
+            add { logPunchActivityCompletedHandler += value; }
+            remove { logPunchActivityCompletedHandler -= value; }
         }
         
         public event checkExistingPunchActivityCompletedEventHandler checkExistingPunchActivityCompleted {
-            add { qr += value; }
-            remove { qr -= value; }
+            add { checkExistingPunchActivityCompletedHandler += value; }
+            remove { checkExistingPunchActivityCompletedHandler -= value; }
         }
     }
 }

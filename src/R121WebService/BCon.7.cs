@@ -54,202 +54,202 @@ namespace Template.Droid.R121WebService {
             // Each event has its own backing field. The accessors in this class must keep pointing
             // each event at a distinct field, because two events sharing one field would fire each
             // other's handlers.
-            add { AddEventHandler(ref this.ry, value); }
-            remove { RemoveEventHandler(ref this.ry, value); }
+            add { AddEventHandler(ref this.shareToEmailsCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.shareToEmailsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event shareToTextCompletedEventHandler shareToTextCompleted {
             // Like every accessor below, this passes the field by reference so the helper can swap
             // it in place; a copy of the field would make the subscription vanish.
-            add { AddEventHandler(ref this.rz, value); }
-            remove { RemoveEventHandler(ref this.rz, value); }
+            add { AddEventHandler(ref this.shareToTextCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.shareToTextCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event shareToTextMessgeCompletedEventHandler shareToTextMessgeCompleted {
             // The event name is spelled as it stands because it must match the generated handler
             // type and the operation it reports on.
-            add { AddEventHandler(ref this.sc, value); }
-            remove { RemoveEventHandler(ref this.sc, value); }
+            add { AddEventHandler(ref this.shareToTextMessgeCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.shareToTextMessgeCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event addShareTextCompletedEventHandler addShareTextCompleted {
-            add { AddEventHandler(ref this.se, value); }
-            remove { RemoveEventHandler(ref this.se, value); }
+            add { AddEventHandler(ref this.addShareTextCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.addShareTextCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event CheckLikesCompletedEventHandler CheckLikesCompleted {
-            add { AddEventHandler(ref this.sf, value); }
-            remove { RemoveEventHandler(ref this.sf, value); }
+            add { AddEventHandler(ref this.CheckLikesCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.CheckLikesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event clearShoppingListCompletedEventHandler clearShoppingListCompleted {
-            add { AddEventHandler(ref this.sg, value); }
-            remove { RemoveEventHandler(ref this.sg, value); }
+            add { AddEventHandler(ref this.clearShoppingListCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.clearShoppingListCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event getFRTokenCompletedEventHandler getFRTokenCompleted {
-            add { AddEventHandler(ref this.sh, value); }
-            remove { RemoveEventHandler(ref this.sh, value); }
+            add { AddEventHandler(ref this.getFRTokenCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getFRTokenCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event areqCompletedEventHandler areqCompleted {
-            add { AddEventHandler(ref this.si, value); }
-            remove { RemoveEventHandler(ref this.si, value); }
+            add { AddEventHandler(ref this.areqCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.areqCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event CBalanceCompletedEventHandler CBalanceCompleted {
             // CBalanceCompleted and CBalanceOLDCompleted are separate events with separate fields,
             // so subscribing to one never delivers completions of the other.
-            add { AddEventHandler(ref this.sj, value); }
-            remove { RemoveEventHandler(ref this.sj, value); }
+            add { AddEventHandler(ref this.CBalanceCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.CBalanceCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event CBalanceOLDCompletedEventHandler CBalanceOLDCompleted {
-            add { AddEventHandler(ref this.sk, value); }
-            remove { RemoveEventHandler(ref this.sk, value); }
+            add { AddEventHandler(ref this.CBalanceOLDCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.CBalanceOLDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getKickbackBalanceCompletedEventHandler getKickbackBalanceCompleted {
-            add { AddEventHandler(ref this.sl, value); }
-            remove { RemoveEventHandler(ref this.sl, value); }
+            add { AddEventHandler(ref this.getKickbackBalanceCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getKickbackBalanceCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getKickbackCompletedEventHandler getKickbackCompleted {
-            add { AddEventHandler(ref this.sm, value); }
-            remove { RemoveEventHandler(ref this.sm, value); }
+            add { AddEventHandler(ref this.getKickbackCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getKickbackCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getCInfoCompletedEventHandler getCInfoCompleted {
-            add { AddEventHandler(ref this.so, value); }
-            remove { RemoveEventHandler(ref this.so, value); }
+            add { AddEventHandler(ref this.getCInfoCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getCInfoCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event addUserPresenceCompletedEventHandler addUserPresenceCompleted {
-            add { AddEventHandler(ref this.sp, value); }
-            remove { RemoveEventHandler(ref this.sp, value); }
+            add { AddEventHandler(ref this.addUserPresenceCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.addUserPresenceCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event getUserPresenceByFieldCompletedEventHandler getUserPresenceByFieldCompleted {
-            add { AddEventHandler(ref this.sq, value); }
-            remove { RemoveEventHandler(ref this.sq, value); }
+            add { AddEventHandler(ref this.getUserPresenceByFieldCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getUserPresenceByFieldCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event sendNotDroidCompletedEventHandler sendNotDroidCompleted {
-            add { AddEventHandler(ref this.ss, value); }
-            remove { RemoveEventHandler(ref this.ss, value); }
+            add { AddEventHandler(ref this.sendNotDroidCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.sendNotDroidCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event sendNotCompletedEventHandler sendNotCompleted {
-            add { AddEventHandler(ref this.st, value); }
-            remove { RemoveEventHandler(ref this.st, value); }
+            add { AddEventHandler(ref this.sendNotCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.sendNotCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event updateDevIdCompletedEventHandler updateDevIdCompleted {
             // updateDevIdCompleted and updateDevIdDroidCompleted likewise keep separate fields and
             // separate subscriber lists.
-            add { AddEventHandler(ref this.su, value); }
-            remove { RemoveEventHandler(ref this.su, value); }
+            add { AddEventHandler(ref this.updateDevIdCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.updateDevIdCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event updateDevIdDroidCompletedEventHandler updateDevIdDroidCompleted {
-            add { AddEventHandler(ref this.sv, value); }
-            remove { RemoveEventHandler(ref this.sv, value); }
+            add { AddEventHandler(ref this.updateDevIdDroidCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.updateDevIdDroidCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event getSubCategoriesBySubProgramIDCompletedEventHandler getSubCategoriesBySubProgramIDCompleted {
-            add { AddEventHandler(ref this.sx, value); }
-            remove { RemoveEventHandler(ref this.sx, value); }
+            add { AddEventHandler(ref this.getSubCategoriesBySubProgramIDCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getSubCategoriesBySubProgramIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getCategoriesBySubProgramIDCompletedEventHandler getCategoriesBySubProgramIDCompleted {
-            add { AddEventHandler(ref this.sy, value); }
-            remove { RemoveEventHandler(ref this.sy, value); }
+            add { AddEventHandler(ref this.getCategoriesBySubProgramIDCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getCategoriesBySubProgramIDCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event deleteUserRecipeCompletedEventHandler deleteUserRecipeCompleted {
-            add { AddEventHandler(ref this.sz, value); }
-            remove { RemoveEventHandler(ref this.sz, value); }
+            add { AddEventHandler(ref this.deleteUserRecipeCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.deleteUserRecipeCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event addUserRecipeCompletedEventHandler addUserRecipeCompleted {
-            add { AddEventHandler(ref this.ta, value); }
-            remove { RemoveEventHandler(ref this.ta, value); }
+            add { AddEventHandler(ref this.addUserRecipeCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.addUserRecipeCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getUserRecipesCompletedEventHandler getUserRecipesCompleted {
-            add { AddEventHandler(ref this.tb, value); }
-            remove { RemoveEventHandler(ref this.tb, value); }
+            add { AddEventHandler(ref this.getUserRecipesCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getUserRecipesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event getRecipeByIdCompletedEventHandler getRecipeByIdCompleted {
-            add { AddEventHandler(ref this.tc, value); }
-            remove { RemoveEventHandler(ref this.tc, value); }
+            add { AddEventHandler(ref this.getRecipeByIdCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getRecipeByIdCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event searchRecipeCompletedEventHandler searchRecipeCompleted {
-            add { AddEventHandler(ref this.td, value); }
-            remove { RemoveEventHandler(ref this.td, value); }
+            add { AddEventHandler(ref this.searchRecipeCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.searchRecipeCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event pickPaySendMessageCompletedEventHandler pickPaySendMessageCompleted {
-            add { AddEventHandler(ref this.te, value); }
-            remove { RemoveEventHandler(ref this.te, value); }
+            add { AddEventHandler(ref this.pickPaySendMessageCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.pickPaySendMessageCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event submitPickAndPayCompletedEventHandler submitPickAndPayCompleted {
-            add { AddEventHandler(ref this.tf, value); }
-            remove { RemoveEventHandler(ref this.tf, value); }
+            add { AddEventHandler(ref this.submitPickAndPayCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.submitPickAndPayCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event createListCompletedEventHandler createListCompleted {
-            add { AddEventHandler(ref this.tg, value); }
-            remove { RemoveEventHandler(ref this.tg, value); }
+            add { AddEventHandler(ref this.createListCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.createListCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event AddTrumpiaContactCompletedEventHandler AddTrumpiaContactCompleted {
-            add { AddEventHandler(ref this.th, value); }
-            remove { RemoveEventHandler(ref this.th, value); }
+            add { AddEventHandler(ref this.AddTrumpiaContactCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.AddTrumpiaContactCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event getFactualProductCompletedEventHandler getFactualProductCompleted {
-            add { AddEventHandler(ref this.ti, value); }
-            remove { RemoveEventHandler(ref this.ti, value); }
+            add { AddEventHandler(ref this.getFactualProductCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.getFactualProductCompletedHandler, value); }
         }
 
         /// <remarks/>
         public event submitShoppingListAsOrderCompletedEventHandler submitShoppingListAsOrderCompleted {
-            add { AddEventHandler(ref this.tj, value); }
-            remove { RemoveEventHandler(ref this.tj, value); }
+            add { AddEventHandler(ref this.submitShoppingListAsOrderCompletedHandler, value); }
+            remove { RemoveEventHandler(ref this.submitShoppingListAsOrderCompletedHandler, value); }
         }
     }
 }

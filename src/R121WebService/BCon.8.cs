@@ -7,9 +7,6 @@ namespace Template.Droid.R121WebService {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BConSoap", Namespace="http://service.example/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Ingredient))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InBoxActivity))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(factualProduct))]
@@ -28,88 +25,88 @@ namespace Template.Droid.R121WebService {
         /// unchanged when no match is found.
         /// </summary>
         public event sendStoreNotificationCompletedEventHandler sendStoreNotificationCompleted {
-            add { this.tl += value; }
-            remove { this.tl -= value; }
+            add { this.sendStoreNotificationCompletedHandler += value; }
+            remove { this.sendStoreNotificationCompletedHandler -= value; }
         }
         
         public event sendUserNotificationCompletedEventHandler sendUserNotificationCompleted {
-            add { this.tm += value; }
-            remove { this.tm -= value; }
+            add { this.sendUserNotificationCompletedHandler += value; }
+            remove { this.sendUserNotificationCompletedHandler -= value; }
         }
         
         public event getOrderStatusCompletedEventHandler getOrderStatusCompleted {
-            add { this.tn += value; }
-            remove { this.tn -= value; }
+            add { this.getOrderStatusCompletedHandler += value; }
+            remove { this.getOrderStatusCompletedHandler -= value; }
         }
         
         public event sendInboxCompletedEventHandler sendInboxCompleted {
-            add { this.tp += value; }
-            remove { this.tp -= value; }
+            add { this.sendInboxCompletedHandler += value; }
+            remove { this.sendInboxCompletedHandler -= value; }
         }
         
         public event markInboxReadCompletedEventHandler markInboxReadCompleted {
-            add { this.tq += value; }
-            remove { this.tq -= value; }
+            add { this.markInboxReadCompletedHandler += value; }
+            remove { this.markInboxReadCompletedHandler -= value; }
         }
         
         public event deleteInboxActivityCompletedEventHandler deleteInboxActivityCompleted {
-            add { this.tr += value; }
-            remove { this.tr -= value; }
+            add { this.deleteInboxActivityCompletedHandler += value; }
+            remove { this.deleteInboxActivityCompletedHandler -= value; }
         }
         
         public event getInitiallyFedCouponsCountCompletedEventHandler getInitiallyFedCouponsCountCompleted {
-            add { this.ts += value; }
-            remove { this.ts -= value; }
+            add { this.getInitiallyFedCouponsCountCompletedHandler += value; }
+            remove { this.getInitiallyFedCouponsCountCompletedHandler -= value; }
         }
         
         public event getInitiallyFedTriggersCountCompletedEventHandler getInitiallyFedTriggersCountCompleted {
-            add { this.tt += value; }
-            remove { this.tt -= value; }
+            add { this.getInitiallyFedTriggersCountCompletedHandler += value; }
+            remove { this.getInitiallyFedTriggersCountCompletedHandler -= value; }
         }
         
         public event getInitiallyFedBounceBacksCountCompletedEventHandler getInitiallyFedBounceBacksCountCompleted {
-            add { this.tu += value; }
-            remove { this.tu -= value; }
+            add { this.getInitiallyFedBounceBacksCountCompletedHandler += value; }
+            remove { this.getInitiallyFedBounceBacksCountCompletedHandler -= value; }
         }
         
         public event getInitiallyFedBounceBackTriggersCountCompletedEventHandler getInitiallyFedBounceBackTriggersCountCompleted {
-            add { this.tv += value; }
-            remove { this.tv -= value; }
+            add { this.getInitiallyFedBounceBackTriggersCountCompletedHandler += value; }
+            remove { this.getInitiallyFedBounceBackTriggersCountCompletedHandler -= value; }
         }
         
         public event getAllOfferViewsCountCompletedEventHandler getAllOfferViewsCountCompleted {
-            add { this.tw += value; }
-            remove { this.tw -= value; }
+            add { this.getAllOfferViewsCountCompletedHandler += value; }
+            remove { this.getAllOfferViewsCountCompletedHandler -= value; }
         }
         
         public event getAllUsersCountCompletedEventHandler getAllUsersCountCompleted {
-            add { this.tx += value; }
-            remove { this.tx -= value; }
+            add { this.getAllUsersCountCompletedHandler += value; }
+            remove { this.getAllUsersCountCompletedHandler -= value; }
         }
         
         public event getFilledPunchcardsCountCompletedEventHandler getFilledPunchcardsCountCompleted {
-            add { this.ty += value; }
-            remove { this.ty -= value; }
+            add { this.getFilledPunchcardsCountCompletedHandler += value; }
+            remove { this.getFilledPunchcardsCountCompletedHandler -= value; }
         }
         
         public event getRedeemedPunchcardsCountCompletedEventHandler getRedeemedPunchcardsCountCompleted {
-            add { this.tz += value; }
-            remove { this.tz -= value; }
+            add { this.getRedeemedPunchcardsCountCompletedHandler += value; }
+            remove { this.getRedeemedPunchcardsCountCompletedHandler -= value; }
         }
         
         public event getSecretShopperCountCompletedEventHandler getSecretShopperCountCompleted {
-            add { this.ua += value; }
-            remove { this.ua -= value; }
+            add { this.getSecretShopperCountCompletedHandler += value; }
+            remove { this.getSecretShopperCountCompletedHandler -= value; }
         }
         
         public event getFeedbackCountCompletedEventHandler getFeedbackCountCompleted {
-            add { this.ub += value; }
-            remove { this.ub -= value; }
+            add { this.getFeedbackCountCompletedHandler += value; }
+            remove { this.getFeedbackCountCompletedHandler -= value; }
         }
         
         public event getOfferCountsBySubprogramIDCompletedEventHandler getOfferCountsBySubprogramIDCompleted {
-            add { this.uc += value; }
-            remove { this.uc -= value; }
+            add { this.getOfferCountsBySubprogramIDCompletedHandler += value; }
+            remove { this.getOfferCountsBySubprogramIDCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -117,68 +114,68 @@ namespace Template.Droid.R121WebService {
         /// is removed the same number of times.
         /// </summary>
         public event getMessagesCompletedEventHandler getMessagesCompleted {
-            add { this.ud += value; }
-            remove { this.ud -= value; }
+            add { this.getMessagesCompletedHandler += value; }
+            remove { this.getMessagesCompletedHandler -= value; }
         }
 
         public event updateUsserAssocCompletedEventHandler updateUsserAssocCompleted {
-            add { this.ue += value; }
-            remove { this.ue -= value; }
+            add { this.updateUsserAssocCompletedHandler += value; }
+            remove { this.updateUsserAssocCompletedHandler -= value; }
         }
         
         public event confirmGetBrandDBCompletedEventHandler confirmGetBrandDBCompleted {
-            add { this.uf += value; }
-            remove { this.uf -= value; }
+            add { this.confirmGetBrandDBCompletedHandler += value; }
+            remove { this.confirmGetBrandDBCompletedHandler -= value; }
         }
         
         public event getBrandDBCompletedEventHandler getBrandDBCompleted {
-            add { this.ug += value; }
-            remove { this.ug -= value; }
+            add { this.getBrandDBCompletedHandler += value; }
+            remove { this.getBrandDBCompletedHandler -= value; }
         }
         
         public event getMPATCompletedEventHandler getMPATCompleted {
-            add { this.uh += value; }
-            remove { this.uh -= value; }
+            add { this.getMPATCompletedHandler += value; }
+            remove { this.getMPATCompletedHandler -= value; }
         }
         
         public event getMPTSCompletedEventHandler getMPTSCompleted {
-            add { this.ui += value; }
-            remove { this.ui -= value; }
+            add { this.getMPTSCompletedHandler += value; }
+            remove { this.getMPTSCompletedHandler -= value; }
         }
         
         public event mpTOFCompletedEventHandler mpTOFCompleted {
-            add { this.uj += value; }
-            remove { this.uj -= value; }
+            add { this.mpTOFCompletedHandler += value; }
+            remove { this.mpTOFCompletedHandler -= value; }
         }
         
         public event deleteShoppingListCompletedEventHandler deleteShoppingListCompleted {
-            add { this.uk += value; }
-            remove { this.uk -= value; }
+            add { this.deleteShoppingListCompletedHandler += value; }
+            remove { this.deleteShoppingListCompletedHandler -= value; }
         }
         
         public event sendSMSCompletedEventHandler sendSMSCompleted {
-            add { this.ul += value; }
-            remove { this.ul -= value; }
+            add { this.sendSMSCompletedHandler += value; }
+            remove { this.sendSMSCompletedHandler -= value; }
         }
         
         public event emailShoppingListCompletedEventHandler emailShoppingListCompleted {
-            add { this.um += value; }
-            remove { this.um -= value; }
+            add { this.emailShoppingListCompletedHandler += value; }
+            remove { this.emailShoppingListCompletedHandler -= value; }
         }
         
         public event SendEmailCompletedEventHandler SendEmailCompleted {
-            add { this.un += value; }
-            remove { this.un -= value; }
+            add { this.SendEmailCompletedHandler += value; }
+            remove { this.SendEmailCompletedHandler -= value; }
         }
         
         public event sendShoppingCartPhotosCompletedEventHandler sendShoppingCartPhotosCompleted {
-            add { this.uo += value; }
-            remove { this.uo -= value; }
+            add { this.sendShoppingCartPhotosCompletedHandler += value; }
+            remove { this.sendShoppingCartPhotosCompletedHandler -= value; }
         }
         
         public event getShoppingListsCountByUserCompletedEventHandler getShoppingListsCountByUserCompleted {
-            add { this.uq += value; }
-            remove { this.uq -= value; }
+            add { this.getShoppingListsCountByUserCompletedHandler += value; }
+            remove { this.getShoppingListsCountByUserCompletedHandler -= value; }
         }
         
         /// <summary>

@@ -32,12 +32,12 @@ namespace Template.Droid.R121WebService {
         /// GetSubProgramByIDCompleted, the result and any error are dropped without a signal.
         /// </summary>
         private void OnGetSubProgramByIDCompleted(object arg) {
-            if ((this.GetSubProgramByIDCompleted != null)) {
+            if ((this.GetSubProgramByIDCompletedHandler != null)) {
                 // The posted state is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast holds. Results, Error, Cancelled and UserState are passed through
                 // unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSubProgramByIDCompleted(this, new GetSubProgramByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSubProgramByIDCompletedHandler(this, new GetSubProgramByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetFavStoresByIDCompleted(object arg) {
-            if ((this.GetFavStoresByIDCompleted != null)) {
+            if ((this.GetFavStoresByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFavStoresByIDCompleted(this, new GetFavStoresByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFavStoresByIDCompletedHandler(this, new GetFavStoresByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetFavStoresCompleted(object arg) {
-            if ((this.GetFavStoresCompleted != null)) {
+            if ((this.GetFavStoresCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFavStoresCompleted(this, new GetFavStoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFavStoresCompletedHandler(this, new GetFavStoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetStoreByIDCompleted(object arg) {
-            if ((this.GetStoreByIDCompleted != null)) {
+            if ((this.GetStoreByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStoreByIDCompleted(this, new GetStoreByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreByIDCompletedHandler(this, new GetStoreByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetPartnerByIDCompleted(object arg) {
-            if ((this.GetPartnerByIDCompleted != null)) {
+            if ((this.GetPartnerByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPartnerByIDCompleted(this, new GetPartnerByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPartnerByIDCompletedHandler(this, new GetPartnerByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetPartnersBySubIDCompleted(object arg) {
-            if ((this.getPartnersBySubIDCompleted != null)) {
+            if ((this.getPartnersBySubIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPartnersBySubIDCompleted(this, new getPartnersBySubIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPartnersBySubIDCompletedHandler(this, new getPartnersBySubIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetOfferLocationsCompleted(object arg) {
-            if ((this.GetOfferLocationsCompleted != null)) {
+            if ((this.GetOfferLocationsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOfferLocationsCompleted(this, new GetOfferLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOfferLocationsCompletedHandler(this, new GetOfferLocationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetOfferLocationsWithObjectCompleted(object arg) {
-            if ((this.GetOfferLocationsWithObjectCompleted != null)) {
+            if ((this.GetOfferLocationsWithObjectCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOfferLocationsWithObjectCompleted(this, new GetOfferLocationsWithObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOfferLocationsWithObjectCompletedHandler(this, new GetOfferLocationsWithObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetBrochurePgByIDCompleted(object arg) {
-            if ((this.getBrochurePgByIDCompleted != null)) {
+            if ((this.getBrochurePgByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getBrochurePgByIDCompleted(this, new getBrochurePgByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBrochurePgByIDCompletedHandler(this, new getBrochurePgByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetOffersByStoreCompleted(object arg) {
-            if ((this.GetOffersByStoreCompleted != null)) {
+            if ((this.GetOffersByStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOffersByStoreCompleted(this, new GetOffersByStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOffersByStoreCompletedHandler(this, new GetOffersByStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetStoresByOfferCompleted(object arg) {
-            if ((this.GetStoresByOfferCompleted != null)) {
+            if ((this.GetStoresByOfferCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStoresByOfferCompleted(this, new GetStoresByOfferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoresByOfferCompletedHandler(this, new GetStoresByOfferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,9 +544,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetStoresByDistanceCompleted(object arg) {
-            if ((this.GetStoresByDistanceCompleted != null)) {
+            if ((this.GetStoresByDistanceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStoresByDistanceCompleted(this, new GetStoresByDistanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoresByDistanceCompletedHandler(this, new GetStoresByDistanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetPartnersByDistanceCompleted(object arg) {
-            if ((this.GetPartnersByDistanceCompleted != null)) {
+            if ((this.GetPartnersByDistanceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPartnersByDistanceCompleted(this, new GetPartnersByDistanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPartnersByDistanceCompletedHandler(this, new GetPartnersByDistanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -680,10 +680,10 @@ namespace Template.Droid.R121WebService {
 
         private void OncheckUserLocationCompleted(object arg)
         {
-            if ((this.checkUserLocationCompleted != null))
+            if ((this.checkUserLocationCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkUserLocationCompleted(this, new checkUserLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkUserLocationCompletedHandler(this, new checkUserLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

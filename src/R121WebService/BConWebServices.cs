@@ -12,13 +12,13 @@ namespace Template.Droid.R121WebService {
         /// result and any error of the call are dropped without notice.
         /// </summary>
         private void OngetFRTokenCompleted(object arg) {
-            if ((this.getFRTokenCompleted != null)) {
+            if ((this.getFRTokenCompletedHandler != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds as long as the callback is only registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied unchanged, so a caller can
                 // match this completion to its request through the userState it passed in.
-                this.getFRTokenCompleted(this, new getFRTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFRTokenCompletedHandler(this, new getFRTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace Template.Droid.R121WebService {
         /// event. It must keep the signature required by SendOrPostCallback.
         /// </summary>
         private void OnareqCompleted(object arg) {
-            if ((this.areqCompleted != null)) {
+            if ((this.areqCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.areqCompleted(this, new areqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.areqCompletedHandler(this, new areqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -141,9 +141,9 @@ namespace Template.Droid.R121WebService {
         /// before reading the result.
         /// </summary>
         private void OnCBalanceCompleted(object arg) {
-            if ((this.CBalanceCompleted != null)) {
+            if ((this.CBalanceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CBalanceCompleted(this, new CBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CBalanceCompletedHandler(this, new CBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Template.Droid.R121WebService {
         /// This raises CBalanceOLDCompleted only if something is subscribed.
         /// </summary>
         private void OnCBalanceOLDCompleted(object arg) {
-            if ((this.CBalanceOLDCompleted != null)) {
+            if ((this.CBalanceOLDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CBalanceOLDCompleted(this, new CBalanceOLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CBalanceOLDCompletedHandler(this, new CBalanceOLDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -248,9 +248,9 @@ namespace Template.Droid.R121WebService {
         /// Results are dropped when no handler is attached.
         /// </summary>
         private void OngetKickbackBalanceCompleted(object arg) {
-            if ((this.getKickbackBalanceCompleted != null)) {
+            if ((this.getKickbackBalanceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getKickbackBalanceCompleted(this, new getKickbackBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKickbackBalanceCompletedHandler(this, new getKickbackBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -300,9 +300,9 @@ namespace Template.Droid.R121WebService {
         /// This raises getKickbackCompleted only if something is subscribed.
         /// </summary>
         private void OngetKickbackCompleted(object arg) {
-            if ((this.getKickbackCompleted != null)) {
+            if ((this.getKickbackCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getKickbackCompleted(this, new getKickbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKickbackCompletedHandler(this, new getKickbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -351,9 +351,9 @@ namespace Template.Droid.R121WebService {
         /// This raises getCInfoCompleted only if something is subscribed.
         /// </summary>
         private void OngetCInfoCompleted(object arg) {
-            if ((this.getCInfoCompleted != null)) {
+            if ((this.getCInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCInfoCompleted(this, new getCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCInfoCompletedHandler(this, new getCInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -424,9 +424,9 @@ namespace Template.Droid.R121WebService {
         /// cancel state and userState.
         /// </summary>
         private void OnaddUserPresenceCompleted(object arg) {
-            if ((this.addUserPresenceCompleted != null)) {
+            if ((this.addUserPresenceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserPresenceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserPresenceCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -482,9 +482,9 @@ namespace Template.Droid.R121WebService {
         /// This raises getUserPresenceByFieldCompleted only if something is subscribed.
         /// </summary>
         private void OngetUserPresenceByFieldCompleted(object arg) {
-            if ((this.getUserPresenceByFieldCompleted != null)) {
+            if ((this.getUserPresenceByFieldCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserPresenceByFieldCompleted(this, new getUserPresenceByFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserPresenceByFieldCompletedHandler(this, new getUserPresenceByFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -534,9 +534,9 @@ namespace Template.Droid.R121WebService {
         /// The event carries only error, cancel state and userState.
         /// </summary>
         private void OnsendNotDroidCompleted(object arg) {
-            if ((this.sendNotDroidCompleted != null)) {
+            if ((this.sendNotDroidCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sendNotDroidCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendNotDroidCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -585,9 +585,9 @@ namespace Template.Droid.R121WebService {
         /// This raises sendNotCompleted only if something is subscribed.
         /// </summary>
         private void OnsendNotCompleted(object arg) {
-            if ((this.sendNotCompleted != null)) {
+            if ((this.sendNotCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sendNotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendNotCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -637,9 +637,9 @@ namespace Template.Droid.R121WebService {
         /// This raises updateDevIdCompleted only if something is subscribed.
         /// </summary>
         private void OnupdateDevIdCompleted(object arg) {
-            if ((this.updateDevIdCompleted != null)) {
+            if ((this.updateDevIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateDevIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateDevIdCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -688,9 +688,9 @@ namespace Template.Droid.R121WebService {
         /// This raises updateDevIdDroidCompleted only if something is subscribed.
         /// </summary>
         private void OnupdateDevIdDroidCompleted(object arg) {
-            if ((this.updateDevIdDroidCompleted != null)) {
+            if ((this.updateDevIdDroidCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateDevIdDroidCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateDevIdDroidCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -743,9 +743,9 @@ namespace Template.Droid.R121WebService {
         /// This raises getSubCategoriesBySubProgramIDCompleted only if something is subscribed.
         /// </summary>
         private void OngetSubCategoriesBySubProgramIDCompleted(object arg) {
-            if ((this.getSubCategoriesBySubProgramIDCompleted != null)) {
+            if ((this.getSubCategoriesBySubProgramIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSubCategoriesBySubProgramIDCompleted(this, new getSubCategoriesBySubProgramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubCategoriesBySubProgramIDCompletedHandler(this, new getSubCategoriesBySubProgramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -795,9 +795,9 @@ namespace Template.Droid.R121WebService {
         /// This raises getCategoriesBySubProgramIDCompleted only if something is subscribed.
         /// </summary>
         private void OngetCategoriesBySubProgramIDCompleted(object arg) {
-            if ((this.getCategoriesBySubProgramIDCompleted != null)) {
+            if ((this.getCategoriesBySubProgramIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCategoriesBySubProgramIDCompleted(this, new getCategoriesBySubProgramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCategoriesBySubProgramIDCompletedHandler(this, new getCategoriesBySubProgramIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -847,9 +847,9 @@ namespace Template.Droid.R121WebService {
         /// The event carries only error, cancel state and userState.
         /// </summary>
         private void OndeleteUserRecipeCompleted(object arg) {
-            if ((this.deleteUserRecipeCompleted != null)) {
+            if ((this.deleteUserRecipeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteUserRecipeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserRecipeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

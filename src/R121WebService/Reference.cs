@@ -20,9 +20,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnconnectionTestCompleted(object arg) {
-            if ((this.mf != null)) {
+            if ((this.connectionTestCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mf(this, new connectionTestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.connectionTestCompletedHandler(this, new connectionTestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,9 +56,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetStoresCompleted(object arg) {
-            if ((this.mg != null)) {
+            if ((this.GetStoresCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mg(this, new GetStoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoresCompletedHandler(this, new GetStoresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetAllStoresByOfferIDCompleted(object arg) {
-            if ((this.mh != null)) {
+            if ((this.GetAllStoresByOfferIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mh(this, new GetAllStoresByOfferIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllStoresByOfferIDCompletedHandler(this, new GetAllStoresByOfferIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetStoreMenuCompleted(object arg) {
-            if ((this.mi != null)) {
+            if ((this.getStoreMenuCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mi(this, new getStoreMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStoreMenuCompletedHandler(this, new getStoreMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnlogDiagCompleted(object arg) {
-            if ((this.mj != null)) {
+            if ((this.logDiagCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logDiagCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetStoreOffersCompleted(object arg) {
-            if ((this.mk != null)) {
+            if ((this.getStoreOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new getStoreOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStoreOffersCompletedHandler(this, new getStoreOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetAllOffersCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.getAllOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new getAllOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllOffersCompletedHandler(this, new getAllOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetBounceBackOffersByUserCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.GetBounceBackOffersByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new GetBounceBackOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBounceBackOffersByUserCompletedHandler(this, new GetBounceBackOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetStoreOffersByUserCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.GetStoreOffersByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new GetStoreOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStoreOffersByUserCompletedHandler(this, new GetStoreOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetIndividualStoreOffersByUserCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.GetIndividualStoreOffersByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new GetIndividualStoreOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIndividualStoreOffersByUserCompletedHandler(this, new GetIndividualStoreOffersByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetOfferByUserCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.GetOfferByUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new GetOfferByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOfferByUserCompletedHandler(this, new GetOfferByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnnewGetProgramWideOffersCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this.newGetProgramWideOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new newGetProgramWideOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newGetProgramWideOffersCompletedHandler(this, new newGetProgramWideOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnnewGetBounceBackOffersCompleted(object arg) {
-            if ((this.mr != null)) {
+            if ((this.newGetBounceBackOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mr(this, new newGetBounceBackOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newGetBounceBackOffersCompletedHandler(this, new newGetBounceBackOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetPartnerOffersCompleted(object arg) {
-            if ((this.ms != null)) {
+            if ((this.GetPartnerOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ms(this, new GetPartnerOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPartnerOffersCompletedHandler(this, new GetPartnerOffersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnGetOneOfferCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this.GetOneOfferCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new GetOneOfferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOneOfferCompletedHandler(this, new GetOneOfferCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
@@ -2005,7 +2005,7 @@ namespace Template.Droid.R121WebService {
         
         private string offerDescriptionField;
         
-        private System.Array offerIngsField;
+        private object[] offerIngsField;
         
         public string offerDescription {
             get {
@@ -2016,7 +2016,7 @@ namespace Template.Droid.R121WebService {
             }
         }
         
-        public System.Array offerIngs {
+        public object[] offerIngs {
             get {
                 return this.offerIngsField;
             }
