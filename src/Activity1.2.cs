@@ -20,6 +20,7 @@ using Android.Views.Animations;
 using Android.Media;
 
 using ZXing;
+using Result = Android.App.Result;
 using ZXing.Mobile;
 using Android.Preferences;
 using ZXing.Common;
@@ -168,11 +169,11 @@ namespace Template.Droid
 
 										cardID = _tableData [i].cardID,
 										barcode = _tableData [i].barcode,
-										Name = _tableData [i].description,
+										Name = _tableData [i].offerDescription,
 										Address = _tableData [i].details,
-										imageUrl = _tableData [i].image,
-										id = _tableData [i].id,
-										offerID = _tableData [i].id
+										imageUrl = _tableData [i].offerImage,
+										id = _tableData [i].offerID,
+										offerID = _tableData [i].offerID
 									}
 
 									);
@@ -213,11 +214,11 @@ namespace Template.Droid
 
 									cardID = _tableData [i].cardID,
 									barcode = _tableData [i].barcode,
-									Name = _tableData [i].description,
+									Name = _tableData [i].offerDescription,
 									Address = _tableData [i].details,
-									imageUrl = _tableData [i].image,
-									id = _tableData [i].id,
-									offerID = _tableData [i].id
+									imageUrl = _tableData [i].offerImage,
+									id = _tableData [i].offerID,
+									offerID = _tableData [i].offerID
 								}
 
 								);
@@ -424,7 +425,7 @@ namespace Template.Droid
 								Latitude = _tableData [i].latitude,
 								Longitude = _tableData [i].longitude,
 								imageUrl = _tableData [i].photo,
-								storeID = _tableData [i].id,
+								storeID = _tableData [i].identifier,
 								Phone = _tableData[i].phone
 
 							});
@@ -456,13 +457,13 @@ namespace Template.Droid
 									barcode = _tableData [i].barcode,
 									plu = _tableData [i].pluCode,
 									details = _tableData [i].details,
-									description = _tableData [i].description,
+									description = _tableData [i].offerDescription,
 									Name = _tableData [i].category,
 									Address = _tableData [i].details,
 									Miles = " ",
 
-									Pic = _tableData [i].image,
-									id = _tableData [i].id
+									Pic = _tableData [i].offerImage,
+									id = _tableData [i].offerID
 								}
 
 

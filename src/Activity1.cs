@@ -270,6 +270,7 @@ namespace Template.Droid
       ISharedPreferences prefs2 = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
       string reg = prefs2.GetString("reg", null);     
       userID = prefs2.GetString("userID", null);
+      currentList = prefs2.GetString("currentList", currentList);
 
       // Registration is shown when no "reg" flag of "1" is stored and no user id is stored. The
       // screen keeps loading beneath it.
@@ -280,6 +281,204 @@ namespace Template.Droid
       }
 
       AddEvents();
+    }
+
+    /// <summary>
+    /// Wires the drawer menu to the panels of the Main layout: an entry shows its panel, hides the
+    /// others and loads the panel's list; a row of a list opens the screen for that row.
+    /// </summary>
+    void AddEvents()
+    {
+      fav_listView = FindViewById<ListView>(Resource.Id.favorites_listview);
+      store_listview = FindViewById<ListView>(Resource.Id.store_listview);
+      offer_listview = FindViewById<ListView>(Resource.Id.offer_listview);
+      shoppingListView = FindViewById<ListView>(Resource.Id.shopping_listview);
+      recipeListView = FindViewById<ListView>(Resource.Id.recipe_listview);
+      earnedOffersListView = FindViewById<ListView>(Resource.Id.earnedOffers_listview);
+      inbox_listView = FindViewById<ListView>(Resource.Id.inbox_listview);
+      punchcard_listview = FindViewById<ListView>(Resource.Id.punchcard_listview);
+      _fvc = FindViewById<LinearLayout>(Resource.Id.fav_layout);
+      _list = FindViewById<LinearLayout>(Resource.Id.shopping_layout);
+      _recipe = FindViewById<LinearLayout>(Resource.Id.recipe_layout);
+      _earnedOffers = FindViewById<LinearLayout>(Resource.Id.earnedOffer_layout);
+      _account = FindViewById<LinearLayout>(Resource.Id.account_layout);
+
+      // One panel per menu entry, in the order of the entry ids; Social (11) opens Register.
+      int[] panels = { Resource.Id.home_layout, Resource.Id.inbox_layout, Resource.Id.fav_layout, Resource.Id.store_layout,
+        Resource.Id.offers_layout, Resource.Id.shopping_layout, Resource.Id.recipe_layout, Resource.Id.punchcard_layout,
+        Resource.Id.earnedOffer_layout, Resource.Id.help_layout, Resource.Id.account_layout };
+      List<InBox> messages = new List<InBox>();
+      Spinner listSpinner = FindViewById<Spinner>(Resource.Id.listSpinner);
+      listSpinner.ItemSelected += ChoosSpinner_ItemSelected;
+
+      drawerList.ItemClick += (sender, e) =>
+      {
+        // Row 0 is the header.
+        if (e.Position == 0)
+          return;
+        lastTappedLog = (int)e.Id;
+        drawerLayout.CloseDrawer(drawerList);
+        for (int i = 0; i < panels.Length; i++)
+          FindViewById(panels[i]).Visibility = i == lastTappedLog ? ViewStates.Visible : ViewStates.Gone;
+        R121WebService.BCon _ws = new R121WebService.BCon();
+        switch (lastTappedLog)
+        {
+          case 0:
+            slideGallery.Adapter = new GalleryAdapter(this);
+            break;
+          case 1:
+            _ws.BegingetMessages("userID", userID, subProgramID, ar =>
+            {
+              var _tableData = _ws.EndgetMessages(ar);
+              RunOnUiThread(() =>
+              {
+                messages.Clear();
+                foreach (var m in _tableData)
+                  messages.Add(new InBox { Name = m.title, description = m.offerDescription, imageUrl = m.image });
+                inbox_listView.Adapter = new InboxAdapter(this, messages);
+              });
+            }, null);
+            break;
+          case 2:
+            loadFavorites();
+            break;
+          case 3:
+          case 4:
+            initStuff();
+            break;
+          case 5:
+            _ws.BegingetShoppingListsByUser(userID, ar =>
+            {
+              var _lists = _ws.EndgetShoppingListsByUser(ar);
+              RunOnUiThread(() => listSpinner.Adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, _lists));
+            }, null);
+            break;
+          case 6:
+            loadMyRecipes();
+            break;
+          case 7:
+            _ws.BegingetPunchCardsBySubProgram(subProgramID, ar =>
+            {
+              var _tableData = _ws.EndgetPunchCardsBySubProgram(ar);
+              RunOnUiThread(() =>
+              {
+                punchcardItems.Clear();
+                foreach (var c in _tableData)
+                  punchcardItems.Add(new PunchcardItems { plu = c.redeemPlu, Name = c.actionTxt, imageUrl = c.logo, id = c.id, rewardID = c.rewardID });
+                punchcard_listview.Adapter = new PunchcardAdapter(this, punchcardItems);
+              });
+            }, null);
+            break;
+          case 8:
+            loadEarnedOffers();
+            break;
+          case 9:
+            _ws.BeginGetHelp(subProgramID, ar =>
+            {
+              string help = _ws.EndGetHelp(ar);
+              RunOnUiThread(() => helpWebView.LoadData(help, "text/html", "UTF-8"));
+            }, null);
+            break;
+          case 10:
+            updateInfo(userID);
+            break;
+          case 11:
+            Intent register = new Intent(this, typeof(Register));
+            register.PutExtra("FromMenu", "1");
+            StartActivity(register);
+            break;
+        }
+      };
+
+      inbox_listView.ItemClick += (sender, e) =>
+      {
+        Intent i = new Intent(this, typeof(InboxDetails));
+        i.PutExtra("Message", messages[e.Position].description);
+        StartActivity(i);
+      };
+      fav_listView.ItemClick += (sender, e) =>
+      {
+        FavoritesItems item = favoriteItems[e.Position];
+        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
+        i.PutExtra("Status", "Favorites");
+        i.PutExtra("StoreName", item.Name);
+        i.PutExtra("Address", item.Address);
+        i.PutExtra("Latitude", item.Latitude);
+        i.PutExtra("Longitude", item.Longitude);
+        i.PutExtra("Phone", item.Phone);
+        i.PutExtra("Image", item.imageUrl);
+        i.PutExtra("ID", item.storeID);
+        StartActivity(i);
+      };
+      store_listview.ItemClick += (sender, e) =>
+      {
+        StoreItems item = storeItems[e.Position];
+        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
+        i.PutExtra("Status", "Store");
+        i.PutExtra("StoreName", item.Name);
+        i.PutExtra("Address", item.Address);
+        i.PutExtra("Latitude", item.Latitude);
+        i.PutExtra("Longitude", item.Longitude);
+        i.PutExtra("Image", item.imageUrl);
+        i.PutExtra("ID", item.storeID);
+        i.PutExtra("Phone", item.Phone);
+        StartActivity(i);
+      };
+      offer_listview.ItemClick += (sender, e) =>
+      {
+        OfferItems item = offerItems[e.Position];
+        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
+        i.PutExtra("Status", "Offers");
+        i.PutExtra("OfferImage", item.Pic);
+        i.PutExtra("Address", item.details);
+        i.PutExtra("barcode", item.barcode);
+        i.PutExtra("offerID", item.id);
+        i.PutExtra("plu", item.plu);
+        StartActivity(i);
+      };
+      shoppingListView.ItemClick += (sender, e) =>
+      {
+        ShoppingList item = _shoppingList[e.Position];
+        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
+        i.PutExtra("Status", "Offers");
+        i.PutExtra("OfferImage", item.imageUrl);
+        i.PutExtra("Address", item.Address);
+        i.PutExtra("lastTap", "5");
+        i.PutExtra("ShoppingListID", item.id);
+        StartActivity(i);
+      };
+      recipeListView.ItemClick += (sender, e) =>
+      {
+        Intent i = new Intent(this, typeof(RecipeView));
+        i.PutExtra("recipeID", _recipeList[e.Position].RecipeID);
+        i.PutExtra("fromRec", "1");
+        StartActivity(i);
+      };
+      punchcard_listview.ItemClick += (sender, e) =>
+      {
+        Intent i = new Intent(this, typeof(PunchcardDetailsActivity));
+        i.PutExtra("cardID", punchcardItems[e.Position].id);
+        i.PutExtra("plu", punchcardItems[e.Position].plu);
+        StartActivity(i);
+      };
+      earnedOffersListView.ItemClick += (sender, e) =>
+      {
+        EarnedOffersItems item = earnedOffersItems[e.Position];
+        Intent i = new Intent(this, typeof(RedeemScreen));
+        i.PutExtra("content", item.barcode);
+        i.PutExtra("plu", item.plu);
+        i.PutExtra("punch", "1");
+        i.PutExtra("cardID", item.cardID);
+        StartActivity(i);
+      };
+      FindViewById<Button>(Resource.Id.addItemButton).Click += (sender, e) =>
+        StartActivityForResult(new Intent(this, typeof(AddItemView)), 0);
+      FindViewById<Button>(Resource.Id.searchRecipe).Click += (sender, e) =>
+      {
+        Intent i = new Intent(this, typeof(SearchRecipeView));
+        i.PutExtra("searchTerm", FindViewById<EditText>(Resource.Id.seearchRecipeTV).Text);
+        StartActivity(i);
+      };
     }
 
     private WebView web_view { get; set; } 
@@ -484,47 +683,7 @@ namespace Template.Droid
         {
           fromRedeemedPunch = false;
 
-          // The list is cleared here and again inside the UI callback, so items added in between
-          // by another refresh are not duplicated.
-          earnedOffersItems.Clear();
-
-          Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
-          _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
-          {
-            var _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList();
-
-            // The service callback runs off the UI thread; list and adapter changes have to be
-            // posted back with RunOnUiThread.
-            RunOnUiThread(() =>
-            {
-              earnedOffersItems.Clear();
-
-              if (_tableData.Count > 0)
-              {
-                for (int i = 0; i < _tableData.Count; i++)
-                {
-                  earnedOffersItems.Add(new EarnedOffersItems
-                  {
-                    cardID = _tableData[i].cardID,
-                    barcode = _tableData[i].barcode,
-                    Name = _tableData[i].description,
-                    Address = _tableData[i].details,
-                    imageUrl = _tableData[i].image,
-                    id = _tableData[i].id,
-                    offerID = _tableData[i].id
-                  });
-                }
-
-                // A new adapter is assigned even when the result is empty, so entries from earlier
-                // data do not linger on screen.
-                earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
-              }
-              else
-              {
-                earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
-              }
-            });
-          }, null);
+          loadEarnedOffers();
         }
 
         // My recipes list
@@ -532,18 +691,7 @@ namespace Template.Droid
         {
           fromRec = false;
 
-          Template.Droid.R121WebService.BCon _wsIA = new Template.Droid.R121WebService.BCon();
-          _wsIA.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
-          {
-            _recipeList = _wsIA.EndgetUserRecipes(ar).ToList();
-            RunOnUiThread(() =>
-            {
-              // The empty-list label is cleared as soon as results arrive, whether or not any
-              // recipes came back.
-              base.FindViewById<TextView>(Resource.Id.recEmtpyLabel).Text = string.Empty;
-              recipeListView.Adapter = new RecipeListAdapter(this, _recipeList);
-            });
-          }, null);
+          loadMyRecipes();
         }
 
         // Favorite Items list
@@ -554,37 +702,7 @@ namespace Template.Droid
           // duplicate fetch while this one is still pending.
           fromFav = false;
 
-          Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
-          _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
-            {
-              var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
-              RunOnUiThread(() =>
-                {
-                  favoriteItems.Clear();
-
-                  if (_tableData.Count > 0)
-                  {
-                    // textView1 in the favourites container is the empty-state message. It is
-                    // hidden when stores come back and shown when none do.
-                    _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
-
-                    for (int i = 0; i < _tableData.Count; i++)
-                    {
-                      // Example: address "12 Main St", city "Springfield", state "IL", zip "62701"
-                      // and distance "1.4" give an address of "12 Main St\nSpringfield,IL 62701"
-                      // and "1.4 miles".
-                      favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo});
-                    }
-
-                    fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
-                  }
-                  else
-                  {
-                    _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
-                    fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
-                  }
-                });
-            }, null);
+          loadFavorites();
         }
 
         // Refresh offers list if deleted from fav list
@@ -614,7 +732,7 @@ namespace Template.Droid
 
                   for (int i = 0; i < _tableData.Count; i++)
                   {
-                    favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo });
+                    favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo, storeID = _tableData[i].identifier });
                   }
 
                   fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
@@ -644,6 +762,102 @@ namespace Template.Droid
       {
 
       }
+    }
+
+    void loadEarnedOffers()
+    {
+      // The list is cleared here and again inside the UI callback, so items added in between
+      // by another refresh are not duplicated.
+      earnedOffersItems.Clear();
+
+      Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
+      _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
+      {
+        var _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList();
+
+        // The service callback runs off the UI thread; list and adapter changes have to be
+        // posted back with RunOnUiThread.
+        RunOnUiThread(() =>
+        {
+          earnedOffersItems.Clear();
+
+          if (_tableData.Count > 0)
+          {
+            for (int i = 0; i < _tableData.Count; i++)
+            {
+              earnedOffersItems.Add(new EarnedOffersItems
+              {
+                cardID = _tableData[i].cardID,
+                barcode = _tableData[i].barcode,
+                Name = _tableData[i].offerDescription,
+                Address = _tableData[i].details,
+                imageUrl = _tableData[i].offerImage,
+                id = _tableData[i].offerID,
+                offerID = _tableData[i].offerID
+              });
+            }
+
+            // A new adapter is assigned even when the result is empty, so entries from earlier
+            // data do not linger on screen.
+            earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
+          }
+          else
+          {
+            earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems);
+          }
+        });
+      }, null);
+    }
+
+    void loadMyRecipes()
+    {
+      Template.Droid.R121WebService.BCon _wsIA = new Template.Droid.R121WebService.BCon();
+      _wsIA.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
+      {
+        _recipeList = _wsIA.EndgetUserRecipes(ar).ToList();
+        RunOnUiThread(() =>
+        {
+          // The empty-list label is cleared as soon as results arrive, whether or not any
+          // recipes came back.
+          base.FindViewById<TextView>(Resource.Id.recEmtpyLabel).Text = string.Empty;
+          recipeListView.Adapter = new RecipeListAdapter(this, _recipeList);
+        });
+      }, null);
+    }
+
+    void loadFavorites()
+    {
+      Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
+      _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
+        {
+          var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
+          RunOnUiThread(() =>
+            {
+              favoriteItems.Clear();
+
+              if (_tableData.Count > 0)
+              {
+                // textView1 in the favourites container is the empty-state message. It is
+                // hidden when stores come back and shown when none do.
+                _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
+
+                for (int i = 0; i < _tableData.Count; i++)
+                {
+                  // Example: address "12 Main St", city "Springfield", state "IL", zip "62701"
+                  // and distance "1.4" give an address of "12 Main St\nSpringfield,IL 62701"
+                  // and "1.4 miles".
+                  favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo, storeID = _tableData[i].identifier});
+                }
+
+                fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+              }
+              else
+              {
+                _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
+                fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
+              }
+            });
+        }, null);
     }
 
     protected override void OnPause()

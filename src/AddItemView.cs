@@ -9,6 +9,7 @@ using Android.Widget;
 using Android.Locations;
 using Android.Net;
 using ZXing;
+using Result = Android.App.Result;
 using ZXing.Mobile;
 using Android.Graphics;
 using Android.Preferences;

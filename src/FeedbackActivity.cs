@@ -84,7 +84,7 @@ namespace Template.Droid
                     {
                         storeItems.Add(new StoreItems()
                         {
-                            storeID = _tableData[y].id,
+                            storeID = _tableData[y].identifier,
                             Name = _tableData[y].localStore,
                             Address = _tableData[y].address + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
                             Miles = _tableData[y].distance + " miles",
@@ -120,7 +120,7 @@ namespace Template.Droid
                     adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                     SpinnerItems.Adapter = adapter;
                 });
-            });
+            }, null);
 
             // Starts at no reply. The first tap sets switchflag, so wantReply is still false;
             // wantReply only turns true on every second tap.
@@ -192,7 +192,7 @@ namespace Template.Droid
                                 builder1.Show();
                             }
                         });
-                    });
+                    }, null);
 
                     // Set before the answer arrives, so a failed or duplicate send still blocks a
                     // retry until the screen is reopened.

@@ -9,6 +9,7 @@ using System.Net;
 using System.Threading.Tasks;
 using Android.Webkit;
 using Android.Content.PM;
+using UrlImageViewHelper;
 
 namespace Template.Droid
 {

@@ -55,11 +55,11 @@ namespace Template.Droid
             View view = convertView;
             if (view == null) // no view to re-use, create new
                 view = context.LayoutInflater.Inflate(Resource.Layout.d_recipe_list_item, null);
-            view.FindViewById<TextView>(Resource.Id.item_name1).Text = item.Name;
+            view.FindViewById<TextView>(Resource.Id.item_name1).Text = item.ingredientName;
 
             // Reads as "Quantity: 2 cups" for Quantity 2 and Unit "cups"; an empty unit leaves a
             // trailing space.
-            view.FindViewById<TextView>(Resource.Id.item_addy1).Text = "Quantity: " + item.Quantity.ToString() + " " + item.Unit;            
+            view.FindViewById<TextView>(Resource.Id.item_addy1).Text = "Quantity: " + item.amount.ToString() + " " + item.unit;            
 
             return view;
         }

@@ -351,7 +351,7 @@ namespace Template.Droid
 
 						var markerOptions = new MarkerOptions ()
 						.SetPosition (LocationForCustomIconMarkers [i])
-						.SetSnippet (string.Format ("{0}." ,FavoritesDetailsActivity._locations[i].address + " id:" + FavoritesDetailsActivity._locations[i].id))
+						.SetSnippet (string.Format ("{0}." ,FavoritesDetailsActivity._locations[i].address + " id:" + FavoritesDetailsActivity._locations[i].identifier))
 						.SetTitle (string.Format ("{0}", FavoritesDetailsActivity._locations[i].localStore));
 						_map.AddMarker (markerOptions);
 					}
@@ -520,7 +520,7 @@ namespace Template.Droid
 								i.PutExtra("Latitude",_tableData.latitude);
 								i.PutExtra("Longitude",_tableData.longitude);
 								i.PutExtra("Image",_tableData.photo);
-								i.PutExtra("ID",_tableData.id);
+								i.PutExtra("ID",_tableData.identifier);
 								i.PutExtra("Phone",_tableData.phone);
 
 

@@ -398,7 +398,7 @@ namespace Template.Droid
 									writePunch(cardID);
 									if (actCount == Convert.ToInt16 (tagID) + 1) {
 										_ws.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-											_ws.EndlogPunchActivity(iar4);
+											_ws.EndclearPC(iar5);
 											RunOnUiThread(() => {
 												displayReward(actCount, action, tagID, _card);
 											});
@@ -444,7 +444,7 @@ namespace Template.Droid
 									writePunch(cardID);
 									if (actCount == Convert.ToInt16 (tagID) + 1) {
 										_ws.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-											_ws.EndlogPunchActivity(iar4);
+											_ws.EndclearPC(iar5);
 											RunOnUiThread(() => {
 												displayReward(actCount, action, tagID, _card);
 											});
@@ -659,8 +659,8 @@ namespace Template.Droid
 
 		maxLat = maxLatC.ToString();
 		minLat = minLatC.ToString();
-		maxLng = minLngC.ToString();
-		minLng = maxLngC.ToString();
+		maxLng = maxLngC.ToString();
+		minLng = minLngC.ToString();
 	}
 
 	public void checkStatus(int tagID, punchCards _card) {
@@ -780,7 +780,7 @@ namespace Template.Droid
 											writePunch (cardID);
 											if (actCount == Convert.ToInt16 (tagID) + 1) {
 												_ws2.BeginclearPC (Activity1.userID, _card.id, delegate(IAsyncResult iar6) {
-													_ws2.EndlogPunchActivity (iar5);
+													_ws2.EndclearPC (iar6);
 													RunOnUiThread(() => {
 														displayReward(actCount, action, tagID, _card);
 													});
@@ -849,7 +849,7 @@ namespace Template.Droid
 										writePunch(cardID);
 										if (actCount == Convert.ToInt16 (tagID) + 1) {
 											_ws2.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-												_ws2.EndlogPunchActivity(iar4);
+												_ws2.EndclearPC(iar5);
 												RunOnUiThread(() => {
 													displayReward(actCount, action, tagID, _card);
 												});

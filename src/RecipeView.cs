@@ -13,6 +13,7 @@ using Android.Widget;
 using Android.Locations;
 using Android.Net;
 using ZXing;
+using Result = Android.App.Result;
 using ZXing.Mobile;
 using Android.Graphics;
 using Android.Preferences;
@@ -79,7 +80,7 @@ namespace Template.Droid
                     // either way.
                     _wsa.BegindeleteUserRecipe(_recID, Activity1.userID, (iar) =>
                     {
-                        Boolean succ = _wsa.EnddeleteUserRecipe(iar);
+                        _wsa.EnddeleteUserRecipe(iar);
 
                         RunOnUiThread(() =>
                         {
@@ -106,12 +107,12 @@ namespace Template.Droid
                 }
             };
 
-            // The details button shows the ingredient list and the ingredients button shows the
-            // details table; each handler first hides all three panels so only one is visible.
+            // The details button shows the details table and the ingredients button shows the
+            // ingredient list; each handler first hides all three panels so only one is visible.
             _detailsButton.Click += (sender, e) =>
             {
                 clearAll();
-                ingredientListView.Visibility = ViewStates.Visible;
+                details.Visibility = ViewStates.Visible;
             };
 
             _dirButton.Click += (sender, e) =>
@@ -123,7 +124,7 @@ namespace Template.Droid
             _ingredientButton.Click += (sender, e) =>
             {
                 clearAll();
-                details.Visibility = ViewStates.Visible;
+                ingredientListView.Visibility = ViewStates.Visible;
             };
 
             BCon _ws = new BCon();
@@ -174,7 +175,7 @@ namespace Template.Droid
             ingredientListView.ItemClick += (s, e) => {
                 // The row index matches _data.Ingredients because the adapter holds a list copied
                 // from it in order.
-                string searchTerm = _data.Ingredients[e.Position].Name;
+                string searchTerm = _data.Ingredients[e.Position].ingredientName;
 
                 var intent = new Intent(this, typeof(SearchItemView));
                 intent.PutExtra("searchTerm", searchTerm);

@@ -22,6 +22,7 @@ using Android.Locations;
 using Android.Hardware;
 using Android.Views.Animations;
 using Android.Media;
+using UrlImageViewHelper;
 
 namespace Template.Droid
 {
@@ -280,7 +281,7 @@ namespace Template.Droid
                     _ws4.BeginpostTWMessageByOfferID(cardID, TWTokenFinal, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
                         ar =>
                         {
-                            string _results = _ws4.EndpostTWMessageByOfferID(ar);
+                            _ws4.EndpostTWMessageByOfferID(ar);
                             RunOnUiThread(() =>
                             {
 								AlertDialog.Builder alert5 = new AlertDialog.Builder(this);
@@ -327,7 +328,7 @@ namespace Template.Droid
                     _ws3.BeginpostFBMessageByOfferID(TWTokenFinal, string.Empty, Activity1.subProgramID, string.Empty, cardID, string.Empty,
                         ar =>
                         {
-                            string _results = _ws3.EndpostFBMessageByOfferID(ar);
+                            _ws3.EndpostFBMessageByOfferID(ar);
                             RunOnUiThread(() =>
                             {
 								AlertDialog.Builder alert4 = new AlertDialog.Builder(this);
@@ -375,7 +376,7 @@ namespace Template.Droid
                 R121WebService.BCon _ws = new R121WebService.BCon();
                 _ws.BeginredeemPunchOffer(Activity1.subProgramID, cardID, Activity1.userID, ar =>
                     {
-                        string _result = _ws.EndredeemPunchOffer(ar);
+                        _ws.EndredeemPunchOffer(ar);
                         RunOnUiThread(() =>
                         {
                             AlertDialog.Builder dialog = new AlertDialog.Builder(this);

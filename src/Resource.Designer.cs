@@ -49,6 +49,12 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f040008
 			public const int slide_up = 2130968584;
 			
+			// aapt resource value: 0x7f040009
+			public const int slidedown = 2130968585;
+			
+			// aapt resource value: 0x7f04000a
+			public const int slideup = 2130968586;
+			
 			static Animation() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -466,8 +472,14 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f060016
 			public const int Default = 2131099670;
 			
+			// aapt resource value: 0x7f060020
+			public const int nonstar = 2131099680;
+			
 			// aapt resource value: 0x7f060019
 			public const int Prompt = 2131099673;
+			
+			// aapt resource value: 0x7f060021
+			public const int star = 2131099681;
 			
 			// aapt resource value: 0x7f06001a
 			public const int WhiteLine = 2131099674;
@@ -635,6 +647,9 @@ namespace Template.Droid {
 		}
 		
 		public class Drawable {
+			
+			// aapt resource value: 0x7f0200e9
+			public const int _custom_noimage = 2130837737;
 			
 			// aapt resource value: 0x7f020000
 			public const int abc_ab_bottom_solid_dark_holo = 2130837504;
@@ -900,6 +915,9 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f020057
 			public const int BackBtn = 2130837591;
 			
+			// aapt resource value: 0x7f0200ea
+			public const int banner = 2130837738;
+			
 			// aapt resource value: 0x7f020058
 			public const int bannerAddFavs2x = 2130837592;
 			
@@ -911,6 +929,18 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f02005b
 			public const int bannerWalkIn = 2130837595;
+			
+			// aapt resource value: 0x7f0200eb
+			public const int bell = 2130837739;
+			
+			// aapt resource value: 0x7f0200ec
+			public const int binoculars = 2130837740;
+			
+			// aapt resource value: 0x7f0200ed
+			public const int blur = 2130837741;
+			
+			// aapt resource value: 0x7f0200ee
+			public const int btn_orange_small = 2130837742;
 			
 			// aapt resource value: 0x7f02005c
 			public const int btnAddFavs = 2130837596;
@@ -930,11 +960,29 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f020061
 			public const int btnFindRecipes = 2130837601;
 			
+			// aapt resource value: 0x7f0200ef
+			public const int btnnoorangetextmarker = 2130837743;
+			
 			// aapt resource value: 0x7f020062
 			public const int btnSecretShopper = 2130837602;
 			
 			// aapt resource value: 0x7f020063
 			public const int btnWalkIn = 2130837603;
+			
+			// aapt resource value: 0x7f0200f0
+			public const int btnyes = 2130837744;
+			
+			// aapt resource value: 0x7f0200f1
+			public const int button_map_smallest = 2130837745;
+			
+			// aapt resource value: 0x7f0200f2
+			public const int button_non_star = 2130837746;
+			
+			// aapt resource value: 0x7f0200f3
+			public const int button_twitter_smallest = 2130837747;
+			
+			// aapt resource value: 0x7f0200f4
+			public const int buttonstyle = 2130837748;
 			
 			// aapt resource value: 0x7f020064
 			public const int centerblue = 2130837604;
@@ -1026,14 +1074,83 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f020081
 			public const int facebookBtn = 2130837633;
 			
+			// aapt resource value: 0x7f0200f5
+			public const int facebookbut = 2130837749;
+			
+			// aapt resource value: 0x7f0200f6
+			public const int faces_amethyst88_64 = 2130837750;
+			
+			// aapt resource value: 0x7f0200f7
+			public const int faces_anjelica68_64 = 2130837751;
+			
+			// aapt resource value: 0x7f0200f8
+			public const int faces_brianna96_64 = 2130837752;
+			
+			// aapt resource value: 0x7f0200f9
+			public const int faces_chilindaed100_64 = 2130837753;
+			
+			// aapt resource value: 0x7f0200fa
+			public const int faces_geleeche124_64 = 2130837754;
+			
+			// aapt resource value: 0x7f0200fb
+			public const int faces_helena79_64 = 2130837755;
+			
+			// aapt resource value: 0x7f0200fc
+			public const int faces_ineeva120_64 = 2130837756;
+			
+			// aapt resource value: 0x7f0200fd
+			public const int faces_jocelynveli109_64 = 2130837757;
+			
+			// aapt resource value: 0x7f0200fe
+			public const int faces_lesleydaisy62_64 = 2130837758;
+			
+			// aapt resource value: 0x7f0200ff
+			public const int faces_lovelyaloha101_64 = 2130837759;
+			
+			// aapt resource value: 0x7f020100
+			public const int faces_makaylalyyla115_64 = 2130837760;
+			
+			// aapt resource value: 0x7f020101
+			public const int faces_mambo102_64 = 2130837761;
+			
+			// aapt resource value: 0x7f020102
+			public const int faces_montana84_64 = 2130837762;
+			
+			// aapt resource value: 0x7f020103
+			public const int faces_pimmo_64 = 2130837763;
+			
+			// aapt resource value: 0x7f020104
+			public const int faces_salitamarrie115_64 = 2130837764;
+			
+			// aapt resource value: 0x7f020105
+			public const int faces_tenndetwo108_64 = 2130837765;
+			
+			// aapt resource value: 0x7f020106
+			public const int fb_driven_btn = 2130837766;
+			
 			// aapt resource value: 0x7f020082
 			public const int fbsignin = 2130837634;
 			
 			// aapt resource value: 0x7f020083
 			public const int fbsignin2x = 2130837635;
 			
+			// aapt resource value: 0x7f020107
+			public const int filled_star = 2130837767;
+			
 			// aapt resource value: 0x7f020084
 			public const int gallery_bg = 2130837636;
+			
+			// aapt resource value: 0x7f020108
+			public const int gift111 = 2130837768;
+			
+			// aapt resource value: 0x7f020109
+			public const int gradient_2 = 2130837769;
+			
+			// aapt resource value: 0x7f02010a
+			public const int heart = 2130837770;
+			
+			// aapt resource value: 0x7f02010b
+			public const int home_white = 2130837771;
 			
 			// aapt resource value: 0x7f020085
 			public const int ic_action_view_as_list = 2130837637;
@@ -1053,6 +1170,9 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f02008a
 			public const int Icon = 2130837642;
 			
+			// aapt resource value: 0x7f02010c
+			public const int icon = 2130837772;
+			
 			// aapt resource value: 0x7f02008b
 			public const int indicator = 2130837643;
 			
@@ -1061,6 +1181,9 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f02008d
 			public const int leftgrey = 2130837645;
+			
+			// aapt resource value: 0x7f02010d
+			public const int links = 2130837773;
 			
 			// aapt resource value: 0x7f02008e
 			public const int loginEmail = 2130837646;
@@ -1128,6 +1251,9 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f0200a3
 			public const int menuHome2x = 2130837667;
 			
+			// aapt resource value: 0x7f02010e
+			public const int menuicon = 2130837774;
+			
 			// aapt resource value: 0x7f0200a4
 			public const int menuInfo = 2130837668;
 			
@@ -1185,8 +1311,17 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f0200b6
 			public const int monoandroidsplash = 2130837686;
 			
+			// aapt resource value: 0x7f02010f
+			public const int more_store = 2130837775;
+			
 			// aapt resource value: 0x7f0200b7
 			public const int nav_bar = 2130837687;
+			
+			// aapt resource value: 0x7f020110
+			public const int noimage2 = 2130837776;
+			
+			// aapt resource value: 0x7f020111
+			public const int note = 2130837777;
 			
 			// aapt resource value: 0x7f0200b8
 			public const int offBtn = 2130837688;
@@ -1287,8 +1422,26 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f0200d8
 			public const int onBtn = 2130837720;
 			
+			// aapt resource value: 0x7f020112
+			public const int partnerbtn = 2130837778;
+			
+			// aapt resource value: 0x7f020113
+			public const int placeholder = 2130837779;
+			
 			// aapt resource value: 0x7f0200d9
 			public const int popshoppe = 2130837721;
+			
+			// aapt resource value: 0x7f020114
+			public const int pressedpartnerbtn = 2130837780;
+			
+			// aapt resource value: 0x7f020115
+			public const int pressedstorebtn = 2130837781;
+			
+			// aapt resource value: 0x7f020116
+			public const int punchcard = 2130837782;
+			
+			// aapt resource value: 0x7f020117
+			public const int question = 2130837783;
 			
 			// aapt resource value: 0x7f0200da
 			public const int rays1024 = 2130837722;
@@ -1301,6 +1454,18 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f0200dd
 			public const int rayscon = 2130837725;
+			
+			// aapt resource value: 0x7f020118
+			public const int recipebox = 2130837784;
+			
+			// aapt resource value: 0x7f020119
+			public const int redeemnowbut = 2130837785;
+			
+			// aapt resource value: 0x7f02011a
+			public const int refresh_cart = 2130837786;
+			
+			// aapt resource value: 0x7f02011b
+			public const int removeitem = 2130837787;
 			
 			// aapt resource value: 0x7f0200de
 			public const int rewardIEIcon = 2130837726;
@@ -1320,11 +1485,35 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f0200e3
 			public const int shapewithblack = 2130837731;
 			
+			// aapt resource value: 0x7f02011c
+			public const int shopingbag = 2130837788;
+			
+			// aapt resource value: 0x7f02011d
+			public const int shoppinglist = 2130837789;
+			
 			// aapt resource value: 0x7f0200e4
 			public const int splash = 2130837732;
 			
 			// aapt resource value: 0x7f0200e5
 			public const int splashBig = 2130837733;
+			
+			// aapt resource value: 0x7f02011e
+			public const int store320 = 2130837790;
+			
+			// aapt resource value: 0x7f02011f
+			public const int store_details_border_non_star = 2130837791;
+			
+			// aapt resource value: 0x7f020120
+			public const int store_details_border_star = 2130837792;
+			
+			// aapt resource value: 0x7f020121
+			public const int storebtn = 2130837793;
+			
+			// aapt resource value: 0x7f020122
+			public const int tag = 2130837794;
+			
+			// aapt resource value: 0x7f020123
+			public const int twitter_driven_btn = 2130837795;
 			
 			// aapt resource value: 0x7f0200e6
 			public const int twitterBtn = 2130837734;
@@ -1334,6 +1523,9 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f0200e8
 			public const int twsignin2x = 2130837736;
+			
+			// aapt resource value: 0x7f020124
+			public const int user = 2130837796;
 			
 			static Drawable() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1345,8 +1537,152 @@ namespace Template.Droid {
 		
 		public class Id {
 			
+			// aapt resource value: 0x7f090147
+			public const int addItemView = 2131296583;
+			
+			// aapt resource value: 0x7f090148
+			public const int addres2 = 2131296584;
+			
+			// aapt resource value: 0x7f090149
+			public const int back_btn = 2131296585;
+			
+			// aapt resource value: 0x7f09014a
+			public const int back_location = 2131296586;
+			
+			// aapt resource value: 0x7f09014b
+			public const int back_redeem = 2131296587;
+			
+			// aapt resource value: 0x7f09014c
+			public const int back_to_edit = 2131296588;
+			
+			// aapt resource value: 0x7f09014d
+			public const int bannertitle = 2131296589;
+			
+			// aapt resource value: 0x7f09014e
+			public const int bottomLayout = 2131296590;
+			
+			// aapt resource value: 0x7f090163
+			public const int btn_menu = 2131296611;
+			
+			// aapt resource value: 0x7f09014f
+			public const int btnBarBack1 = 2131296591;
+			
+			// aapt resource value: 0x7f090150
+			public const int btnButton1 = 2131296592;
+			
+			// aapt resource value: 0x7f090151
+			public const int btnButton2 = 2131296593;
+			
+			// aapt resource value: 0x7f090152
+			public const int btnButton3 = 2131296594;
+			
+			// aapt resource value: 0x7f090153
+			public const int btnCancel = 2131296595;
+			
+			// aapt resource value: 0x7f090154
+			public const int btnEmailShare = 2131296596;
+			
+			// aapt resource value: 0x7f090155
+			public const int btnFace = 2131296597;
+			
+			// aapt resource value: 0x7f090156
+			public const int btnFacebook = 2131296598;
+			
+			// aapt resource value: 0x7f090157
+			public const int btnHome = 2131296599;
+			
+			// aapt resource value: 0x7f090158
+			public const int btnRedeem2 = 2131296600;
+			
+			// aapt resource value: 0x7f090159
+			public const int btnRedeemnow = 2131296601;
+			
+			// aapt resource value: 0x7f09015b
+			public const int btnSearch = 2131296603;
+			
+			// aapt resource value: 0x7f09015c
+			public const int btnShare2 = 2131296604;
+			
+			// aapt resource value: 0x7f09015d
+			public const int btnShareFB = 2131296605;
+			
+			// aapt resource value: 0x7f09015a
+			public const int btnSS = 2131296602;
+			
+			// aapt resource value: 0x7f09015e
+			public const int btnSubmit = 2131296606;
+			
+			// aapt resource value: 0x7f090160
+			public const int btnTextShare = 2131296608;
+			
+			// aapt resource value: 0x7f09015f
+			public const int btnTW = 2131296607;
+			
+			// aapt resource value: 0x7f090161
+			public const int btnTweet = 2131296609;
+			
+			// aapt resource value: 0x7f090162
+			public const int btnTwitter = 2131296610;
+			
+			// aapt resource value: 0x7f090164
+			public const int button = 2131296612;
+			
+			// aapt resource value: 0x7f090165
+			public const int button1 = 2131296613;
+			
+			// aapt resource value: 0x7f090166
+			public const int buttonGetCardNumber = 2131296614;
+			
+			// aapt resource value: 0x7f090167
+			public const int buttonLoginToEmail = 2131296615;
+			
+			// aapt resource value: 0x7f090168
+			public const int buttonLoginToThird = 2131296616;
+			
+			// aapt resource value: 0x7f090169
+			public const int buttonLoginToTwitter = 2131296617;
+			
+			// aapt resource value: 0x7f09016a
+			public const int buttonSpanish = 2131296618;
+			
+			// aapt resource value: 0x7f09016b
+			public const int close_button = 2131296619;
+			
 			// aapt resource value: 0x7f09005b
 			public const int CreateListName = 2131296347;
+			
+			// aapt resource value: 0x7f09016c
+			public const int descrip = 2131296620;
+			
+			// aapt resource value: 0x7f09016d
+			public const int directionsLayout = 2131296621;
+			
+			// aapt resource value: 0x7f09013c
+			public const int DistanceValue = 2131296572;
+			
+			// aapt resource value: 0x7f09016e
+			public const int drawerLayout = 2131296622;
+			
+			// aapt resource value: 0x7f09016f
+			public const int editTextAddress = 2131296623;
+			
+			// aapt resource value: 0x7f090170
+			public const int editTextCardNumber = 2131296624;
+			
+			// aapt resource value: 0x7f090171
+			public const int editTextCity = 2131296625;
+			
+			// aapt resource value: 0x7f090172
+			public const int editTextEmail = 2131296626;
+			
+			// aapt resource value: 0x7f090173
+			public const int editTextFirst = 2131296627;
+			
+			// aapt resource value: 0x7f090174
+			public const int editTextLast = 2131296628;
+			
+			// aapt resource value: 0x7f090175
+			public const int editTextState = 2131296629;
 			
 			// aapt resource value: 0x7f090065
 			public const int EmailLogin = 2131296357;
@@ -1357,26 +1693,254 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f090119
 			public const int FacebookButton = 2131296537;
 			
+			// aapt resource value: 0x7f090176
+			public const int favCheckView = 2131296630;
+			
+			// aapt resource value: 0x7f090177
+			public const int favoritesdetailslayout = 2131296631;
+			
+			// aapt resource value: 0x7f090178
+			public const int gallery1 = 2131296632;
+			
+			// aapt resource value: 0x7f09013d
+			public const int GetCardNumberinput = 2131296573;
+			
+			// aapt resource value: 0x7f090179
+			public const int headerBarStore = 2131296633;
+			
 			// aapt resource value: 0x7f0900a3
 			public const int ImageView2 = 2131296419;
 			
 			// aapt resource value: 0x7f0900a6
 			public const int ImageView22 = 2131296422;
 			
+			// aapt resource value: 0x7f09017a
+			public const int imageView5 = 2131296634;
+			
+			// aapt resource value: 0x7f09017b
+			public const int imageView8 = 2131296635;
+			
+			// aapt resource value: 0x7f09013e
+			public const int ImageViewLocationPhoto = 2131296574;
+			
+			// aapt resource value: 0x7f09017c
+			public const int imgLogo = 2131296636;
+			
+			// aapt resource value: 0x7f09017d
+			public const int imgStores = 2131296637;
+			
+			// aapt resource value: 0x7f09017e
+			public const int infoBackground = 2131296638;
+			
+			// aapt resource value: 0x7f09017f
+			public const int infoRl = 2131296639;
+			
+			// aapt resource value: 0x7f090180
+			public const int ingredientList = 2131296640;
+			
+			// aapt resource value: 0x7f090185
+			public const int item_addy1 = 2131296645;
+			
+			// aapt resource value: 0x7f090186
+			public const int item_image1 = 2131296646;
+			
+			// aapt resource value: 0x7f090187
+			public const int item_name1 = 2131296647;
+			
+			// aapt resource value: 0x7f090188
+			public const int item_phone1 = 2131296648;
+			
+			// aapt resource value: 0x7f090189
+			public const int item_star = 2131296649;
+			
+			// aapt resource value: 0x7f09018a
+			public const int item_subCat1 = 2131296650;
+			
+			// aapt resource value: 0x7f090181
+			public const int itemAddress1 = 2131296641;
+			
+			// aapt resource value: 0x7f090182
+			public const int itemImage = 2131296642;
+			
+			// aapt resource value: 0x7f090183
+			public const int itemName = 2131296643;
+			
+			// aapt resource value: 0x7f09018b
+			public const int itemsSearchList = 2131296651;
+			
+			// aapt resource value: 0x7f090184
+			public const int itemText1 = 2131296644;
+			
+			// aapt resource value: 0x7f09018c
+			public const int lblAddress = 2131296652;
+			
+			// aapt resource value: 0x7f09018d
+			public const int lblOfferDescription = 2131296653;
+			
+			// aapt resource value: 0x7f09018e
+			public const int lblStore = 2131296654;
+			
+			// aapt resource value: 0x7f09018f
+			public const int listView2 = 2131296655;
+			
 			// aapt resource value: 0x7f090094
 			public const int LocalWebView = 2131296404;
+			
+			// aapt resource value: 0x7f090191
+			public const int menu_header_email = 2131296657;
+			
+			// aapt resource value: 0x7f090192
+			public const int menu_header_name = 2131296658;
+			
+			// aapt resource value: 0x7f090190
+			public const int menuLayout = 2131296656;
+			
+			// aapt resource value: 0x7f090193
+			public const int myEditText = 2131296659;
+			
+			// aapt resource value: 0x7f090194
+			public const int noEarnedOffers = 2131296660;
+			
+			// aapt resource value: 0x7f090195
+			public const int noItems = 2131296661;
+			
+			// aapt resource value: 0x7f090196
+			public const int offerImage = 2131296662;
+			
+			// aapt resource value: 0x7f090197
+			public const int offerImageView = 2131296663;
+			
+			// aapt resource value: 0x7f090198
+			public const int outer_layout = 2131296664;
+			
+			// aapt resource value: 0x7f090199
+			public const int phone = 2131296665;
+			
+			// aapt resource value: 0x7f09019a
+			public const int pluid = 2131296666;
+			
+			// aapt resource value: 0x7f09019b
+			public const int quan_deal = 2131296667;
+			
+			// aapt resource value: 0x7f09019c
+			public const int quan_description = 2131296668;
+			
+			// aapt resource value: 0x7f09019d
+			public const int quan_image = 2131296669;
+			
+			// aapt resource value: 0x7f09019e
+			public const int quan_location = 2131296670;
+			
+			// aapt resource value: 0x7f09019f
+			public const int quan_name = 2131296671;
+			
+			// aapt resource value: 0x7f0901a0
+			public const int quan_notes = 2131296672;
+			
+			// aapt resource value: 0x7f0901a1
+			public const int quan_price = 2131296673;
+			
+			// aapt resource value: 0x7f09013f
+			public const int RatingBar1 = 2131296575;
+			
+			// aapt resource value: 0x7f090140
+			public const int RatingBar2 = 2131296576;
+			
+			// aapt resource value: 0x7f090141
+			public const int RatingBar3 = 2131296577;
+			
+			// aapt resource value: 0x7f090142
+			public const int RatingBar4 = 2131296578;
+			
+			// aapt resource value: 0x7f090143
+			public const int RatingBar5 = 2131296579;
+			
+			// aapt resource value: 0x7f0901a2
+			public const int recEmtpyLabel = 2131296674;
+			
+			// aapt resource value: 0x7f0901a3
+			public const int recipeDescription = 2131296675;
+			
+			// aapt resource value: 0x7f0901a4
+			public const int recipeDetailsLayout = 2131296676;
+			
+			// aapt resource value: 0x7f0901a5
+			public const int recipeImage = 2131296677;
 			
 			// aapt resource value: 0x7f090112
 			public const int RedeemCodeET = 2131296530;
 			
+			// aapt resource value: 0x7f0901a6
+			public const int removeBtn = 2131296678;
+			
+			// aapt resource value: 0x7f0901a7
+			public const int save_item = 2131296679;
+			
 			// aapt resource value: 0x7f090054
 			public const int SaveItem = 2131296340;
+			
+			// aapt resource value: 0x7f0901a8
+			public const int sbMapAddress = 2131296680;
+			
+			// aapt resource value: 0x7f0901a9
+			public const int sbMapTitle = 2131296681;
+			
+			// aapt resource value: 0x7f0901aa
+			public const int sbsmallstore = 2131296682;
+			
+			// aapt resource value: 0x7f0901ab
+			public const int scbxMapAddress = 2131296683;
+			
+			// aapt resource value: 0x7f0901ac
+			public const int scbxMapTitle = 2131296684;
+			
+			// aapt resource value: 0x7f0901ad
+			public const int scbxsmallstore = 2131296685;
+			
+			// aapt resource value: 0x7f0901ae
+			public const int score = 2131296686;
+			
+			// aapt resource value: 0x7f0901af
+			public const int score1 = 2131296687;
+			
+			// aapt resource value: 0x7f0901b0
+			public const int score2 = 2131296688;
+			
+			// aapt resource value: 0x7f0901b1
+			public const int score3 = 2131296689;
+			
+			// aapt resource value: 0x7f0901b2
+			public const int score4 = 2131296690;
+			
+			// aapt resource value: 0x7f0901b6
+			public const int search_item = 2131296694;
+			
+			// aapt resource value: 0x7f0901b7
+			public const int search_term = 2131296695;
 			
 			// aapt resource value: 0x7f090056
 			public const int SearchItem = 2131296342;
 			
+			// aapt resource value: 0x7f0901b3
+			public const int searchItemBtnHome = 2131296691;
+			
+			// aapt resource value: 0x7f0901b4
+			public const int searchItems_list = 2131296692;
+			
+			// aapt resource value: 0x7f0901b5
+			public const int searchRecipe = 2131296693;
+			
+			// aapt resource value: 0x7f090144
+			public const int SecurityCheckInput = 2131296580;
+			
 			// aapt resource value: 0x7f09011c
 			public const int SpanishVersion = 2131296540;
+			
+			// aapt resource value: 0x7f0901b8
+			public const int spinner1 = 2131296696;
+			
+			// aapt resource value: 0x7f0901b9
+			public const int spinner2 = 2131296697;
 			
 			// aapt resource value: 0x7f090087
 			public const int SpinnerItems = 2131296391;
@@ -1387,8 +1951,47 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f0900cc
 			public const int SpinnerItemsSecret = 2131296460;
 			
+			// aapt resource value: 0x7f0901ba
+			public const int stillSearchText = 2131296698;
+			
+			// aapt resource value: 0x7f0901bb
+			public const int storeAddress = 2131296699;
+			
+			// aapt resource value: 0x7f0901bc
+			public const int storeLocationAddress = 2131296700;
+			
+			// aapt resource value: 0x7f0901bd
+			public const int storeLocationCheckin2 = 2131296701;
+			
+			// aapt resource value: 0x7f0901be
+			public const int storeLocationmilesAddress = 2131296702;
+			
+			// aapt resource value: 0x7f0901bf
+			public const int storeMiles = 2131296703;
+			
+			// aapt resource value: 0x7f0901c1
+			public const int storesIcon = 2131296705;
+			
+			// aapt resource value: 0x7f0901c0
+			public const int storeTitle = 2131296704;
+			
 			// aapt resource value: 0x7f090080
 			public const int Text = 2131296384;
+			
+			// aapt resource value: 0x7f0901c2
+			public const int textView3 = 2131296706;
+			
+			// aapt resource value: 0x7f090145
+			public const int TextViewDetails = 2131296581;
+			
+			// aapt resource value: 0x7f090146
+			public const int TextViewTitle = 2131296582;
+			
+			// aapt resource value: 0x7f0901c3
+			public const int timerText = 2131296707;
+			
+			// aapt resource value: 0x7f0901c4
+			public const int top_layout = 2131296708;
 			
 			// aapt resource value: 0x7f09011a
 			public const int Twitter = 2131296538;
@@ -2260,6 +2863,12 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f090121
 			public const int txtAddressSSB = 2131296545;
 			
+			// aapt resource value: 0x7f0901c5
+			public const int txtEmailShare = 2131296709;
+			
+			// aapt resource value: 0x7f0901c6
+			public const int txtInputCode = 2131296710;
+			
 			// aapt resource value: 0x7f090082
 			public const int txtMiles = 2131296386;
 			
@@ -2268,6 +2877,15 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f090081
 			public const int txtName = 2131296385;
+			
+			// aapt resource value: 0x7f0901c7
+			public const int txtTextShare = 2131296711;
+			
+			// aapt resource value: 0x7f0901c8
+			public const int txtViewAddress = 2131296712;
+			
+			// aapt resource value: 0x7f0901c9
+			public const int txtViewAddress2 = 2131296713;
 			
 			// aapt resource value: 0x7f090024
 			public const int up = 2131296292;
@@ -2278,8 +2896,29 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f09000e
 			public const int useLogo = 2131296270;
 			
+			// aapt resource value: 0x7f0901ca
+			public const int viewBarCode = 2131296714;
+			
+			// aapt resource value: 0x7f0901cb
+			public const int viewDetails = 2131296715;
+			
+			// aapt resource value: 0x7f0901cc
+			public const int viewDir = 2131296716;
+			
+			// aapt resource value: 0x7f0901cd
+			public const int viewIngredients = 2131296717;
+			
+			// aapt resource value: 0x7f0901ce
+			public const int web_view = 2131296718;
+			
+			// aapt resource value: 0x7f0901cf
+			public const int webview = 2131296719;
+			
 			// aapt resource value: 0x7f09005a
 			public const int webView1 = 2131296346;
+			
+			// aapt resource value: 0x7f0901d0
+			public const int webview6 = 2131296720;
 			
 			// aapt resource value: 0x7f09010f
 			public const int webViewDetails = 2131296527;
@@ -2289,6 +2928,9 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f090013
 			public const int withText = 2131296275;
+			
+			// aapt resource value: 0x7f0901d1
+			public const int zipcode = 2131296721;
 			
 			// aapt resource value: 0x7f09013a
 			public const int zipCodeSec = 2131296570;
@@ -2388,6 +3030,9 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f030016
 			public const int abc_search_view = 2130903062;
 			
+			// aapt resource value: 0x7f03003f
+			public const int ActivatecardNumber = 2130903103;
+			
 			// aapt resource value: 0x7f030017
 			public const int AddItem = 2130903063;
 			
@@ -2397,17 +3042,50 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f030019
 			public const int CompareCode = 2130903065;
 			
+			// aapt resource value: 0x7f030040
+			public const int ConfirmCodePopup = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int ConfirmLike = 2130903105;
+			
 			// aapt resource value: 0x7f03001a
 			public const int ConfirmLikeDetails = 2130903066;
 			
 			// aapt resource value: 0x7f03001b
 			public const int CreateList = 2130903067;
 			
+			// aapt resource value: 0x7f030056
+			public const int d_add_item_view = 2130903126;
+			
+			// aapt resource value: 0x7f030057
+			public const int d_list_item = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int d_recipe_list_item = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int d_recipe_view = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int d_search_list_view = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int d_search_poup = 2130903131;
+			
+			// aapt resource value: 0x7f030042
+			public const int EarnedOffersItems = 2130903106;
+			
 			// aapt resource value: 0x7f03001c
 			public const int EmailReg = 2130903068;
 			
+			// aapt resource value: 0x7f030043
+			public const int EmailShareLayout = 2130903107;
+			
 			// aapt resource value: 0x7f03001d
 			public const int EmailTextForm = 2130903069;
+			
+			// aapt resource value: 0x7f030044
+			public const int Fav_Details_Page = 2130903108;
 			
 			// aapt resource value: 0x7f03001e
 			public const int FavoritesDetails = 2130903070;
@@ -2417,6 +3095,9 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f030020
 			public const int Feedback = 2130903072;
+			
+			// aapt resource value: 0x7f030045
+			public const int FeedbackLayout = 2130903109;
 			
 			// aapt resource value: 0x7f030021
 			public const int InboxDetails = 2130903073;
@@ -2430,14 +3111,32 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f030024
 			public const int item_menu_title = 2130903076;
 			
+			// aapt resource value: 0x7f030046
+			public const int ListLocations = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int LoginToEmail = 2130903111;
+			
 			// aapt resource value: 0x7f030025
 			public const int Main = 2130903077;
+			
+			// aapt resource value: 0x7f030048
+			public const int MainMenuHeader = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int MainMenuItem = 2130903113;
 			
 			// aapt resource value: 0x7f030026
 			public const int Map = 2130903078;
 			
+			// aapt resource value: 0x7f03004a
+			public const int MapPageView = 2130903114;
+			
 			// aapt resource value: 0x7f030027
 			public const int PunchardsDetails = 2130903079;
+			
+			// aapt resource value: 0x7f03004b
+			public const int PunchcardDetailsScreen = 2130903115;
 			
 			// aapt resource value: 0x7f030028
 			public const int PunchcardItemsView = 2130903080;
@@ -2457,6 +3156,12 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f03002d
 			public const int Redeem = 2130903085;
 			
+			// aapt resource value: 0x7f03004c
+			public const int RedeemDialog = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int RedeemScreen = 2130903117;
+			
 			// aapt resource value: 0x7f03002e
 			public const int RegCardNo = 2130903086;
 			
@@ -2469,14 +3174,23 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f030031
 			public const int SearchItem = 2130903089;
 			
+			// aapt resource value: 0x7f03004e
+			public const int SearchItemView = 2130903118;
+			
 			// aapt resource value: 0x7f030032
 			public const int SearchRecipe = 2130903090;
 			
 			// aapt resource value: 0x7f030033
 			public const int SecretShopper = 2130903091;
 			
+			// aapt resource value: 0x7f03004f
+			public const int SecurityCheck = 2130903119;
+			
 			// aapt resource value: 0x7f030034
 			public const int ShareEmail = 2130903092;
+			
+			// aapt resource value: 0x7f030050
+			public const int ShareOfferLayout = 2130903120;
 			
 			// aapt resource value: 0x7f030035
 			public const int SharePunchard = 2130903093;
@@ -2490,14 +3204,29 @@ namespace Template.Droid {
 			// aapt resource value: 0x7f030038
 			public const int StoreDeals = 2130903096;
 			
+			// aapt resource value: 0x7f030051
+			public const int StoreDealsLayout = 2130903121;
+			
 			// aapt resource value: 0x7f030039
 			public const int StoreItemsView = 2130903097;
+			
+			// aapt resource value: 0x7f030052
+			public const int StoresAdapter = 2130903122;
+			
+			// aapt resource value: 0x7f030053
+			public const int StoresRowview = 2130903123;
+			
+			// aapt resource value: 0x7f030054
+			public const int StoresRowview2 = 2130903124;
 			
 			// aapt resource value: 0x7f03003a
 			public const int support_simple_spinner_dropdown_item = 2130903098;
 			
 			// aapt resource value: 0x7f03003b
 			public const int TextForm = 2130903099;
+			
+			// aapt resource value: 0x7f030055
+			public const int TextShareLayout = 2130903125;
 			
 			// aapt resource value: 0x7f03003c
 			public const int ZipSecurity = 2130903100;
@@ -2643,6 +3372,9 @@ namespace Template.Droid {
 			
 			// aapt resource value: 0x7f0a0027
 			public const int library_name = 2131361831;
+			
+			// aapt resource value: 0x7f0a002a
+			public const int open_drawer = 2131361834;
 			
 			static String() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();

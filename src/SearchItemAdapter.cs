@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Graphics;
 using System.Net;
+using UrlImageViewHelper;
 
 namespace Template.Droid
 {
@@ -47,7 +48,7 @@ namespace Template.Droid
 			if (view == null) // no view to re-use, create new
 				view = context.LayoutInflater.Inflate(Resource.Layout.StoresAdapter, null);
 
-			view.FindViewById<TextView>(Resource.Id.storeTitle).Text = item.product_name;
+			view.FindViewById<TextView>(Resource.Id.storeTitle).Text = item.productName;
 			view.FindViewById<TextView>(Resource.Id.storeAddress).Text = "Brand: " + item.brand;
 			view.FindViewById<TextView>(Resource.Id.storeMiles).Text = "Category: " + item.category;
 			view.FindViewById<TextView>(Resource.Id.storeMiles).Visibility = ViewStates.Visible;

@@ -76,7 +76,7 @@ namespace Template.Droid
 									   image_urls = _tableData[i].image_urls,
 									   brand = _tableData[i].brand,
 									   category = _tableData[i].category,
-									   product_name = _tableData[i].product_name,
+									   productName = _tableData[i].productName,
 									   avg_price = _tableData[i].avg_price
 								   });
 
@@ -94,7 +94,7 @@ namespace Template.Droid
 			{
 				R121WebService.factualProduct values = _itemsList[evt.Position];
 				Intent intent = new Intent();
-				intent.PutExtra("product_name", values.product_name);
+				intent.PutExtra("product_name", values.productName);
 				intent.PutExtra("brand", values.brand);
 				string sizez = string.Empty;
 				try

@@ -76,7 +76,7 @@ namespace Template.Droid
                         storeItems.Add(new StoreItems()
                         {
                             imageUrl = _tableData[y].photo,
-                            storeID = _tableData[y].id,
+                            storeID = _tableData[y].identifier,
                             Name = _tableData[y].localStore,
                             Address = _tableData[y].address + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
                             Miles = _tableData[y].distance + " miles",
@@ -122,9 +122,9 @@ namespace Template.Droid
                             FindViewById<TextView>(Resource.Id.score4).Text = _qdata[0].question5;
 
                         });
-                    });
+                    }, null);
                 });
-            });
+            }, null);
 
             Button btnSubmit = FindViewById<Button>(Resource.Id.btnSubmit);
 
@@ -195,7 +195,7 @@ namespace Template.Droid
                                 builder1.Show();
                             }
                         });
-                    });
+                    }, null);
 
                     // One submission per opening of the screen, whatever the outcome.
                     isShown = true;

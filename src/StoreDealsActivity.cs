@@ -107,15 +107,15 @@ namespace Template.Droid
                                 offerItems.Add(new OfferItems()
                                 {
                                     Name = _tableData[y].category,
-                                    Address = _tableData[y].description,
-                                    description = _tableData[y].description,
+                                    Address = _tableData[y].offerDescription,
+                                    description = _tableData[y].offerDescription,
                                     details = _tableData[y].details,
                                     barcode = _tableData[y].barcode,
-                                    id = _tableData[y].id,
+                                    id = _tableData[y].offerID,
                                     plu = _tableData[y].pluCode,
                                     Miles = " ",
                                     Icon = Resource.Drawable._custom_noimage,
-                                    Pic = _tableData[y].image
+                                    Pic = _tableData[y].offerImage
                                 });
                             }
                             // The adapter shares the offerItems list itself, so clearing that list
@@ -123,7 +123,7 @@ namespace Template.Droid
                             offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
                     });
-                });
+                }, null);
             }
             else if (type != "1")
             {
@@ -149,22 +149,22 @@ namespace Template.Droid
                                 offerItems.Add(new OfferItems()
                                 {
                                     Name = _tableData[y].category,
-                                    Address = _tableData[y].description,
-                                    description = _tableData[y].description,
+                                    Address = _tableData[y].offerDescription,
+                                    description = _tableData[y].offerDescription,
                                     details = _tableData[y].details,
                                     barcode = _tableData[y].barcode,
-                                    id = _tableData[y].id,
+                                    id = _tableData[y].offerID,
                                     Miles = " ",
                                     Icon = Resource.Drawable._custom_noimage,
                                     plu = _tableData[y].pluCode,
-                                    Pic = _tableData[y].image
+                                    Pic = _tableData[y].offerImage
                                 });
 
                             }
                             offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
                     });
-                });
+                }, null);
             }
             else
             {
@@ -187,22 +187,22 @@ namespace Template.Droid
                                 offerItems.Add(new OfferItems()
                                 {
                                     Name = _tableData[y].category,
-                                    Address = _tableData[y].description,
-                                    description = _tableData[y].description,
+                                    Address = _tableData[y].offerDescription,
+                                    description = _tableData[y].offerDescription,
                                     details = _tableData[y].details,
                                     barcode = _tableData[y].barcode,
                                     Miles = " ",
-                                    id = _tableData[y].id,
+                                    id = _tableData[y].offerID,
                                     Icon = Resource.Drawable._custom_noimage,
                                     plu = _tableData[y].pluCode,
-                                    Pic = _tableData[y].image
+                                    Pic = _tableData[y].offerImage
                                 });
                             }
                             offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
                     });
 
-                });
+                }, null);
             }
 
             // Reloads program-wide offers with only two "^" parts, unlike the three-part call in
@@ -242,18 +242,18 @@ namespace Template.Droid
                                     plu = _tableData[y].pluCode,
                                     barcode = _tableData[y].barcode,
                                     details = _tableData[y].details,
-                                    description = _tableData[y].description,
+                                    description = _tableData[y].offerDescription,
                                     Name = _tableData[y].category,
                                     Address = _tableData[y].details,
                                     Miles = " ",
                                     Icon = Resource.Drawable._custom_noimage,
-                                    Pic = _tableData[y].image
+                                    Pic = _tableData[y].offerImage
                                 });
                             }
                             offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
                     });
-                });
+                }, null);
             };
 
             btnPartnerOffers.Click += (a, c) =>
@@ -285,18 +285,18 @@ namespace Template.Droid
                                     plu = _tableData[y].pluCode,
                                     barcode = _tableData[y].barcode,
                                     details = _tableData[y].details,
-                                    description = _tableData[y].description,
+                                    description = _tableData[y].offerDescription,
                                     Name = _tableData[y].category,
-                                    Address = _tableData[y].description,
+                                    Address = _tableData[y].offerDescription,
                                     Miles = " ",
                                     Icon = Resource.Drawable._custom_noimage,
-                                    Pic = _tableData[y].image
+                                    Pic = _tableData[y].offerImage
                                 });
                             }
                             offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
                     });
-                });
+                }, null);
             };
 
             offerstatus = false;

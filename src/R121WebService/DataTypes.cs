@@ -28,6 +28,7 @@ namespace Template.Droid.R121WebService {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://offers.service.example/")]
     public class Recipe {
+        public string RecipeID { get; set; }
         public string Title { get; set; }
         public string Cuisine { get; set; }
         public string Category { get; set; }

@@ -23,9 +23,15 @@ namespace LoyaltyServer
             return root.Elements(kind);
         }
 
+        /// <summary>The rows of one kind whose attribute has the value (null: rows without it).</summary>
+        public IEnumerable<XElement> Rows(string kind, string attribute, string value)
+        {
+            return Rows(kind).Where(r => (string)r.Attribute(attribute) == value);
+        }
+
         public XElement Find(string kind, string attribute, string value)
         {
-            return Rows(kind).FirstOrDefault(r => (string)r.Attribute(attribute) == value);
+            return Rows(kind, attribute, value).FirstOrDefault();
         }
 
         /// <summary>Adds a row; each pair is an attribute name and its value.</summary>
@@ -47,7 +53,8 @@ namespace LoyaltyServer
 
         /// <summary>
         /// Builds one of the service's data types from a row: each attribute sets the member of the
-        /// same name ('|' separates the items of a string[]), each child element a nested object.
+        /// same name ('|' separates the items of a string[]), each child element a nested object
+        /// (or a string: its text), and the child elements of one name an array.
         /// </summary>
         public static T Fill<T>(XElement row) where T : new()
         {
@@ -56,14 +63,26 @@ namespace LoyaltyServer
 
         static object Fill(Type type, XElement row)
         {
+            if (type == typeof(string))
+                return row.Value;
             var item = Activator.CreateInstance(type);
             foreach (var a in row.Attributes())
                 Set(item, a.Name.LocalName, a.Value);
-            foreach (var e in row.Elements())
+            foreach (var group in row.Elements().GroupBy(e => e.Name.LocalName))
             {
-                var member = Member(type, e.Name.LocalName);
-                if (member != null)
-                    SetValue(item, member, Fill(MemberType(member), e));
+                var member = Member(type, group.Key);
+                if (member == null)
+                    continue;
+                var memberType = MemberType(member);
+                if (!memberType.IsArray)
+                {
+                    SetValue(item, member, Fill(memberType, group.First()));
+                    continue;
+                }
+                var items = group.Select(e => Fill(memberType.GetElementType(), e)).ToArray();
+                var array = Array.CreateInstance(memberType.GetElementType(), items.Length);
+                Array.Copy(items, array, items.Length);
+                SetValue(item, member, array);
             }
             return item;
         }

@@ -3,6 +3,7 @@
 // wrote.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using Template.Droid.R121WebService;
@@ -16,6 +17,22 @@ namespace LoyaltyServer
         public Service(Data data)
         {
             Data = data;
+        }
+
+        /// <summary>The time a kept row carries in its "date" attribute (UTC, round-trip format).</summary>
+        static string Now()
+        {
+            return DateTime.UtcNow.ToString("o");
+        }
+
+        static DateTime When(XElement row)
+        {
+            return DateTime.Parse((string)row.Attribute("date"), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+        }
+
+        static double Number(string text)
+        {
+            return double.Parse(text, CultureInfo.InvariantCulture);
         }
 
         /// <summary>The program's settings; null for a program the data does not hold.</summary>

@@ -48,10 +48,13 @@ namespace LoyaltyServer
                     MemberType = p.ParameterType,
                     XmlAttributes = new XmlAttributes(p)
                 }).ToArray();
-                mappings.Add(importer.ImportMembersMapping(method.Name, soap.RequestNamespace, parameters, wrapped));
                 var result = method.ReturnType == typeof(void) ? new XmlReflectionMember[0] : new[] {
                     new XmlReflectionMember { MemberName = method.Name + "Result", MemberType = method.ReturnType } };
+                mappings.Add(importer.ImportMembersMapping(method.Name, soap.RequestNamespace, parameters, wrapped));
                 mappings.Add(importer.ImportMembersMapping(method.Name + "Response", soap.ResponseNamespace, result, wrapped));
+                // A members mapping's default key holds only the member types; FromMappings needs them unique.
+                mappings[mappings.Count - 2].SetKey(method.Name + ":Request");
+                mappings[mappings.Count - 1].SetKey(method.Name + ":Response");
                 found.Add(new Operation { Client = method, Implementation = implementation });
                 operations[soap.Action] = found[found.Count - 1];
             }

@@ -1,4 +1,3 @@
-using System.Net;
 using Template.Droid.R121WebService;
 using Xunit;
 
@@ -6,18 +5,11 @@ namespace Template.Droid.Tests
 {
     public class ServiceTests
     {
-        static BCon Client()
-        {
-            var server = new LoyaltyServer.Server(0, LoyaltyServer.Server.DefaultDataPath);
-            server.Start();
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + server.Port);
-            return new BCon();
-        }
-
         [Fact]
         public void SubProgramSettingsComeFromTheDataFile()
         {
-            var program = Client().GetSubProgramByID(71);
+            Assert.NotNull(TestApp.Data);
+            var program = new BCon().GetSubProgramByID(71);
             Assert.Equal("1b3a57", program.appSettings.backgroundColor);
             Assert.Equal("2c4f69", program.appSettings.menuColor);
             Assert.Equal("1", program.appSettings.onePunchPerDay);
@@ -26,7 +18,8 @@ namespace Template.Droid.Tests
         [Fact]
         public void UnknownSubProgramGivesNoProgram()
         {
-            Assert.Null(Client().GetSubProgramByID(5));
+            Assert.NotNull(TestApp.Data);
+            Assert.Null(new BCon().GetSubProgramByID(5));
         }
     }
 }
