@@ -98,9 +98,9 @@ namespace LoyaltyServer
                 completion.SetAttributeValue("redeemed", "true");
         }
 
-        static bool Between(double value, double a, double b)
+        static bool Between(double value, double max, double min)
         {
-            return value >= System.Math.Min(a, b) && value <= System.Math.Max(a, b);
+            return value >= min && value <= max;
         }
 
         /// <summary>"failed" unless a store that carries the offer lies inside the box; otherwise that store's id.</summary>

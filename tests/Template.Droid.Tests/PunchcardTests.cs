@@ -1,0 +1,74 @@
+using System.Linq;
+using Xunit;
+
+namespace Template.Droid.Tests
+{
+    public class PunchcardTests
+    {
+        static bool Punched(string storage, string card, string punch)
+        {
+            return TestApp.Data.Rows("punch", "userID", TestApp.UserID(storage))
+                .Any(p => (string)p.Attribute("cardID") == card && (string)p.Attribute("punchID") == punch);
+        }
+
+        [Fact]
+        public void ACodePunchNeedsTheCardsCode()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(7);
+                phone.Run("item punchcard_listview 0", "tap btn1", "type txtInputCode 1111");
+                Assert.Contains("\"Error. Invalid Code.\"", phone.Run("dialog Tap To Confirm"));
+                Assert.False(Punched(storage, "1", "p1"));
+                phone.Run("dialog Close", "tap btn1", "type txtInputCode 1375");
+                Assert.Contains("#btn1 ImageView bitmap=1x1 url=http://media.example/Punch/stamp_coffee_a.png", phone.Run("dialog Tap To Confirm"));
+                Assert.True(Punched(storage, "1", "p1"));
+                Assert.Contains("\"Error. Only one one punch per card per day allowed.\"", phone.Run("tap btn3"));
+            }
+        }
+
+        [Fact]
+        public void AVisitPunchNeedsAStoreOfTheRewardInsideTheBox()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage, "42.0,-88.2"))
+            {
+                phone.Menu(7);
+                Assert.Contains("you must be in store", phone.Run("item punchcard_listview 0", "tap btn2"));
+                Assert.False(Punched(storage, "1", "p2"));
+            }
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(7);
+                phone.Run("item punchcard_listview 0", "tap btn2");
+                Assert.True(Punched(storage, "1", "p2"));
+            }
+        }
+
+        [Fact]
+        public void FillingACardBySharingCompletesItAndItsRewardIsRedeemedFromEarned()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                var user = TestApp.UserID(storage);
+                for (int i = 1; i <= 9; i++)
+                    TestApp.Data.Add("punch", "userID", user, "cardID", "2", "punchID", "p" + i, "action", "code");
+                phone.Menu(7);
+                phone.Run("item punchcard_listview 1", "tap btn10", "tap btnEmailShare", "type txtEmailShare ann@example.com");
+                var screen = phone.Run("tap btnEmailShare");
+                Assert.Contains("[Redeem Now]", screen);
+                Assert.Contains("[Save For Later]", screen);
+                Assert.StartsWith("== Activity1", phone.Run("dialog Save For Later"));
+                screen = phone.Menu(8);
+                Assert.Contains("#earnedOffers_listview ListView rows=1", screen);
+                Assert.Contains("\"A free large take-and-bake pizza\"", screen);
+                Assert.StartsWith("== RedeemScreen", phone.Run("item earnedOffers_listview 0"));
+                Assert.Contains("\"Redeemed! Thank You!\"", phone.Run("tap btnRedeemnow"));
+                phone.Run("dialog Close");
+                Assert.Contains("#earnedOffers_listview ListView rows=0", phone.Menu(8));
+            }
+        }
+    }
+}
