@@ -122,9 +122,8 @@ namespace Template.Droid
                 });
             }, null);
 
-            // Starts at no reply. The first tap sets switchflag, so wantReply is still false;
-            // wantReply only turns true on every second tap.
-            bool switchflag = false;
+            // Starts at no reply; each tap turns the reply wish on or off.
+            bool switchflag = true;
             bool wantReply = false;
 
             Button btnReply = FindViewById<Button>(Resource.Id.btnReply);
