@@ -74,7 +74,6 @@ namespace Template.Droid
                             var settings =  Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
                             var editor = settings.Edit();
                             editor.PutString("userID", newID);
-                            editor.PutString("emailed", "1");
                             editor.PutString("reg", "1");
                             editor.PutString("subProgramID", subProgramID);
                             editor.PutString("currentList", "New List 0");

@@ -1,0 +1,79 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Template.Droid.Tests
+{
+    public class AccountTests
+    {
+        static string Prefs(string storage)
+        {
+            return File.ReadAllText(Path.Combine(storage, "Template.Droid_preferences.xml"));
+        }
+
+        [Fact]
+        public void LinkingFacebookLetsAStorePostGoThrough()
+        {
+            var storage = TestApp.NewStorage();
+            int users = TestApp.Count("user");
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(11);
+                Assert.StartsWith("== SignInActivity", phone.Run("tap buttonLoginToThird"));
+                Assert.StartsWith("== Activity1", phone.Run("type auth_name Ann Lee", "tap auth_ok"));
+                Assert.Contains("<string name=\"facebook\">1</string>", Prefs(storage));
+                var user = TestApp.Data.Find("user", "id", TestApp.UserID(storage));
+                Assert.Equal("Ann", (string)user.Attribute("firstName"));
+                Assert.Equal(users + 1, TestApp.Count("user"));
+                phone.Menu(3);
+                phone.Run("item store_listview 0");
+                Assert.Contains("\"Posted!\"", phone.Run("tap btnFace"));
+            }
+            var post = TestApp.Data.Rows("post", "storeID", "1").Last();
+            Assert.Equal("facebook", (string)post.Attribute("network"));
+        }
+
+        [Fact]
+        public void ACancelledSignInChangesNothing()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(11);
+                var prefs = Prefs(storage);
+                phone.Run("tap buttonLoginToTwitter");
+                var screen = phone.Run("tap auth_cancel");
+                Assert.StartsWith("== Register", screen);
+                Assert.Contains("#buttonLoginToTwitter Button \"\"", screen);
+                Assert.Contains("\"Not Authenticated\"", phone.Run("tap buttonLoginToThird", "tap auth_cancel"));
+                Assert.Equal(prefs, Prefs(storage));
+            }
+        }
+
+        [Fact]
+        public void TheEmailFormRegistersTheTypedDetails()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(11);
+                Assert.Contains("#editTextFirst EditText", phone.Run("tap buttonLoginToEmail"));
+                phone.Run("type editTextFirst Bo", "type editTextLast Diaz", "type editTextAddress 12 Elm St",
+                    "type editTextCity Cicero", "type editTextState IL", "type editTextEmail bo@example.com", "type editTextCardNumber 4455");
+                Assert.StartsWith("== Activity1", phone.Run("tap buttonLoginToEmail"));
+                var user = TestApp.Data.Find("user", "id", TestApp.UserID(storage));
+                Assert.Equal("bo@example.com", (string)user.Attribute("email"));
+                Assert.Equal("Cicero", (string)user.Attribute("city"));
+                Assert.Contains("<string name=\"emailed\">1</string>", Prefs(storage));
+                Assert.Contains("#buttonLoginToEmail Button \"\" disabled", phone.Menu(11));
+            }
+        }
+
+        [Fact]
+        public void APushedMessageGivesANotification()
+        {
+            using (var phone = TestApp.Launch())
+                Assert.Contains("notification: Harbor Grocers: Fresh bagels today", phone.Run("push Fresh bagels today"));
+        }
+    }
+}
