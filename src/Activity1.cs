@@ -399,30 +399,12 @@ namespace Template.Droid
       fav_listView.ItemClick += (sender, e) =>
       {
         FavoritesItems item = favoriteItems[e.Position];
-        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
-        i.PutExtra("Status", "Favorites");
-        i.PutExtra("StoreName", item.Name);
-        i.PutExtra("Address", item.Address);
-        i.PutExtra("Latitude", item.Latitude);
-        i.PutExtra("Longitude", item.Longitude);
-        i.PutExtra("Phone", item.Phone);
-        i.PutExtra("Image", item.imageUrl);
-        i.PutExtra("ID", item.storeID);
-        StartActivity(i);
+        openStore("Favorites", item.Name, item.Address, item.Latitude, item.Longitude, item.imageUrl, item.storeID, item.Phone);
       };
       store_listview.ItemClick += (sender, e) =>
       {
         StoreItems item = storeItems[e.Position];
-        Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
-        i.PutExtra("Status", "Store");
-        i.PutExtra("StoreName", item.Name);
-        i.PutExtra("Address", item.Address);
-        i.PutExtra("Latitude", item.Latitude);
-        i.PutExtra("Longitude", item.Longitude);
-        i.PutExtra("Image", item.imageUrl);
-        i.PutExtra("ID", item.storeID);
-        i.PutExtra("Phone", item.Phone);
-        StartActivity(i);
+        openStore("Store", item.Name, item.Address, item.Latitude, item.Longitude, item.imageUrl, item.storeID, item.Phone);
       };
       offer_listview.ItemClick += (sender, e) =>
       {
@@ -479,6 +461,21 @@ namespace Template.Droid
         i.PutExtra("searchTerm", FindViewById<EditText>(Resource.Id.seearchRecipeTV).Text);
         StartActivity(i);
       };
+    }
+
+    /// <summary>Opens a store's details screen with the extras that its Favorites and Store branches read.</summary>
+    void openStore(string status, string name, string address, string latitude, string longitude, string image, string id, string phone)
+    {
+      Intent i = new Intent(this, typeof(FavoritesDetailsActivity));
+      i.PutExtra("Status", status);
+      i.PutExtra("StoreName", name);
+      i.PutExtra("Address", address);
+      i.PutExtra("Latitude", latitude);
+      i.PutExtra("Longitude", longitude);
+      i.PutExtra("Image", image);
+      i.PutExtra("ID", id);
+      i.PutExtra("Phone", phone);
+      StartActivity(i);
     }
 
     private WebView web_view { get; set; } 
