@@ -715,32 +715,7 @@ namespace Template.Droid
             editor.PutString("didDelFav", string.Empty);
             editor.Commit();
 
-            Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
-            _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
-            {
-              var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
-              RunOnUiThread(() =>
-              {
-                favoriteItems.Clear();
-
-                if (_tableData.Count > 0)
-                {
-                  _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
-
-                  for (int i = 0; i < _tableData.Count; i++)
-                  {
-                    favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo, storeID = _tableData[i].identifier });
-                  }
-
-                  fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
-                }
-                else
-                {
-                  _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
-                  fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
-                }
-              });
-            }, null);
+            loadFavorites();
           }
         }
       }
