@@ -318,8 +318,10 @@ namespace Template.Droid
           return;
         lastTappedLog = (int)e.Id;
         drawerLayout.CloseDrawer(drawerList);
-        for (int i = 0; i < panels.Length; i++)
-          FindViewById(panels[i]).Visibility = i == lastTappedLog ? ViewStates.Visible : ViewStates.Gone;
+        // An entry with no panel of its own (Social) leaves the panels as they were.
+        if (lastTappedLog < panels.Length)
+          for (int i = 0; i < panels.Length; i++)
+            FindViewById(panels[i]).Visibility = i == lastTappedLog ? ViewStates.Visible : ViewStates.Gone;
         R121WebService.BCon _ws = new R121WebService.BCon();
         switch (lastTappedLog)
         {
@@ -755,6 +757,8 @@ namespace Template.Droid
 
           if (_tableData.Count > 0)
           {
+            _earnedOffers.FindViewById<TextView>(Resource.Id.noEarnedOffers).Text = string.Empty;
+
             for (int i = 0; i < _tableData.Count; i++)
             {
               earnedOffersItems.Add(new EarnedOffersItems
@@ -818,7 +822,7 @@ namespace Template.Droid
                   // Example: address "12 Main St", city "Springfield", state "IL", zip "62701"
                   // and distance "1.4" give an address of "12 Main St\nSpringfield,IL 62701"
                   // and "1.4 miles".
-                  favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo, storeID = _tableData[i].identifier});
+                  favoriteItems.Add(new FavoritesItems { Latitude = _tableData[i].latitude, Longitude = _tableData[i].longitude, Name = _tableData[i].localStore, Address = _tableData[i].address + "\n" + _tableData[i].city + "," + _tableData[i].state + " " + _tableData[i].zip, Miles = _tableData[i].distance + " miles", Icon = Resource.Drawable.filled_star, imageUrl = _tableData[i].photo, storeID = _tableData[i].identifier, Phone = _tableData[i].phone});
                 }
 
                 fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);

@@ -26,6 +26,7 @@ namespace Template.Droid.Tests
                 Assert.Contains("Harbor Grocers Rewards Help", phone.Menu(9));
                 Assert.Contains("#email EditText \"unregistered\"", phone.Menu(10));
                 Assert.StartsWith("== Register", phone.Menu(11));
+                Assert.Contains("#email EditText \"unregistered\"", phone.Run("back"));
             }
         }
 

@@ -11,7 +11,7 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch())
             {
                 phone.Menu(3);
-                phone.Run("item store_listview 0");
+                Assert.DoesNotContain("#button Button", phone.Run("item store_listview 0"));
                 Assert.Contains("-- dialog \"\" \"Added to Favorites\"", phone.Run("tap btnButton3"));
                 phone.Run("dialog Close");
                 Assert.Contains("\"Already in Favorites\"", phone.Run("tap btnButton3"));
@@ -20,6 +20,7 @@ namespace Template.Droid.Tests
                 Assert.Contains("#favorites_listview ListView rows=1", screen);
                 Assert.Contains("\"Harbor Grocers Midway\"", screen);
                 Assert.Contains("#lblStore TextView \"Harbor Grocers Midway\"", phone.Run("item favorites_listview 0"));
+                Assert.Contains("intent: android.intent.action.VIEW tel:773-555-0101", phone.Run("tap btnNumber"));
                 screen = phone.Run("tap button");
                 Assert.StartsWith("== Activity1", screen);
                 Assert.Contains("#favorites_listview ListView rows=0", screen);
