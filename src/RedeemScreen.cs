@@ -81,7 +81,6 @@ namespace Template.Droid
 
 
                         timer.Stop();
-                        Finish();
                     }
                     catch (Exception eS)
                     {
@@ -91,7 +90,7 @@ namespace Template.Droid
                 else
                 {
                     // Minutes above 4 means at least five minutes have passed, so the offer is
-                    // redeemed and the screen closed.
+                    // redeemed; the dialog's Close leaves the screen.
                     if (ts.Minutes > 4)
                     {
                         try
@@ -100,7 +99,6 @@ namespace Template.Droid
 
 
                             timer.Stop();
-                            Finish();
 
                         }
                         catch (Exception eS)
@@ -108,9 +106,10 @@ namespace Template.Droid
 
                         }
                     }
-					// Shows minutes and seconds left, e.g. after 1:20 elapsed it reads 3:40; at
-					// exactly 0 seconds into a minute the seconds show 60.
-					timerLabel.Text = "Time remaining to redeem: " + (4 - ts.Minutes).ToString() + ":" + ((60 - ts.Seconds).ToString("00"));
+					// Shows minutes and seconds left, e.g. after 1:20 elapsed it reads 3:40 and
+					// after 1:00 it reads 4:00.
+					int left = 5 * 60 - (int)ts.TotalSeconds;
+					timerLabel.Text = "Time remaining to redeem: " + (left / 60).ToString() + ":" + ((left % 60).ToString("00"));
                     timerLabel.RefreshDrawableState();
                 }
             });
@@ -419,6 +418,13 @@ namespace Template.Droid
             }
         }
 
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            // A screen that has been left redeems nothing later.
+            timer.Stop();
+        }
 
         public override void OnBackPressed()
         {

@@ -34,6 +34,8 @@ namespace Phone
         public string Do(string command) => process.Do(command);
         public string Screen() => process.Screen();
         public bool Ended => process.Ended; // the app has crashed
+        // Sets a field of the top screen, as a debugger can; lets a test skip a screen's wait.
+        public void SetField(string name, object value) => process.SetField(name, value);
         public override object InitializeLifetimeService() => null;
 
         public void Dispose()
@@ -61,6 +63,11 @@ namespace Phone
         public override object InitializeLifetimeService() => null;
         public bool Ended => Sys.Ended;
         public void Stop() => Sys.Stop();
+        public void SetField(string name, object value) => Sys.Call(() =>
+        {
+            Sys.Top.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(Sys.Top, value);
+            return 0;
+        });
 
         public string Do(string command)
         {

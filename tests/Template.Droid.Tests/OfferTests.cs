@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace Template.Droid.Tests
@@ -41,6 +42,27 @@ namespace Template.Droid.Tests
             }
             var redemption = TestApp.Data.Rows("redemption", "userID", TestApp.UserID(storage)).Single();
             Assert.Equal("101", (string)redemption.Attribute("offerID"));
+        }
+
+        [Fact]
+        public void TheRedeemWindowRunningOutRedeemsOnlyOnTheOpenScreen()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                phone.Menu(4);
+                phone.Run("item offer_listview 0", "tap back_redeem");
+                phone.SetField("_countSeconds", 2);
+                var screen = phone.Run("back");
+                Thread.Sleep(2500);
+                Assert.Equal(screen, phone.Run("screen"));
+                phone.Run("tap back_redeem");
+                phone.SetField("_countSeconds", 1);
+                Thread.Sleep(1500);
+                Assert.Contains("-- dialog \"\" \"Redeemed! Thank You!\" [Close]", phone.Run("screen"));
+                Assert.StartsWith("== Activity1", phone.Run("dialog Close"));
+            }
+            Assert.Single(TestApp.Data.Rows("redemption", "userID", TestApp.UserID(storage)));
         }
 
         [Fact]
