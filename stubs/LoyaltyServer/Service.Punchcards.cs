@@ -1,6 +1,6 @@
 // Stand-in for the loyalty service: punch cards. A user's punches are "punch" rows (userID, cardID,
-// punchID "p1".."p10"); a completed card is a "completion" row (redeemed "false" until its reward is
-// redeemed); shares are "share" rows (via "email" or "text"; nothing is sent).
+// punchID "p1".."p10"); a card whose last slot is punched is a "completion" row (redeemed "false" until
+// its reward is redeemed); shares are "share" rows (via "email" or "text"; nothing is sent).
 using System.Linq;
 using System.Xml.Linq;
 using Template.Droid.R121WebService;
@@ -44,11 +44,19 @@ namespace LoyaltyServer
             return row == null ? null : Card(row, userID);
         }
 
+        /// <summary>The punch is kept; punching the card's last slot completes the card.</summary>
         public void logPunchActivity(string subProgramID, string userID, string punchCardID, string punchID, string action)
         {
-            if (!Punched(userID, punchCardID, punchID))
-                Data.Add("punch", "userID", userID, "cardID", punchCardID, "punchID", punchID, "action", action,
-                    "subProgramID", subProgramID, "date", Now());
+            if (Punched(userID, punchCardID, punchID))
+                return;
+            Data.Add("punch", "userID", userID, "cardID", punchCardID, "punchID", punchID, "action", action,
+                "subProgramID", subProgramID, "date", Now());
+            var card = Data.Find("card", "id", punchCardID);
+            if (card != null && punchID == "p" + ((string)card.Attribute("Actions")).Split('|').Length)
+            {
+                Data.Add("completion", "userID", userID, "cardID", punchCardID, "redeemed", "false", "date", Now());
+                clearPC(userID, punchCardID);
+            }
         }
 
         /// <summary>
@@ -67,10 +75,9 @@ namespace LoyaltyServer
             }
         }
 
-        /// <summary>The card counts as completed for the user, and the user's punches on it are reset.</summary>
+        /// <summary>The user's punches on the card are reset (its completion is kept when its last slot is punched).</summary>
         public void clearPC(string userID, string cardID)
         {
-            Data.Add("completion", "userID", userID, "cardID", cardID, "redeemed", "false", "date", Now());
             foreach (var punch in Data.Rows("punch", "userID", userID).Where(p => (string)p.Attribute("cardID") == cardID).ToList())
                 punch.Remove();
         }

@@ -12,7 +12,7 @@ namespace Template.Droid.Tests
         }
 
         [Fact]
-        public void ACodePunchNeedsTheCardsCode()
+        public void ACodePunchNeedsTheCardsCodeAndTheLastSlotsCodeEarnsTheReward()
         {
             var storage = TestApp.NewStorage();
             using (var phone = TestApp.Launch(storage))
@@ -25,6 +25,14 @@ namespace Template.Droid.Tests
                 Assert.Contains("#btn1 ImageView bitmap=1x1 url=http://media.example/Punch/stamp_coffee_a.png", phone.Run("dialog Tap To Confirm"));
                 Assert.True(Punched(storage, "1", "p1"));
                 Assert.Contains("\"Error. Only one one punch per card per day allowed.\"", phone.Run("tap btn3"));
+                var user = TestApp.UserID(storage);
+                for (int i = 1; i <= 9; i++)
+                    TestApp.Data.Add("punch", "userID", user, "cardID", "3", "punchID", "p" + i, "action", "code");
+                phone.Run("dialog Close", "back", "item punchcard_listview 2", "tap btn10", "type txtInputCode 9204");
+                Assert.Contains("[Save For Later]", phone.Run("dialog Tap To Confirm"));
+                Assert.False(Punched(storage, "3", "p1"));
+                phone.Run("dialog Save For Later");
+                Assert.Contains("\"$10 off your next order\"", phone.Menu(8));
             }
         }
 
@@ -64,6 +72,7 @@ namespace Template.Droid.Tests
                 screen = phone.Menu(8);
                 Assert.Contains("#earnedOffers_listview ListView rows=1", screen);
                 Assert.Contains("\"A free large take-and-bake pizza\"", screen);
+                Assert.DoesNotContain("no earned offers", screen);
                 Assert.StartsWith("== RedeemScreen", phone.Run("item earnedOffers_listview 0"));
                 Assert.Contains("\"Redeemed! Thank You!\"", phone.Run("tap btnRedeemnow"));
                 phone.Run("dialog Close");
