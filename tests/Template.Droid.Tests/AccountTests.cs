@@ -44,7 +44,7 @@ namespace Template.Droid.Tests
                 phone.Run("tap buttonLoginToTwitter");
                 var screen = phone.Run("tap auth_cancel");
                 Assert.StartsWith("== Register", screen);
-                Assert.Contains("#buttonLoginToTwitter Button \"\"", screen);
+                Assert.Contains("#buttonLoginToTwitter Button \"Login with twitter\"", screen);
                 Assert.Contains("\"Not Authenticated\"", phone.Run("tap buttonLoginToThird", "tap auth_cancel"));
                 Assert.Equal(prefs, Prefs(storage));
             }
@@ -65,7 +65,23 @@ namespace Template.Droid.Tests
                 Assert.Equal("bo@example.com", (string)user.Attribute("email"));
                 Assert.Equal("Cicero", (string)user.Attribute("city"));
                 Assert.Contains("<string name=\"emailed\">1</string>", Prefs(storage));
-                Assert.Contains("#buttonLoginToEmail Button \"\" disabled", phone.Menu(11));
+                Assert.Contains("#buttonLoginToEmail Button \"Login with email\" disabled", phone.Menu(11));
+            }
+        }
+
+        [Fact]
+        public void TheSpanishSwitchTranslatesTheSignInScreenAndIsKept()
+        {
+            var storage = TestApp.NewStorage();
+            using (var phone = TestApp.Launch(storage))
+            {
+                Assert.Contains("#buttonLoginToThird Button \"Login with facebook\"", phone.Menu(11));
+                var screen = phone.Run("tap buttonSpanish");
+                Assert.Contains("#buttonLoginToThird Button \"Entrada en facebook\"", screen);
+                Assert.Contains("<string name=\"hasSpanish\">true</string>", Prefs(storage));
+                Assert.Contains("#editTextFirst EditText \"\" hint=\"primero\"", phone.Run("tap buttonLoginToEmail"));
+                phone.Run("back");
+                Assert.Contains("#buttonLoginToEmail Button \"Login with email\"", phone.Menu(11));
             }
         }
 
