@@ -142,50 +142,7 @@ namespace Template.Droid
 				if (fromRedeemedPunch) {
 					fromRedeemedPunch = false;
 
-					R121WebService.BCon _ws1w = new R121WebService.BCon ();
-					_ws1w.BegingetCompletedPunchcards (subProgramID,
-					                                  userID, 
-					                                  new AsyncCallback (iar => {
-
-						var _tableData = _ws1w.EndgetCompletedPunchcards (iar).ToList ();
-
-						#region results
-						RunOnUiThread (() => {
-
-							// The list is cleared even when nothing comes back, so an empty answer
-							// leaves an empty adapter instead of the earlier offers.
-							earnedOffersItems.Clear ();
-
-							if (_tableData.Count > 0) {
-
-
-
-								// The "no earned offers" text is blanked only when there are
-								// results; when there are none it is left as it was.
-								_earnedOffers.FindViewById<TextView> (Resource.Id.noEarnedOffers).Text = string.Empty;
-
-								for (int i = 0; i < _tableData.Count; i++) {
-									earnedOffersItems.Add (new EarnedOffersItems {
-
-										cardID = _tableData [i].cardID,
-										barcode = _tableData [i].barcode,
-										Name = _tableData [i].offerDescription,
-										Address = _tableData [i].details,
-										imageUrl = _tableData [i].offerImage,
-										id = _tableData [i].offerID,
-										offerID = _tableData [i].offerID
-									}
-
-									);
-								}
-
-								earnedOffersListView.Adapter = new EarnedOffersAdapter (this, earnedOffersItems);
-							} else {
-								earnedOffersListView.Adapter = new EarnedOffersAdapter (this, earnedOffersItems);
-							}
-						});
-						#endregion
-					}), null);
+					loadEarnedOffers ();
 					
 				}
 			} catch {
@@ -194,44 +151,7 @@ namespace Template.Droid
 			// threw. Both fetches clear and refill the same earnedOffersItems list, so whichever
 			// answer comes back last is the one shown.
 			try {
-				R121WebService.BCon _ws1w = new R121WebService.BCon ();
-				_ws1w.BegingetCompletedPunchcards (subProgramID,
-				                                  userID, 
-				                                  new AsyncCallback (iar => {
-
-					var _tableData = _ws1w.EndgetCompletedPunchcards (iar).ToList ();
-
-					#region results
-					RunOnUiThread (() => {
-
-						earnedOffersItems.Clear ();
-
-						if (_tableData.Count > 0) {
-							_earnedOffers.FindViewById<TextView> (Resource.Id.noEarnedOffers).Text = string.Empty;
-
-							for (int i = 0; i < _tableData.Count; i++) {
-								earnedOffersItems.Add (new EarnedOffersItems {
-
-									cardID = _tableData [i].cardID,
-									barcode = _tableData [i].barcode,
-									Name = _tableData [i].offerDescription,
-									Address = _tableData [i].details,
-									imageUrl = _tableData [i].offerImage,
-									id = _tableData [i].offerID,
-									offerID = _tableData [i].offerID
-								}
-
-								);
-
-							}
-
-							earnedOffersListView.Adapter = new EarnedOffersAdapter (this, earnedOffersItems);
-						} else {
-							earnedOffersListView.Adapter = new EarnedOffersAdapter (this, earnedOffersItems);
-						}
-					});
-					#endregion
-				}), null);
+				loadEarnedOffers ();
 
 			} catch {
 			}
