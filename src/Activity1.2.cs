@@ -64,7 +64,7 @@ namespace Template.Droid
 			/// Grants every origin geolocation without asking; the false argument means the grant
 			/// is not remembered, so the callback runs again on each request.
 			/// </summary>
-			public void onGeolocationPermissionsShowPrompt(String origin, GeolocationPermissions.ICallback callback)
+			public override void OnGeolocationPermissionsShowPrompt(String origin, GeolocationPermissions.ICallback callback)
 			{
 				// Allow Geolocation
 				callback.Invoke(origin, true, false);
@@ -99,7 +99,12 @@ namespace Template.Droid
 			R121WebService.BCon _ws1w = new R121WebService.BCon();
 			_ws1w.BeginGetUsersByField ("id", userID, new AsyncCallback (iar => {
 
-				var _tableData = _ws1w.EndGetUsersByField (iar).ToList ();
+				List<R121WebService.users> _tableData;
+				try { _tableData = _ws1w.EndGetUsersByField (iar).ToList (); }
+				catch { return; }
+				// No user for the id leaves the fields as they are.
+				if (_tableData.Count == 0)
+					return;
 
 				RunOnUiThread (() => {
 
@@ -366,8 +371,8 @@ namespace Template.Droid
 					RunOnUiThread (() => {
 
 						offerItems.Clear ();
-						// When no offers come back, the list is cleared but the adapter is not
-						// rebuilt, so the old adapter stays bound.
+						// When no offers come back, the list is cleared and the adapter rebuilt
+						// empty, so no stale rows stay bound.
 						if (_tableData.Count > 0) {
 
 							for (int i = 0; i < _tableData.Count; i++) {
@@ -390,9 +395,8 @@ namespace Template.Droid
 								);
 
 							}
-
-							offer_listview.Adapter = new OffersAdapter (this, offerItems);
 						}	
+						offer_listview.Adapter = new OffersAdapter (this, offerItems);
 					});
 				}), null);
 			#endregion

@@ -120,14 +120,14 @@ namespace Template.Droid
       }
 
       Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
-      // This service call runs synchronously on the UI thread during creation, and the screen
-      // waits for it to return.
-      _subProgram = _ws.GetSubProgramByID(Convert.ToInt16(subProgramID));
-
+      // The program's settings load off the UI thread, so the screen does not wait for them.
+      _ws.BeginGetSubProgramByID(Convert.ToInt16(subProgramID), ar =>
+      {
       try
       {
-        // The colour overrides sit in a try because the loaded settings may be absent; on failure
-        // the server colours are kept.
+        _subProgram = _ws.EndGetSubProgramByID(ar);
+        // The colour overrides sit in the try because the call may fail or the loaded settings
+        // may be absent; on failure the server colours are kept.
         if (isR)
         {
           _subProgram.appSettings.backgroundColor = "000000";
@@ -138,15 +138,16 @@ namespace Template.Droid
       {
 
       }
+      }, null);
+
+      // Every FindViewById from here on depends on this layout having been set; lookups for views
+      // in the Main layout must come after this call.
+      SetContentView(Resource.Layout.Main);
 
       SpinnerItems = FindViewById<Spinner>(Template.Droid.Resource.Id.spinner1);
       SpinnerItems1 = FindViewById<Spinner>(Template.Droid.Resource.Id.spinner2);
       txtAddress = FindViewById<TextView>(Template.Droid.Resource.Id.txtViewAddress);
       txtAddress2 = FindViewById<TextView>(Template.Droid.Resource.Id.txtViewAddress2);
-      
-      // Every FindViewById from here on depends on this layout having been set; lookups for views
-      // in the Main layout must come after this call.
-      SetContentView(Resource.Layout.Main);
       
       drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawerLayout);
       drawerList = FindViewById<ListView>(Resource.Id.left_drawer);
@@ -378,7 +379,7 @@ namespace Template.Droid
             _ws.BeginGetHelp(subProgramID, ar =>
             {
               string help = _ws.EndGetHelp(ar);
-              RunOnUiThread(() => helpWebView.LoadData(help, "text/html", "UTF-8"));
+              RunOnUiThread(() => helpWebView.LoadDataWithBaseURL(null, help, "text/html", "UTF-8", null));
             }, null);
             break;
           case 10:
@@ -631,23 +632,26 @@ namespace Template.Droid
       }
       else
       {
-        // "regSent" makes the server update run once per install. The flag is committed before the
-        // call is made, so a failed call is not retried.
+        // "regSent" makes the server update run once per install. The flag is committed once the
+        // call has succeeded, so a failed call, or one before the user has an id, is retried on a
+        // later resume.
         if (prefs3.GetString("regSent", null) == null)
         {
           Console.WriteLine("RegId: " + regid);
 
-          if (regid != string.Empty && regid != null)
+          if (regid != string.Empty && regid != null && userID != null)
           {
-            ISharedPreferencesEditor editor = prefs3.Edit();
-            editor.PutString("regSent", "1");
-            editor.Commit();
-
             Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
-            // The completion callback is empty, so the result of the device update is neither
-            // checked nor surfaced.
             _ws.BeginupdateDevIdDroid(userID, regid, (iar2) =>
             {
+              try
+              {
+                _ws.EndupdateDevIdDroid(iar2);
+                ISharedPreferencesEditor editor = prefs3.Edit();
+                editor.PutString("regSent", "1");
+                editor.Commit();
+              }
+              catch { }
             }, null);
           }
         }

@@ -25,8 +25,9 @@ namespace Template.Droid
 
 			SetContentView(Resource.Layout.InboxDetails);
 			WebView webview = FindViewById<WebView>(Resource.Id.webview);
-			// The message arrives as an HTML string in the "Message" extra and is rendered as-is.
-			webview.LoadData(Intent.GetStringExtra("Message"), "text/html", "UTF-8");
+			// The message arrives as an HTML string in the "Message" extra and is rendered as-is; loaded
+			// with a base URL, its '%' and '#' need no escaping.
+			webview.LoadDataWithBaseURL(null, Intent.GetStringExtra("Message"), "text/html", "UTF-8", null);
 			// A plain WebViewClient keeps link taps inside this view instead of opening another
 			// app.
 			webview.SetWebViewClient(new WebViewClient());

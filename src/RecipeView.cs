@@ -138,8 +138,8 @@ namespace Template.Droid
                 {
                     FindViewById<ImageView>(Resource.Id.recipeImage).SetUrlDrawable(_data.ImageURL);
                     
-                    description.LoadData(_data.Description, "text/html", "UTF-8");
-                    directions.LoadData(_data.Instructions, "text/html", "UTF-8");
+                    description.LoadDataWithBaseURL(null, _data.Description, "text/html", "UTF-8", null);
+                    directions.LoadDataWithBaseURL(null, _data.Instructions, "text/html", "UTF-8", null);
 
                     // Values are joined into the HTML unescaped, so any markup in a field is
                     // rendered by the WebView.
@@ -157,7 +157,7 @@ namespace Template.Droid
                     table = table + "<tr><td>Active Minutes</td><td>" + _data.ActiveMinutes + "</td></tr>";
                     table = table + "</table>";
 
-                    details.LoadData(table, "text/html", "UTF-8");
+                    details.LoadDataWithBaseURL(null, table, "text/html", "UTF-8", null);
 
                     ingredientListView.Adapter = new IngredientsAdapter(this, _data.Ingredients.ToList());
                 });

@@ -67,7 +67,9 @@ namespace Template.Droid
             _ws11.BeginAddUserNewR121(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, "unregistered", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,subProgramID, string.Empty,  iar2 =>
                 {
 
-                    var newID = _ws11.EndAddUserNewR121(iar2);
+                    string newID;
+                    try { newID = _ws11.EndAddUserNewR121(iar2); }
+                    catch { RunOnUiThread(() => showFailed(_dialog)); return; }
 
                     RunOnUiThread(() =>
                         {
@@ -314,7 +316,11 @@ namespace Template.Droid
                         {
                             
                             R121WebService.BCon testSubproItem = new R121WebService.BCon();
-                            Activity1._subProgram = testSubproItem.GetSubProgramByID(Convert.ToInt16(subProgramID));
+                            testSubproItem.BeginGetSubProgramByID(Convert.ToInt16(subProgramID), ar =>
+                            {
+                                try { Activity1._subProgram = testSubproItem.EndGetSubProgramByID(ar); }
+                                catch { }
+                            }, null);
                         }
                         catch { }
 
@@ -336,6 +342,16 @@ namespace Template.Droid
 
 
 
+
+        /// <summary>Closes the progress dialog of a registration whose service call failed, and says so.</summary>
+        void showFailed(Dialog progress)
+        {
+            progress?.Dismiss();
+            Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
+            builder.SetMessage("Error. Registration failed. Please try again.");
+            builder.SetNegativeButton("Close", (sr, ear) => { });
+            builder.Show();
+        }
 
         public void showFilledDataAndConfirm(List<R121WebService.brandDB> _b)
         {
@@ -391,7 +407,9 @@ namespace Template.Droid
                 _ws.BeginAddUserNewR121(string.Empty, _cardNumber.Text, _fNameToEmail.Text + " " + _lNameToEmail.Text, string.Empty, _fNameToEmail.Text, _lNameToEmail.Text, _address.Text, string.Empty, _cty.Text, _sta.Text, string.Empty, string.Empty, string.Empty, _email.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,subProgramID,userID,  iar =>
                 {
 
-                    var newID = _ws.EndAddUserNewR121(iar);
+                    string newID;
+                    try { newID = _ws.EndAddUserNewR121(iar); }
+                    catch { RunOnUiThread(() => showFailed(null)); return; }
 
                     RunOnUiThread(() =>
                         {
@@ -524,6 +542,12 @@ namespace Template.Droid
             base.OnResume();  
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            _locationManager.RemoveUpdates(this);
+        }
+
 
        
      
@@ -584,7 +608,9 @@ namespace Template.Droid
                                                 tweetEvent.Account.Properties["oauth_token"], tweetEvent.Account.Properties["screen_name"],  tweetEvent.Account.Properties["oauth_token_secret"], subProgramID, userID,   iar =>
                                             {
 
-                                                var newID = _ws.EndAddUserNewR121(iar);
+                                                string newID;
+                                                try { newID = _ws.EndAddUserNewR121(iar); }
+                                                catch { RunOnUiThread(() => showFailed(_dialog)); return; }
 
                                                 RunOnUiThread(() =>
                                                 {
@@ -652,7 +678,9 @@ namespace Template.Droid
                 _ws.BeginAddUserNewR121(string.Empty, _cardNumber.Text, _fNameToEmail.Text + " " + _lNameToEmail.Text, string.Empty, _fNameToEmail.Text, _lNameToEmail.Text, _address.Text, string.Empty, _cty.Text, _sta.Text, string.Empty, string.Empty, string.Empty, _email.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,subProgramID,userID,   iar =>
                 {
 
-                    var newID = _ws.EndAddUserNewR121(iar);
+                    string newID;
+                    try { newID = _ws.EndAddUserNewR121(iar); }
+                    catch { RunOnUiThread(() => showFailed(_dialog)); return; }
 
                     RunOnUiThread(() =>
                     {
@@ -786,7 +814,9 @@ namespace Template.Droid
                                     _ws.BeginAddUserNewR121(accessToken, string.Empty, parsed["name"], string.Empty, parsed["first_name"], parsed["last_name"], string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, parsed["email"], string.Empty, string.Empty, string.Empty, accessToken,parsed["id"], string.Empty, string.Empty, string.Empty,subProgramID,  userID,  iar =>
                                     {
 
-                                        var newID = _ws.EndAddUserNewR121(iar);
+                                        string newID;
+                                        try { newID = _ws.EndAddUserNewR121(iar); }
+                                        catch { RunOnUiThread(() => showFailed(_dialog)); return; }
 
                                         RunOnUiThread(() =>
                                         {

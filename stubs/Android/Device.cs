@@ -36,6 +36,8 @@ namespace Phone
         public bool Ended => process.Ended; // the app has crashed
         // Sets a field of the top screen, as a debugger can; lets a test skip a screen's wait.
         public void SetField(string name, object value) => process.SetField(name, value);
+        // Points the phone's requests at another proxy; a closed port is a phone without a connection.
+        public void SetProxy(string proxy) => process.SetProxy(proxy);
         public override object InitializeLifetimeService() => null;
 
         public void Dispose()
@@ -63,6 +65,7 @@ namespace Phone
         public override object InitializeLifetimeService() => null;
         public bool Ended => Sys.Ended;
         public void Stop() => Sys.Stop();
+        public void SetProxy(string proxy) => WebRequest.DefaultWebProxy = new WebProxy(proxy);
         public void SetField(string name, object value) => Sys.Call(() =>
         {
             Sys.Top.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(Sys.Top, value);

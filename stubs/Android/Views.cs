@@ -284,7 +284,9 @@ namespace Android.Webkit
         public WebView(Context context) : base(context) { }
         public WebSettings Settings { get; } = new WebSettings();
         public void LoadUrl(string url) { this.url = url; data = null; Loaded(); }
-        public void LoadData(string data, string mimeType, string encoding) { this.data = data ?? ""; url = null; Loaded(); }
+        // As on a phone, data that is not base64 is read as a data: URL: '#' ends it and %XX is decoded.
+        public void LoadData(string data, string mimeType, string encoding) => LoadDataWithBaseURL(null, Uri.UnescapeDataString((data ?? "").Split('#')[0]), mimeType, encoding, null);
+        public void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) { this.data = data ?? ""; url = null; Loaded(); }
         public void SetWebViewClient(WebViewClient client) { }
         public void SetWebChromeClient(WebChromeClient client) => chrome = client;
 
@@ -299,6 +301,7 @@ namespace Android.Webkit
     public class WebChromeClient : Java.Lang.Object
     {
         public virtual void OnProgressChanged(WebView view, int newProgress) { }
+        public virtual void OnGeolocationPermissionsShowPrompt(string origin, GeolocationPermissions.ICallback callback) { }
     }
 
     public static class GeolocationPermissions

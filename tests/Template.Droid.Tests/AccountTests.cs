@@ -60,7 +60,12 @@ namespace Template.Droid.Tests
                 Assert.Contains("#editTextFirst EditText", phone.Run("tap buttonLoginToEmail"));
                 phone.Run("type editTextFirst Bo", "type editTextLast Diaz", "type editTextAddress 12 Elm St",
                     "type editTextCity Cicero", "type editTextState IL", "type editTextEmail bo@example.com", "type editTextCardNumber 4455");
-                Assert.StartsWith("== Activity1", phone.Run("tap buttonLoginToEmail"));
+                phone.Network(false);
+                var screen = phone.Run("tap buttonLoginToEmail");
+                Assert.Contains("\"Error. Registration failed. Please try again.\" [Close]", screen);
+                Assert.DoesNotContain("-- progress", screen);
+                phone.Network(true);
+                Assert.StartsWith("== Activity1", phone.Run("dialog Close", "tap buttonLoginToEmail"));
                 var user = TestApp.Data.Find("user", "id", TestApp.UserID(storage));
                 Assert.Equal("bo@example.com", (string)user.Attribute("email"));
                 Assert.Equal("Cicero", (string)user.Attribute("city"));

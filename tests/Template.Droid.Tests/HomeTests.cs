@@ -40,6 +40,8 @@ namespace Template.Droid.Tests
                 Assert.StartsWith("== InboxDetails", screen);
                 Assert.Contains("#webview WebView data=\"<", screen);
                 Assert.StartsWith("== Activity1", phone.Run("tap btnHome"));
+                Assert.Contains("data=\"<p>Aisle_#2:_20%_off</p>\"", phone.Run("start InboxDetails Message=<p>Aisle_#2:_20%_off</p>"));
+                phone.Run("back");
                 phone.Menu(3);
                 screen = phone.Run("item store_listview 1");
                 Assert.StartsWith("== FavoritesDetailsActivity", screen);

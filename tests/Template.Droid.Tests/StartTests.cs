@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -28,6 +29,35 @@ namespace Template.Droid.Tests
                 Assert.StartsWith("== (home)", phone.Run("back"));
             }
             Assert.Equal(users + 1, TestApp.Count("user"));
+        }
+
+        [Fact]
+        public void WithoutAConnectionTheAppStartsAndSaysSignUpFailed()
+        {
+            using (var phone = TestApp.Launch(online: false))
+            {
+                var screen = phone.Screen();
+                Assert.Contains("-- dialog \"\" \"Error. Registration failed. Please try again.\" [Close]", screen);
+                Assert.DoesNotContain("-- progress", screen);
+            }
+            var storage = TestApp.NewStorage();
+            TestApp.Launch(storage).Dispose();
+            using (var phone = TestApp.Launch(storage, online: false))
+            {
+                Assert.StartsWith("== Activity1", phone.Screen());
+                Assert.Contains("#account_layout", phone.Menu(10));
+            }
+        }
+
+        [Fact]
+        public void AnIdTheServiceDoesNotKnowLeavesTheAccountFieldsBlank()
+        {
+            var storage = TestApp.NewStorage();
+            TestApp.Launch(storage).Dispose();
+            var prefs = Path.Combine(storage, "Template.Droid_preferences.xml");
+            File.WriteAllText(prefs, File.ReadAllText(prefs).Replace(">" + TestApp.UserID(storage) + "<", ">999999<"));
+            using (var phone = TestApp.Launch(storage))
+                Assert.Contains("#accountName EditText \"\"", phone.Menu(10));
         }
     }
 }

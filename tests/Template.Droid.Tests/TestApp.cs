@@ -26,6 +26,9 @@ namespace Template.Droid.Tests
 
         static string Proxy(LoyaltyServer.Server s) { return "http://127.0.0.1:" + s.Port; }
 
+        // A port that nothing answers: a phone whose requests go there has no connection.
+        const string Closed = "http://127.0.0.1:1";
+
         public static LoyaltyServer.Data Data { get { return server.Value.Service.Data; } }
 
         static string Folder { get { return Path.GetDirectoryName(new Uri(typeof(TestApp).Assembly.CodeBase).LocalPath); } }
@@ -38,9 +41,15 @@ namespace Template.Droid.Tests
         }
 
         /// <summary>Starts the app as the phone does, at the given position.</summary>
-        public static Device Launch(string storage = null, string location = "41.79,-87.75")
+        public static Device Launch(string storage = null, string location = "41.79,-87.75", bool online = true)
         {
-            return Device.Start(Path.Combine(Folder, "Template.Droid.dll"), storage ?? NewStorage(), location, Proxy(server.Value));
+            return Device.Start(Path.Combine(Folder, "Template.Droid.dll"), storage ?? NewStorage(), location, online ? Proxy(server.Value) : Closed);
+        }
+
+        /// <summary>Gives the phone its connection to the service, or takes it away.</summary>
+        public static void Network(this Device phone, bool online)
+        {
+            phone.SetProxy(online ? Proxy(server.Value) : Closed);
         }
 
         /// <summary>The id of the user the phone's storage holds.</summary>
