@@ -90,34 +90,34 @@ namespace Template.Droid
             if (Activity1.hasSpanish)
             {
                 // quan_name, quan_description, quan_location, quan_price and quan_notes are the
-                // same views as the fields above, so these labels are sent as values if the
-                // shopper leaves them unchanged.
+                // same views as the fields above, so these labels go in as hints and are never
+                // sent as values.
                 TextView addItemName = FindViewById<TextView>(Resource.Id.quan_name);
-                addItemName.Text = "Nombre";
+                addItemName.Hint = "Nombre";
             }
 
             if (Activity1.hasSpanish)
             {
                 TextView addItemDesc = FindViewById<TextView>(Resource.Id.quan_description);
-                addItemDesc.Text = "Descripción";
+                addItemDesc.Hint = "Descripción";
             }
 
             if (Activity1.hasSpanish)
             {
                 TextView addItemStore = FindViewById<TextView>(Resource.Id.quan_location);
-                addItemStore.Text = "Ubicación";
+                addItemStore.Hint = "Ubicación";
             }
             
             if (Activity1.hasSpanish)
             {
                 TextView addItemPrice = FindViewById<TextView>(Resource.Id.quan_price);
-                addItemPrice.Text = "Precio";
+                addItemPrice.Hint = "Precio";
             }
 
             if (Activity1.hasSpanish)
             {
                 TextView addItemNotes = FindViewById<TextView>(Resource.Id.quan_notes);
-                addItemNotes.Text = "Notas";
+                addItemNotes.Hint = "Notas";
             }
 
             if (Activity1.hasSpanish)
@@ -174,9 +174,14 @@ namespace Template.Droid
                 BCon _ws11 = new BCon();
                 _ws11.BeginaddToShoppingListAndroid(userID, offerID, Activity1.currentList, _tv.Text, _desc.Text, _location.Text, string.Empty, _notes.Text, _quan.Text, brand, _price.Text, string.Empty, category, fullUrl, (ar) =>
                 {
-                    // The reply is not inspected, so the screen closes with an Ok result whether
-                    // or not the service reported success.
-                    var _tableData = _ws11.EndaddToShoppingListAndroid(ar);
+                    // The reply is not inspected; a call that fails keeps the screen open and says
+                    // so, anything else closes it with an Ok result.
+                    try { var _tableData = _ws11.EndaddToShoppingListAndroid(ar); }
+                    catch
+                    {
+                        RunOnUiThread(() => new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show());
+                        return;
+                    }
                     // The web service callback runs off the UI thread, so result setting and
                     // Finish are posted back to it.
                     RunOnUiThread(() =>

@@ -130,7 +130,9 @@ namespace Template.Droid
             BCon _ws = new BCon();
             _ws.BegingetRecipeById(_recID, (iar) =>
             {
-                _data = _ws.EndgetRecipeById(iar);
+                // A failed call leaves the panels empty.
+                try { _data = _ws.EndgetRecipeById(iar); }
+                catch { return; }
 
                 // _data is set on the callback thread and read here and in ItemClick; a tap before
                 // the reply arrives finds _data null.

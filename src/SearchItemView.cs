@@ -49,13 +49,22 @@ namespace Template.Droid
 			_ws.BegingetFactualProduct(sterm, Activity1.subProgramID, Activity1.userID, Activity1._latitude.ToString(), Activity1._longitude.ToString(), string.Empty,
 					   ar =>
 					   {
-						   List<R121WebService.factualProduct> _tableData = _ws.EndgetFactualProduct(ar).ToList();
+						   List<R121WebService.factualProduct> _tableData;
+						   try { _tableData = _ws.EndgetFactualProduct(ar).ToList(); }
+						   catch
+						   {
+							   RunOnUiThread(() =>
+							   {
+								   progressDialog.Dismiss();
+								   new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+							   });
+							   return;
+						   }
 
 						   RunOnUiThread(() =>
 						   {
-							   // Hidden only when results arrive; if the call throws in the
-							   // callback the dialog stays up.
-							   progressDialog.Hide();
+							   // Dismissed when results arrive, or above when the call fails.
+							   progressDialog.Dismiss();
 
 							   if (Activity1.hasSpanish)
 							   {

@@ -65,8 +65,7 @@ namespace Template.Droid
 
             ListView searchRecipe_listview = FindViewById<ListView>(Resource.Id.itemsSearchList);
 
-            // Stays on screen until the search reply arrives; it is not dismissed if the call
-            // never completes.
+            // Stays on screen until the search reply arrives or the call fails.
             ProgressDialog progressDialog = ProgressDialog.Show(this, "Please wait...", "Searching...", true);
 
             string _searchTerm = Intent.GetStringExtra("searchTerm");
@@ -80,11 +79,21 @@ namespace Template.Droid
             {
                 // The reply is copied into RecipeInfo objects on the UI thread so _itemsList is
                 // only changed there, the same thread that reads it in ItemClick.
-                var _tableData = _ws11.EndsearchRecipe(iar2).ToList();
+                List<RecipeInfo> _tableData;
+                try { _tableData = _ws11.EndsearchRecipe(iar2).ToList(); }
+                catch
+                {
+                    RunOnUiThread(() =>
+                    {
+                        progressDialog.Dismiss();
+                        new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+                    });
+                    return;
+                }
 
                 RunOnUiThread(() =>
                 {
-                    progressDialog.Hide();
+                    progressDialog.Dismiss();
 
                     var tSpend = FindViewById<TextView>(Resource.Id.stillSearchText);
                     tSpend.Text = string.Empty;

@@ -19,6 +19,10 @@ namespace Template.Droid.Tests
                 Assert.StartsWith("== SearchRecipeView", screen);
                 Assert.Contains("#itemsSearchList ListView rows=2", screen);
                 Assert.Contains("\"Spaghetti and Meatballs\"", screen);
+                phone.Network(false);
+                Assert.Contains("#ingredientList ListView rows=0", phone.Run("item itemsSearchList 1"));
+                phone.Network(true);
+                phone.Run("back");
                 screen = phone.Run("item itemsSearchList 1");
                 Assert.StartsWith("== RecipeView", screen);
                 Assert.Contains("#ingredientList ListView rows=5", screen);
@@ -70,7 +74,14 @@ namespace Template.Droid.Tests
         public void ASearchWithNoMatchListsNothing()
         {
             using (var phone = TestApp.Launch())
+            {
                 Assert.Contains("#itemsSearchList ListView rows=0", Search(phone, "sushi"));
+                phone.Run("back");
+                phone.Network(false);
+                var screen = phone.Run("tap searchRecipe");
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", screen);
+                Assert.DoesNotContain("-- progress", screen);
+            }
         }
     }
 }

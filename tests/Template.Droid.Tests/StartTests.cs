@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -54,8 +53,7 @@ namespace Template.Droid.Tests
         {
             var storage = TestApp.NewStorage();
             TestApp.Launch(storage).Dispose();
-            var prefs = Path.Combine(storage, "Template.Droid_preferences.xml");
-            File.WriteAllText(prefs, File.ReadAllText(prefs).Replace(">" + TestApp.UserID(storage) + "<", ">999999<"));
+            TestApp.Prefer(storage, "userID", "999999");
             using (var phone = TestApp.Launch(storage))
                 Assert.Contains("#accountName EditText \"\"", phone.Menu(10));
         }

@@ -59,6 +59,18 @@ namespace Template.Droid.Tests
                 .Descendants().First(e => (string)e.Attribute("name") == "userID").Value;
         }
 
+        /// <summary>Sets one of the preferences the phone's storage holds, as an earlier run could have.</summary>
+        public static void Prefer(string storage, string name, string value)
+        {
+            var file = Path.Combine(storage, "Template.Droid_preferences.xml");
+            var doc = XDocument.Load(file);
+            var pref = doc.Root.Elements().FirstOrDefault(e => (string)e.Attribute("name") == name);
+            if (pref == null)
+                doc.Root.Add(pref = new XElement("string", new XAttribute("name", name)));
+            pref.Value = value;
+            doc.Save(file);
+        }
+
         /// <summary>Runs the commands one after another and returns the last screen.</summary>
         public static string Run(this Device phone, params string[] commands)
         {
