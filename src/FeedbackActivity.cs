@@ -74,7 +74,10 @@ namespace Template.Droid
             // above, which go unused.
             _ws.BeginGetStoresByDistance(subProgramID, "5000", Activity1._latitude.ToString(), Activity1._longitude.ToString(), "110.192126", "34.620458", "-214.055323", "-30.757511", (ar) =>
             {
-                var _tableData = _ws.EndGetStoresByDistance(ar).ToList();
+                // A failed call leaves the store that was passed in.
+                List<R121WebService.localstores> _tableData;
+                try { _tableData = _ws.EndGetStoresByDistance(ar).ToList(); }
+                catch { return; }
                 RunOnUiThread(() =>
                 {
                     feedbackItems.Clear();
@@ -86,7 +89,7 @@ namespace Template.Droid
                         {
                             storeID = _tableData[y].identifier,
                             Name = _tableData[y].localStore,
-                            Address = _tableData[y].address + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
+                            Address = _tableData[y].address + "\n" + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
                             Miles = _tableData[y].distance + " miles",
                             Icon = Resource.Drawable._custom_noimage,
                             Latitude = _tableData[y].latitude,
@@ -158,7 +161,18 @@ namespace Template.Droid
                     // and sends the reply choice as "True" or "False".
                     _ws1.BeginlogFeedback(Activity1.userID, id, wantReply.ToString(), String.Empty, String.Empty, String.Empty, comment, (iar) =>
                     {
-                        string _myUser = _ws1.EndlogFeedback(iar);
+                        string _myUser;
+                        try { _myUser = _ws1.EndlogFeedback(iar); }
+                        catch
+                        {
+                            // A send that fails can be tried again.
+                            RunOnUiThread(() =>
+                            {
+                                isShown = false;
+                                new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+                            });
+                            return;
+                        }
                         RunOnUiThread(() =>
                         {
                             // The service answers "duplicate" when the limit on this store has
@@ -193,8 +207,8 @@ namespace Template.Droid
                         });
                     }, null);
 
-                    // Set before the answer arrives, so a failed or duplicate send still blocks a
-                    // retry until the screen is reopened.
+                    // Set before the answer arrives, so a duplicate send still blocks a retry until
+                    // the screen is reopened; a failed one clears it again.
                     isShown = true;
                 }
             };

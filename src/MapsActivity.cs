@@ -351,6 +351,7 @@ namespace Template.Droid
 
 						var markerOptions = new MarkerOptions ()
 						.SetPosition (LocationForCustomIconMarkers [i])
+						.SetIcon (markerIcon)
 						.SetSnippet (string.Format ("{0}." ,FavoritesDetailsActivity._locations[i].address + " id:" + FavoritesDetailsActivity._locations[i].identifier))
 						.SetTitle (string.Format ("{0}", FavoritesDetailsActivity._locations[i].localStore));
 						_map.AddMarker (markerOptions);
@@ -367,6 +368,7 @@ namespace Template.Droid
 
 						var markerOptions = new MarkerOptions ()
 						.SetPosition (LocationForCustomIconMarkers [i])
+						.SetIcon (markerIcon)
 						.SetSnippet (string.Format ("{0}." ,Activity1.favoriteItems [i].Address + " id:" +Activity1.favoriteItems[i].storeID))
 						.SetTitle (string.Format ("{0}",Activity1.favoriteItems [i].Name));
 						_map.AddMarker (markerOptions);
@@ -381,6 +383,7 @@ namespace Template.Droid
 
 						var markerOptions = new MarkerOptions ()
 						.SetPosition (LocationForCustomIconMarkers [i])
+						.SetIcon (markerIcon)
 						.SetSnippet (string.Format ("{0}." , Activity1.storeItems [i].Address + " id:" + Activity1.storeItems[i].storeID))
 						.SetTitle (string.Format ("{0}", Activity1.storeItems [i].Name));
 						_map.AddMarker (markerOptions);
@@ -486,7 +489,8 @@ namespace Template.Droid
 			if (isViewMap != "1") {
 				Marker m = e.P0;
 				string desc = m.Snippet;
-				int searchIndex = desc.IndexOf ("id:");
+				// A single address's marker has no snippet and so no id to open.
+				int searchIndex = desc == null ? -1 : desc.IndexOf ("id:");
 				if (searchIndex != -1) {
 					// The snippet is built as "<address> id:<id>." by AddMonkeyMarkersToMap, so
 					// everything after "id:" with periods removed is the id; for "12 Main St
@@ -508,7 +512,9 @@ namespace Template.Droid
 						// on non-numeric text, so ids outside that range or a malformed snippet
 						// end this handler with an exception.
 						_ws1.BeginGetStoreByID (Convert.ToInt16 (numberFound), ar => {
-							R121WebService.localstores _tableData = _ws1.EndGetStoreByID (ar);
+							R121WebService.localstores _tableData;
+							try { _tableData = _ws1.EndGetStoreByID (ar); }
+							catch { RunOnUiThread (showFailed); return; }
 
 							// The web service callback runs off the UI thread, so the intent
 							// extras and StartActivity are posted back with RunOnUiThread.
@@ -531,7 +537,9 @@ namespace Template.Droid
 						}, null);
 					} else {
 						_ws1.BeginGetPartnerByID (Convert.ToInt16(numberFound), ar => {
-							R121WebService.partnersNew _tableData = _ws1.EndGetPartnerByID (ar);
+							R121WebService.partnersNew _tableData;
+							try { _tableData = _ws1.EndGetPartnerByID (ar); }
+							catch { RunOnUiThread (showFailed); return; }
 
 							RunOnUiThread (() => {
 
@@ -555,6 +563,12 @@ namespace Template.Droid
 
 				}
 			}
+		}
+
+		/// <summary>Tells the user that the store behind a tapped marker could not be loaded.</summary>
+		void showFailed ()
+		{
+			new AlertDialog.Builder (this).SetMessage ("Error. Please try again.").SetNegativeButton ("Close", (sr, ear) => { }).Show ();
 		}
 	}
 	

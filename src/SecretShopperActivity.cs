@@ -64,7 +64,10 @@ namespace Template.Droid
             // Activity1 statics.
             _ws.BeginGetStoresByDistance(subProgramID, "5000", Activity1._latitude.ToString(), Activity1._longitude.ToString(), "110.192126", "34.620458", "-214.055323", "-30.757511", (ar) =>
             {
-                var _tableData = _ws.EndGetStoresByDistance(ar).ToList();
+                // A failed call leaves the store that was passed in, without questions.
+                List<R121WebService.localstores> _tableData;
+                try { _tableData = _ws.EndGetStoresByDistance(ar).ToList(); }
+                catch { return; }
                 RunOnUiThread(() =>
                 {
                     feedbackItems.Clear();
@@ -78,7 +81,7 @@ namespace Template.Droid
                             imageUrl = _tableData[y].photo,
                             storeID = _tableData[y].identifier,
                             Name = _tableData[y].localStore,
-                            Address = _tableData[y].address + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
+                            Address = _tableData[y].address + "\n" + _tableData[y].city + "," + _tableData[y].state + " " + _tableData[y].zip,
                             Miles = _tableData[y].distance + " miles",
                             Icon = Resource.Drawable._custom_noimage,
                             Latitude = _tableData[y].latitude,
@@ -106,15 +109,20 @@ namespace Template.Droid
                     }
 
                     // The questions are asked for only after the store list arrives, because ID
-                    // may come from it; if ID is still empty, the empty ID is sent.
+                    // may come from it, and again for each store picked in the spinner; if ID is
+                    // still empty, the empty ID is sent.
+                    Action loadQuestions = () =>
                     _ws.BeginGetQuestions(ID, (ar2) =>
                     {
-                        var _qdata = _ws.EndGetQuestions(ar2).ToList();
+                        // A failed call, or no question rows, leaves the questions as they are.
+                        List<R121WebService.questions> _qdata;
+                        try { _qdata = _ws.EndGetQuestions(ar2).ToList(); }
+                        catch { return; }
+                        if (_qdata.Count == 0)
+                            return;
 
                         RunOnUiThread(() =>
                         {
-                            // Assumes at least one question row; an empty answer throws here on
-                            // the UI thread.
                             FindViewById<TextView>(Resource.Id.score).Text = _qdata[0].question1;
                             FindViewById<TextView>(Resource.Id.score1).Text = _qdata[0].question2;
                             FindViewById<TextView>(Resource.Id.score2).Text = _qdata[0].question3;
@@ -123,6 +131,8 @@ namespace Template.Droid
 
                         });
                     }, null);
+                    loadQuestions();
+                    SpinnerItems.ItemSelected += (sq, eq) => loadQuestions();
                 });
             }, null);
 
@@ -167,7 +177,18 @@ namespace Template.Droid
                     // allowed.
                     WebService.BeginlogSecretShopper(Activity1.userID, ID, qst1.ToString(), rate1.ToString(), qst2.ToString(), rate2.ToString(), qst3.ToString(), rate3.ToString(), qst4.ToString(), rate4.ToString(), qst5.ToString(), rate5.ToString(), comment, (iar) =>
                     {
-                        string _myUser = WebService.EndlogSecretShopper(iar);
+                        string _myUser;
+                        try { _myUser = WebService.EndlogSecretShopper(iar); }
+                        catch
+                        {
+                            // A submission that fails can be tried again.
+                            RunOnUiThread(() =>
+                            {
+                                isShown = false;
+                                new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+                            });
+                            return;
+                        }
                         RunOnUiThread(() =>
                         {
                             if (_myUser != "duplicate")
@@ -197,7 +218,7 @@ namespace Template.Droid
                         });
                     }, null);
 
-                    // One submission per opening of the screen, whatever the outcome.
+                    // One submission per opening of the screen, unless the call fails.
                     isShown = true;
                 }
             };
@@ -210,8 +231,8 @@ namespace Template.Droid
             txtAddress.Text = storeItems[e.Position].Name.ToString();
             txtAddress2.Text = storeItems[e.Position].Address.ToString();
 
-            // Picking another store changes where the submit goes, but the questions shown stay
-            // those loaded for the first store.
+            // Picking another store changes where the submit goes; OnCreate's second handler
+            // loads that store's questions.
             ID = storeItems[e.Position].storeID;
             string toast = string.Format("You Select : {0}", spinner.GetItemAtPosition(e.Position));
         }

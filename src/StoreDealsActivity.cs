@@ -54,8 +54,7 @@ namespace Template.Droid
             string isPartner = Intent.GetStringExtra("isPartner");
             string offerID = Intent.GetStringExtra("offerID");
             SetContentView(Resource.Layout.StoreDealsLayout);
-            // Hidden only inside the UI callbacks below; if a request never completes, the dialog
-            // stays on screen.
+            // Dismissed inside the UI callbacks below, or by showFailed when a request fails.
             var progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
 
             Button btnCancel = FindViewById<Button>(Resource.Id.btnCancel);
@@ -81,7 +80,7 @@ namespace Template.Droid
 
             offerstatus = false;
             // The three branches differ only in the request made; each callback clears the list,
-            // hides the dialog and rebinds the adapter on the UI thread.
+            // dismisses the dialog and rebinds the adapter on the UI thread.
             if (type == "0")
             {
                 // Store and user are joined with "^" into one argument, for example "12^345" for
@@ -90,15 +89,16 @@ namespace Template.Droid
                 {
                     // The End call runs on the web service callback thread, so the list and views
                     // are only touched inside RunOnUiThread.
-                    var _tableData = _ws.EndgetStoreOffers(iar).ToList();
+                    List<R121WebService.offers> _tableData;
+                    try { _tableData = _ws.EndgetStoreOffers(iar).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(progressDialog)); return; }
 
                     RunOnUiThread(() =>
                     {
                         offerItems.Clear();
-                        progressDialog.Hide();
+                        progressDialog.Dismiss();
                         Console.WriteLine("table data" + _tableData.Count);
-                        // On an empty result the adapter is not replaced; the list keeps whatever
-                        // adapter it had, and offerItems is already cleared.
+                        // The adapter is rebuilt on an empty result too, so no stale rows stay.
                         if (_tableData.Count > 0)
                         {
 
@@ -118,10 +118,10 @@ namespace Template.Droid
                                     Pic = _tableData[y].offerImage
                                 });
                             }
-                            // The adapter shares the offerItems list itself, so clearing that list
-                            // later also changes what the adapter holds.
-                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
+                        // The adapter shares the offerItems list itself, so clearing that list
+                        // later also changes what the adapter holds.
+                        offer_listview.Adapter = new OffersAdapter(this, offerItems);
                     });
                 }, null);
             }
@@ -133,12 +133,14 @@ namespace Template.Droid
 
                 _ws.BeginnewGetProgramWideOffers(subProgramID + "^" + userID + "^" + brandID, (ar) =>
                 {
-                    var _tableData = _ws.EndnewGetProgramWideOffers(ar).ToList();
+                    List<R121WebService.offers> _tableData;
+                    try { _tableData = _ws.EndnewGetProgramWideOffers(ar).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(progressDialog)); return; }
 
                     RunOnUiThread(() =>
                     {
                         offerItems.Clear();
-                        progressDialog.Hide();
+                        progressDialog.Dismiss();
                         Console.WriteLine("table data" + _tableData.Count);
                         if (_tableData.Count > 0)
                         {
@@ -161,8 +163,8 @@ namespace Template.Droid
                                 });
 
                             }
-                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
+                        offer_listview.Adapter = new OffersAdapter(this, offerItems);
                     });
                 }, null);
             }
@@ -172,12 +174,14 @@ namespace Template.Droid
                 // separate arguments.
                 _ws.BeginGetPartnerOffers(subProgramID, id, (ar) =>
                 {
-                    var _tableData = _ws.EndGetPartnerOffers(ar).ToList();
+                    List<R121WebService.offers> _tableData;
+                    try { _tableData = _ws.EndGetPartnerOffers(ar).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(progressDialog)); return; }
 
                     RunOnUiThread(() =>
                     {
                         offerItems.Clear();
-                        progressDialog.Hide();
+                        progressDialog.Dismiss();
                         Console.WriteLine("table data" + _tableData.Count);
                         if (_tableData.Count > 0)
                         {
@@ -198,8 +202,8 @@ namespace Template.Droid
                                     Pic = _tableData[y].offerImage
                                 });
                             }
-                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
+                        offer_listview.Adapter = new OffersAdapter(this, offerItems);
                     });
 
                 }, null);
@@ -215,20 +219,22 @@ namespace Template.Droid
                 progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
                 btnStoreOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.pressedstorebtn));
                 btnPartnerOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.partnerbtn));
-                // Cleared right away and again in the callback, so a tap before the result arrives
-                // finds no row at that position.
+                // Cleared right away, with the rows it showed, and again in the callback.
                 offerItems.Clear();
+                offer_listview.Adapter = new OffersAdapter(this, offerItems);
                 var _ws1 = new R121WebService.BCon();
                 // A new client per tap; two quick taps start two requests, and whichever ends last
                 // fills the list.
                 _ws1.BeginnewGetProgramWideOffers(subProgramID + "^" + userID, (ar) =>
                 {
-                    var _tableData = _ws1.EndnewGetProgramWideOffers(ar).ToList();
+                    List<R121WebService.offers> _tableData;
+                    try { _tableData = _ws1.EndnewGetProgramWideOffers(ar).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(progressDialog)); return; }
 
                     RunOnUiThread(() =>
                     {
                         offerItems.Clear();
-                        progressDialog.Hide();
+                        progressDialog.Dismiss();
                         Console.WriteLine("table data" + _tableData.Count);
                         if (_tableData.Count > 0)
                         {
@@ -250,8 +256,8 @@ namespace Template.Droid
                                     Pic = _tableData[y].offerImage
                                 });
                             }
-                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
+                        offer_listview.Adapter = new OffersAdapter(this, offerItems);
                     });
                 }, null);
             };
@@ -263,17 +269,20 @@ namespace Template.Droid
                 btnStoreOffers.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.storebtn));
                 progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading Data...", true);
                 offerItems.Clear();
+                offer_listview.Adapter = new OffersAdapter(this, offerItems);
                 var _ws1 = new R121WebService.BCon();
                 // Loads the bounce-back offers for the program; these rows get no id either, so
                 // the offerID passed on tap is left unset for them.
                 _ws1.BeginnewGetBounceBackOffers(subProgramID, (ar) =>
                 {
-                    var _tableData = _ws1.EndnewGetBounceBackOffers(ar).ToList();
+                    List<R121WebService.offers> _tableData;
+                    try { _tableData = _ws1.EndnewGetBounceBackOffers(ar).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(progressDialog)); return; }
 
                     RunOnUiThread(() =>
                     {
                         offerItems.Clear();
-                        progressDialog.Hide();
+                        progressDialog.Dismiss();
                         Console.WriteLine("table data" + _tableData.Count);
                         if (_tableData.Count > 0)
                         {
@@ -293,8 +302,8 @@ namespace Template.Droid
                                     Pic = _tableData[y].offerImage
                                 });
                             }
-                            offer_listview.Adapter = new OffersAdapter(this, offerItems);
                         }
+                        offer_listview.Adapter = new OffersAdapter(this, offerItems);
                     });
                 }, null);
             };
@@ -314,8 +323,8 @@ namespace Template.Droid
                     OfferItems item = offerItems[evt.Position];
                     Intent nextScreen = new Intent(this, typeof(FavoritesDetailsActivity));
                     nextScreen.PutExtra("Status", "Offers");
-                    // Pic.ToString() throws if the service sends no image for this row.
-                    nextScreen.PutExtra("OfferImage", offerItems[evt.Position].Pic.ToString());
+                    // An offer with no image passes none.
+                    nextScreen.PutExtra("OfferImage", offerItems[evt.Position].Pic);
                     nextScreen.PutExtra("Address", offerItems[evt.Position].details);
                     // isPartner comes from the launching Intent, not from the row, so every offer
                     // on this screen gets the same value.
@@ -337,5 +346,11 @@ namespace Template.Droid
 
         }
 
+        /// <summary>Closes the progress dialog of a load whose service call failed, and says so.</summary>
+        void showFailed(ProgressDialog dialog)
+        {
+            dialog.Dismiss();
+            new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+        }
     }
 }

@@ -26,6 +26,7 @@ namespace Android.Gms.Maps.Model
         public MarkerOptions SetPosition(LatLng latlng) { Position = latlng; return this; }
         public MarkerOptions SetTitle(string title) { Title = title; return this; }
         public MarkerOptions SetSnippet(string snippet) { Snippet = snippet; return this; }
+        public MarkerOptions SetIcon(BitmapDescriptor icon) => this;
     }
 
     public sealed class Marker : Java.Lang.Object

@@ -18,12 +18,15 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch(storage))
             {
                 OpenStore(phone, 2);
+                phone.Network(false);
                 var screen = phone.Run("tap btnSS");
                 Assert.StartsWith("== FeedbackActivity", screen);
                 Assert.Contains("#txtAddress TextView \"Harbor Grocers Archer Heights\"", screen);
                 Assert.DoesNotContain("#spinner1", screen);
                 phone.Run("type myEditText Fresh bread, long lines", "tap btnReply");
-                Assert.Contains("\"Sent! Thank You!\"", phone.Run("tap btnSearch"));
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", phone.Run("tap btnSearch"));
+                phone.Network(true);
+                Assert.Contains("\"Sent! Thank You!\"", phone.Run("dialog Close", "tap btnSearch"));
                 phone.Run("dialog Close", "back", "tap btnSS", "type myEditText Again");
                 Assert.Contains("once every 24 hours", phone.Run("tap btnSearch"));
             }
@@ -40,7 +43,11 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch(storage))
             {
                 OpenStore(phone, 0);
-                var screen = phone.Run("tap btnStore");
+                phone.Network(false);
+                Assert.StartsWith("== SecretShopperActivity", phone.Run("tap btnStore"));
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnSubmit"));
+                phone.Network(true);
+                var screen = phone.Run("dialog Close", "back", "tap btnStore");
                 Assert.StartsWith("== SecretShopperActivity", screen);
                 Assert.DoesNotContain("#spinner1", screen);
                 phone.Run("type RatingBar1 5", "type RatingBar2 4", "type RatingBar3 3", "type RatingBar4 2", "type RatingBar5 1", "type myEditText Clean store");
@@ -51,6 +58,20 @@ namespace Template.Droid.Tests
             Assert.Equal(new[] { "5", "4", "3", "2", "1" }, Enumerable.Range(1, 5).Select(i => (string)survey.Attribute("rate" + i)));
             Assert.Equal("Clean store", (string)survey.Attribute("comment"));
             Assert.False(string.IsNullOrEmpty((string)survey.Attribute("question1")));
+        }
+
+        [Fact]
+        public void TheSurveyAsksThePickedStoresQuestions()
+        {
+            using (var phone = TestApp.Launch())
+            {
+                var screen = phone.Run("start SecretShopperActivity StoreName=Nearest Address=Here");
+                Assert.Contains("\"Was the deli counter staff helpful?\"", screen);
+                screen = phone.Run("item spinner1 1");
+                Assert.Contains("#txtAddress TextView \"Harbor Grocers West Lawn\"", screen);
+                Assert.Contains("#txtAddress2 TextView \"3959 W 63rd St\\nChicago,IL 60629\"", screen);
+                Assert.Contains("\"Was the pharmacy counter helpful?\"", screen);
+            }
         }
     }
 }

@@ -36,7 +36,12 @@ namespace Template.Droid.Tests
                 phone.Menu(3);
                 phone.Run("item store_listview 0");
                 Assert.Contains("intent: android.intent.action.VIEW tel:773-555-0101", phone.Run("tap btnNumber"));
+                phone.Network(false);
                 var screen = phone.Run("tap btnButton1");
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", screen);
+                Assert.DoesNotContain("-- progress", screen);
+                phone.Network(true);
+                screen = phone.Run("dialog Close", "back", "tap btnButton1");
                 Assert.StartsWith("== StoreDealsActivity", screen);
                 Assert.Contains("#listView2 ListView rows=3", screen);
                 foreach (var offer in new[] { "strawberries", "Whole Milk", "ground beef" })
@@ -54,10 +59,14 @@ namespace Template.Droid.Tests
                 var screen = phone.Run("tap imageView8");
                 Assert.StartsWith("== MapActivity", screen);
                 Assert.Contains("[1] \"Harbor Grocers West Lawn\" \"3959 W 63rd St\\nChicago,IL 60629 id:4.\"", screen);
-                screen = phone.Run("marker 1");
+                phone.Network(false);
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", phone.Run("marker 1"));
+                phone.Network(true);
+                screen = phone.Run("dialog Close", "marker 1");
                 Assert.StartsWith("== FavoritesDetailsActivity", screen);
                 Assert.Contains("#lblStore TextView \"Harbor Grocers West Lawn\"", screen);
                 Assert.Contains("#btnNumber Button \"773-555-0104\"", screen);
+                Assert.StartsWith("== MapActivity", phone.Run("start MapActivity Latitude=41.79 Longitude=-87.75 Address=Here", "marker 0"));
             }
         }
     }
