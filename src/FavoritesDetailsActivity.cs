@@ -153,8 +153,14 @@ namespace Template.Droid
 					BCon _ws2 = new BCon();
 					_ws2.BegindeleteUserFav(userID, subprogramID, ID, iar => {
 
-					// End* rethrows any error the service call hit. Nothing here catches it.
-					_ws2.EnddeleteUserFav(iar);
+					// End* rethrows any error the service call hit; the favourite then stays and
+					// the user is told.
+					try { _ws2.EnddeleteUserFav(iar); }
+					catch
+					{
+						RunOnUiThread(() => new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show());
+						return;
+					}
 	
 					RunOnUiThread(() => {
 						Activity1.favoriteItems.Clear();
@@ -625,7 +631,7 @@ namespace Template.Droid
 					DisplayMetrics metrics = this.Resources.DisplayMetrics;
 					int width = metrics.WidthPixels;
 					int height = metrics.HeightPixels;
-					if (Intent.GetStringExtra ("OfferImage").ToUpper ().IndexOf ("HTTP://") == -1) {
+					if ((Intent.GetStringExtra ("OfferImage") ?? string.Empty).ToUpper ().IndexOf ("HTTP") == -1) {
 						img1.SetUrlDrawable ("http://media.example/Offers/" + Intent.GetStringExtra ("OfferImage"), Resource.Drawable.blur, Activity1.cache_length);
 					} else {
 						img1.SetUrlDrawable (Intent.GetStringExtra ("OfferImage"), Resource.Drawable.blur, Activity1.cache_length);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using Android.App;
 using Android.Content;
@@ -205,7 +206,7 @@ namespace Template.Droid
 			var truesString = _card.p1Verified + "," + _card.p2Verified + "," + _card.p3Verified + "," + _card.p4Verified + "," + _card.p5Verified + "," + 
 				_card.p6Verified + "," + _card.p7Verified + "," + _card.p8Verified + "," + _card.p9Verified;
 			truesString = truesString.Replace (",false", string.Empty);
-			var trueCount = truesString.Split (",".ToCharArray()).Length;
+			var trueCount = truesString.Split (",".ToCharArray()).Count (p => p == "true");
 
 			if (trueCount == pfalse) {
 				isLess1 = true;
@@ -892,6 +893,8 @@ namespace Template.Droid
 			builder2.Show();
 		}
 
+		// Each build adds click handlers; only those of the last build (whose _card is
+		// _cardDataFull) act, so a reload does not run a tap's punch twice.
 		public void createPunchCardView(punchCards _card) {
 			_cardDataFull = _card;
 			actCount = 0;
@@ -917,6 +920,8 @@ namespace Template.Droid
 						btn1.Visibility = ViewStates.Visible;
 						btn1.Tag = 0;
 						btn1.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -933,6 +938,8 @@ namespace Template.Droid
 						btn2.Visibility = ViewStates.Visible;
 						btn2.Tag = 1;
 						btn2.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -949,6 +956,8 @@ namespace Template.Droid
 						btn3.Visibility = ViewStates.Visible;
 						btn3.Tag = 2;
 						btn3.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -965,6 +974,8 @@ namespace Template.Droid
 						btn4.Visibility = ViewStates.Visible;
 						btn4.Tag = 3;
 						btn4.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -981,6 +992,8 @@ namespace Template.Droid
 						btn5.Visibility = ViewStates.Visible;
 						btn5.Tag = 4;
 						btn5.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -997,6 +1010,8 @@ namespace Template.Droid
 						btn6.Visibility = ViewStates.Visible;
 						btn6.Tag = 5;
 						btn6.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -1013,6 +1028,8 @@ namespace Template.Droid
 						btn7.Visibility = ViewStates.Visible;
 						btn7.Tag = 6;
 						btn7.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -1029,6 +1046,8 @@ namespace Template.Droid
 						btn8.Visibility = ViewStates.Visible;
 						btn8.Tag = 7;
 						btn8.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -1045,6 +1064,8 @@ namespace Template.Droid
 						btn9.Visibility = ViewStates.Visible;
 						btn9.Tag = 8;
 						btn9.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -1061,6 +1082,8 @@ namespace Template.Droid
 						btn10.Visibility = ViewStates.Visible;
 						btn10.Tag = 9;
 						btn10.Click += (object sender, EventArgs e) => {
+							if (_card != _cardDataFull)
+								return;
 							ImageView clickedButton = sender as ImageView;
 
 							var tagID = (int)clickedButton.Tag;
@@ -1084,7 +1107,8 @@ namespace Template.Droid
 							createPunchCardView (_cardData);
 							progressDialog.Hide ();
 						} catch {
-							
+							// A card that cannot be shown still frees the screen.
+							progressDialog.Hide ();
 						}
 					});
 				}, null);

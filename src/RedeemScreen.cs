@@ -36,6 +36,7 @@ namespace Template.Droid
         private string isPunch = string.Empty;
         private string cardID = string.Empty;
         private bool isCounting;
+        private bool redeeming;
         /// <summary>
         /// Despite the name this starts at 300000 and drops by one per one-second tick, so it
         /// reaches zero only after 300000 seconds; the stopwatch check below ends the countdown in
@@ -368,6 +369,12 @@ namespace Template.Droid
         /// </summary>
         public void RedeemOffer()
         {
+            // One redemption per screen: the countdown stops, and a later tap or tick redeems
+            // nothing unless this call fails.
+            if (redeeming)
+                return;
+            redeeming = true;
+            timer.Stop();
 
             if (isPunch == "1")
             {
@@ -375,7 +382,8 @@ namespace Template.Droid
                 R121WebService.BCon _ws = new R121WebService.BCon();
                 _ws.BeginredeemPunchOffer(Activity1.subProgramID, cardID, Activity1.userID, ar =>
                     {
-                        _ws.EndredeemPunchOffer(ar);
+                        try { _ws.EndredeemPunchOffer(ar); }
+                        catch { RunOnUiThread(showFailed); return; }
                         RunOnUiThread(() =>
                         {
                             AlertDialog.Builder dialog = new AlertDialog.Builder(this);
@@ -401,6 +409,8 @@ namespace Template.Droid
                 _ws2.BeginlogRedeemActivityNew("reward", Activity1.userID, Activity1.subProgramID, cardID, "0",
                     ar =>
                     {
+                        try { _ws2.EndlogRedeemActivityNew(ar); }
+                        catch { RunOnUiThread(showFailed); return; }
                         RunOnUiThread(() =>
                         {
                             AlertDialog.Builder dialog = new AlertDialog.Builder(this);
@@ -418,6 +428,13 @@ namespace Template.Droid
             }
         }
 
+
+        /// <summary>Says that the redemption failed and lets the user try again.</summary>
+        void showFailed()
+        {
+            redeeming = false;
+            new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
+        }
 
         protected override void OnDestroy()
         {

@@ -37,7 +37,15 @@ namespace Template.Droid.Tests
                 Assert.StartsWith("== RedeemScreen", screen);
                 Assert.Contains("#descrip TextView \"Limit one per visit.", screen);
                 Assert.Contains("#pluid TextView \"PLU #: 4321\"", screen);
-                Assert.Contains("-- dialog \"\" \"Redeemed! Thank You!\" [Close]", phone.Run("tap btnRedeemnow"));
+                phone.Network(false);
+                screen = phone.Run("tap btnRedeemnow");
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", screen);
+                Assert.DoesNotContain("Redeemed!", screen);
+                phone.Network(true);
+                Assert.Contains("-- dialog \"\" \"Redeemed! Thank You!\" [Close]", phone.Run("dialog Close", "tap btnRedeemnow"));
+                phone.SetField("_countSeconds", 1);
+                Thread.Sleep(1500);
+                Assert.Single(phone.Run("screen").Split('\n'), line => line.StartsWith("-- dialog"));
                 Assert.StartsWith("== Activity1", phone.Run("dialog Close"));
             }
             var redemption = TestApp.Data.Rows("redemption", "userID", TestApp.UserID(storage)).Single();

@@ -37,6 +37,19 @@ namespace Template.Droid.Tests
         }
 
         [Fact]
+        public void TheCardIsBuiltAgainOnReturnAndATapActsOnce()
+        {
+            using (var phone = TestApp.Launch())
+            {
+                phone.Menu(7);
+                Assert.StartsWith("== SecretShopperActivity", phone.Run("item punchcard_listview 0", "tap btn8"));
+                Assert.StartsWith("== PunchcardDetailsActivity", phone.Run("back"));
+                Assert.Single(phone.Run("tap btn1").Split('\n'), line => line.StartsWith("-- dialog"));
+                Assert.DoesNotContain("-- progress", phone.Run("back", "start PunchcardDetailsActivity cardID=99"));
+            }
+        }
+
+        [Fact]
         public void AVisitPunchNeedsAStoreOfTheRewardInsideTheBox()
         {
             var storage = TestApp.NewStorage();
@@ -74,7 +87,10 @@ namespace Template.Droid.Tests
                 Assert.Contains("\"A free large take-and-bake pizza\"", screen);
                 Assert.DoesNotContain("no earned offers", screen);
                 Assert.StartsWith("== RedeemScreen", phone.Run("item earnedOffers_listview 0"));
-                Assert.Contains("\"Redeemed! Thank You!\"", phone.Run("tap btnRedeemnow"));
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnRedeemnow"));
+                phone.Network(true);
+                Assert.Contains("\"Redeemed! Thank You!\"", phone.Run("dialog Close", "tap btnRedeemnow"));
                 phone.Run("dialog Close");
                 Assert.Contains("#earnedOffers_listview ListView rows=0", phone.Menu(8));
             }

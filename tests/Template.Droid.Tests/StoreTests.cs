@@ -21,7 +21,10 @@ namespace Template.Droid.Tests
                 Assert.Contains("\"Harbor Grocers Midway\"", screen);
                 Assert.Contains("#lblStore TextView \"Harbor Grocers Midway\"", phone.Run("item favorites_listview 0"));
                 Assert.Contains("intent: android.intent.action.VIEW tel:773-555-0101", phone.Run("tap btnNumber"));
-                screen = phone.Run("tap button");
+                phone.Network(false);
+                Assert.Contains("-- dialog \"\" \"Error. Please try again.\" [Close]", phone.Run("tap button"));
+                phone.Network(true);
+                screen = phone.Run("dialog Close", "tap button");
                 Assert.StartsWith("== Activity1", screen);
                 Assert.Contains("#favorites_listview ListView rows=0", screen);
                 Assert.Contains("#textView1 TextView", screen);
