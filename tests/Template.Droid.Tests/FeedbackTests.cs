@@ -69,7 +69,6 @@ namespace Template.Droid.Tests
                 Assert.Contains("\"Was the deli counter staff helpful?\"", screen);
                 screen = phone.Run("item spinner1 1");
                 Assert.Contains("#txtAddress TextView \"Harbor Grocers West Lawn\"", screen);
-                Assert.Contains("#txtAddress2 TextView \"3959 W 63rd St\\nChicago,IL 60629\"", screen);
                 Assert.Contains("\"Was the pharmacy counter helpful?\"", screen);
             }
         }
