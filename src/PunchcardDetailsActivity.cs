@@ -1105,11 +1105,11 @@ namespace Template.Droid
 					RunOnUiThread (() => {
 						try{
 							createPunchCardView (_cardData);
-							progressDialog.Hide ();
 						} catch {
-							// A card that cannot be shown still frees the screen.
-							progressDialog.Hide ();
+							
 						}
+						// Hidden whether or not the card could be shown, so the screen is freed.
+						progressDialog.Hide ();
 					});
 				}, null);
 		}

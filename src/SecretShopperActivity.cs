@@ -131,7 +131,9 @@ namespace Template.Droid
 
                         });
                     }, null);
-                    loadQuestions();
+                    // A shown spinner asks for them through its first selection.
+                    if (SpinnerItems.Visibility != ViewStates.Visible)
+                        loadQuestions();
                     SpinnerItems.ItemSelected += (sq, eq) => loadQuestions();
                 });
             }, null);
