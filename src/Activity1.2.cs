@@ -180,7 +180,10 @@ namespace Template.Droid
 			R121WebService.BCon _wsI = new R121WebService.BCon ();
 			_wsI.BegingetUserShoppingList (userID, list, false, new AsyncCallback (ar => {
 
-				var _tableData = _wsI.EndgetUserShoppingList (ar).ToList ();
+				// A failed call leaves the list as it was.
+				List<R121WebService.shoppingList> _tableData;
+				try { _tableData = _wsI.EndgetUserShoppingList (ar).ToList (); }
+				catch { return; }
 
 				#region results
 				RunOnUiThread (() => {
@@ -330,7 +333,9 @@ namespace Template.Droid
 			// fixed coordinate strings to the store search.
 			_ws1.BeginGetStoresByDistance (subProgramID, "5000", _mylatitude, _mylongitude, "110.192126", "34.620458", "-214.055323", "-30.757511",
 				new AsyncCallback (ar => {
-					var _tableData = _ws1.EndGetStoresByDistance (ar).ToList ();
+					List<R121WebService.localstores> _tableData;
+					try { _tableData = _ws1.EndGetStoresByDistance (ar).ToList (); }
+					catch { return; }
 
 					RunOnUiThread (() => {
 
@@ -366,7 +371,9 @@ namespace Template.Droid
 			// member who is not signed in.
 			_ws1w.BeginnewGetProgramWideOffers (subProgramID + "^" + userID + "^2",
 				new AsyncCallback (ar => {
-					var _tableData = _ws1w.EndnewGetProgramWideOffers (ar).ToList ();
+					List<R121WebService.offers> _tableData;
+					try { _tableData = _ws1w.EndnewGetProgramWideOffers (ar).ToList (); }
+					catch { return; }
 
 					RunOnUiThread (() => {
 

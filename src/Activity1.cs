@@ -332,7 +332,10 @@ namespace Template.Droid
           case 1:
             _ws.BegingetMessages("userID", userID, subProgramID, ar =>
             {
-              var _tableData = _ws.EndgetMessages(ar);
+              // A failed call leaves the panel as it was.
+              R121WebService.InBoxActivity[] _tableData;
+              try { _tableData = _ws.EndgetMessages(ar); }
+              catch { return; }
               RunOnUiThread(() =>
               {
                 messages.Clear();
@@ -352,7 +355,9 @@ namespace Template.Droid
           case 5:
             _ws.BegingetShoppingListsByUser(userID, ar =>
             {
-              var _lists = _ws.EndgetShoppingListsByUser(ar);
+              string[] _lists;
+              try { _lists = _ws.EndgetShoppingListsByUser(ar); }
+              catch { return; }
               RunOnUiThread(() => listSpinner.Adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, _lists));
             }, null);
             break;
@@ -362,7 +367,9 @@ namespace Template.Droid
           case 7:
             _ws.BegingetPunchCardsBySubProgram(subProgramID, ar =>
             {
-              var _tableData = _ws.EndgetPunchCardsBySubProgram(ar);
+              R121WebService.punchCards[] _tableData;
+              try { _tableData = _ws.EndgetPunchCardsBySubProgram(ar); }
+              catch { return; }
               RunOnUiThread(() =>
               {
                 punchcardItems.Clear();
@@ -378,7 +385,9 @@ namespace Template.Droid
           case 9:
             _ws.BeginGetHelp(subProgramID, ar =>
             {
-              string help = _ws.EndGetHelp(ar);
+              string help;
+              try { help = _ws.EndGetHelp(ar); }
+              catch { return; }
               RunOnUiThread(() => helpWebView.LoadDataWithBaseURL(null, help, "text/html", "UTF-8", null));
             }, null);
             break;
@@ -751,7 +760,10 @@ namespace Template.Droid
       Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
       _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
       {
-        var _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList();
+        // A failed call leaves the list as it was.
+        List<R121WebService.offers> _tableData;
+        try { _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList(); }
+        catch { return; }
 
         // The service callback runs off the UI thread; list and adapter changes have to be
         // posted back with RunOnUiThread.
@@ -794,7 +806,8 @@ namespace Template.Droid
       Template.Droid.R121WebService.BCon _wsIA = new Template.Droid.R121WebService.BCon();
       _wsIA.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
       {
-        _recipeList = _wsIA.EndgetUserRecipes(ar).ToList();
+        try { _recipeList = _wsIA.EndgetUserRecipes(ar).ToList(); }
+        catch { return; }
         RunOnUiThread(() =>
         {
           // The empty-list label is cleared as soon as results arrive, whether or not any
@@ -810,7 +823,9 @@ namespace Template.Droid
       Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
       _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
         {
-          var _tableData = _wsI.EndGetFavStoresByID(ar).ToList();
+          List<R121WebService.localstores> _tableData;
+          try { _tableData = _wsI.EndGetFavStoresByID(ar).ToList(); }
+          catch { return; }
           RunOnUiThread(() =>
             {
               favoriteItems.Clear();

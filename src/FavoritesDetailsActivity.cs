@@ -156,11 +156,7 @@ namespace Template.Droid
 					// End* rethrows any error the service call hit; the favourite then stays and
 					// the user is told.
 					try { _ws2.EnddeleteUserFav(iar); }
-					catch
-					{
-						RunOnUiThread(() => new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show());
-						return;
-					}
+					catch { RunOnUiThread(showFailed); return; }
 	
 					RunOnUiThread(() => {
 						Activity1.favoriteItems.Clear();
@@ -265,7 +261,9 @@ namespace Template.Droid
                                 
 					_ws1.BegingetPunchCardsBySubProgram (Activity1.subProgramID+"^"+ID, iar2 => {
 					
-						System.Collections.Generic.List<punchCards>_tableData = _ws1.EndgetPunchCardsBySubProgram(iar2).ToList();
+						System.Collections.Generic.List<punchCards>_tableData;
+						try { _tableData = _ws1.EndgetPunchCardsBySubProgram(iar2).ToList(); }
+						catch { return; }
 
 						RunOnUiThread(() =>  
 						{
@@ -288,7 +286,9 @@ namespace Template.Droid
 					// other string is shown as "Already in Favorites".
 					_ws2.BeginaddToFavoritesAndroid(userID, ID, subprogramID, iar =>
 					{
-						string retStr = _ws2.EndaddToFavoritesAndroid(iar);
+						string retStr;
+						try { retStr = _ws2.EndaddToFavoritesAndroid(iar); }
+						catch { RunOnUiThread(showFailed); return; }
 						
 						RunOnUiThread(() =>  
 						{
@@ -325,7 +325,8 @@ namespace Template.Droid
 						// matching Facebook call below takes it as its fourth argument.
 						_ws2.BeginpostTWMessageByLocation (subprogramID, ID, token, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, subprogramID, iar =>
 						{	
-							_ws2.EndpostTWMessageByOfferID(iar);
+							try { _ws2.EndpostTWMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 								
 							RunOnUiThread(() =>  
 							{
@@ -365,7 +366,8 @@ namespace Template.Droid
 						BCon _ws2 = new BCon();
 						_ws2.BeginpostFBMessageByLocation (token, subprogramID, ID, string.Empty, userID, iar =>
 						{	
-							_ws2.EndpostFBMessageByOfferID(iar);
+							try { _ws2.EndpostFBMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 							
 							RunOnUiThread(() =>  
 							{
@@ -511,7 +513,8 @@ namespace Template.Droid
 						BCon _ws2 = new BCon();
 						_ws2.BeginpostTWMessageByLocation (subprogramID, ID, token, string.Empty, "partner", string.Empty, string.Empty, string.Empty, string.Empty, subprogramID, iar =>
 						{	
-							_ws2.EndpostTWMessageByOfferID(iar);
+							try { _ws2.EndpostTWMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 							
 							RunOnUiThread(() =>  
 							{
@@ -551,7 +554,8 @@ namespace Template.Droid
 						BCon _ws2 = new BCon();
 						_ws2.BeginpostFBMessageByLocation (token, subprogramID, ID, "partner", userID, iar =>
 						{	
-							_ws2.EndpostFBMessageByOfferID(iar);
+							try { _ws2.EndpostFBMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 							
 							RunOnUiThread(() =>  
 							{
@@ -739,7 +743,9 @@ namespace Template.Droid
 							// Afterwards fromShopping is set so the caller can refresh, and this
 							// screen closes.
 							_ws11.BegindeleteFromShoppingCart(shoppingListID, iar => {
-										string	_tableData = _ws11.EndaddToShoppingListAndroid(iar);
+										string	_tableData;
+										try { _tableData = _ws11.EndaddToShoppingListAndroid(iar); }
+										catch { RunOnUiThread(() => { ssStatus = false; showFailed(); }); return; }
 									
 									RunOnUiThread(() =>  
 									{
@@ -759,7 +765,9 @@ namespace Template.Droid
 							Activity1.currentList = "New List 0";
 							BCon _ws11 = new BCon();
 							_ws11.BeginaddToShoppingListAndroid(userID, offerID, Activity1.currentList, details, string.Empty, string.Empty, string.Empty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty, "http://media.example/Offers/"+Intent.GetStringExtra ("OfferImage"), iar => {
-								string	_tableData = _ws11.EndaddToShoppingListAndroid(iar);
+								string	_tableData;
+								try { _tableData = _ws11.EndaddToShoppingListAndroid(iar); }
+								catch { RunOnUiThread(() => { ssStatus = false; showFailed(); }); return; }
 									
 									RunOnUiThread(() =>  
 									{
@@ -789,7 +797,8 @@ namespace Template.Droid
 							// old list.
 							_ws2.BeginGetOfferLocationsWithObject (offerID, iar =>
 							{	
-								_locations = _ws2.EndGetOfferLocationsWithObject(iar).ToList();
+								try { _locations = _ws2.EndGetOfferLocationsWithObject(iar).ToList(); }
+								catch { RunOnUiThread(() => { locationsStatus = false; showFailed(); }); return; }
 								RunOnUiThread(() =>  
 								{
 									var intent = new Intent(this, typeof(MapActivity));
@@ -831,7 +840,8 @@ namespace Template.Droid
 						// gets "false" as its last value before the callback.
 						_ws2.BeginpostTWMessageByOfferID(offerID, token, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, subprogramID, iar =>
 						{	
-							_ws2.EndpostTWMessageByOfferID(iar);
+							try { _ws2.EndpostTWMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 								
 							RunOnUiThread(() =>  
 							{
@@ -870,7 +880,8 @@ namespace Template.Droid
 						BCon _ws2 = new BCon();
 						_ws2.BeginpostFBMessageByOfferID (token, string.Empty, subprogramID, string.Empty, offerID, "false", iar =>
 						{	
-							_ws2.EndpostFBMessageByOfferID(iar);
+							try { _ws2.EndpostFBMessageByOfferID(iar); }
+							catch { RunOnUiThread(showFailed); return; }
 							
 							RunOnUiThread(() =>  
 							{
@@ -1023,6 +1034,12 @@ namespace Template.Droid
             ssSS2 = false;
 
 			base.OnResume();
+		}
+
+		/// <summary>Says that a service call the user started failed; the user can try again.</summary>
+		void showFailed()
+		{
+			new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
 		}
 
 		/// <summary>

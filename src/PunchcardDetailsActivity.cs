@@ -128,7 +128,8 @@ namespace Template.Droid
 					var _ws = new BCon ();
 					_ws.BeginpostFBMessageByOfferID (token, string.Empty, Activity1.subProgramID, string.Empty, _cardDataFull.rewardID,
 						Activity1.userID, delegate (IAsyncResult iar4) {
-							_ws.EndpostFBMessageByOfferID (iar4);
+							try { _ws.EndpostFBMessageByOfferID (iar4); }
+							catch { RunOnUiThread (() => showFailed (null)); return; }
 							RunOnUiThread (() => {
 								Android.App.AlertDialog.Builder builders = new Android.App.AlertDialog.Builder (this);
 								builders.SetMessage("Posted!");
@@ -161,7 +162,8 @@ namespace Template.Droid
 					_ws2.BeginpostTWMessageByOfferID (_cardDataFull.rewardID, token, 
 						string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, Activity1.subProgramID, 
 						delegate (IAsyncResult iar4) {
-							_ws2.EndpostTWMessageByOfferID (iar4);
+							try { _ws2.EndpostTWMessageByOfferID (iar4); }
+							catch { RunOnUiThread (() => showFailed (null)); return; }
 							RunOnUiThread (() => {
 								Android.App.AlertDialog.Builder builders = new Android.App.AlertDialog.Builder (this);
 								builders.SetMessage("Posted!");
@@ -259,7 +261,8 @@ namespace Template.Droid
 				can1Punch = true;
 			}
 
-			if (Activity1._subProgram.appSettings.onePunchPerDay != "1") {
+			// The program's settings are missing while their load has not succeeded.
+			if (Activity1._subProgram.appSettings?.onePunchPerDay != "1") {
 				can1Punch = true;
 			}
 
@@ -329,10 +332,13 @@ namespace Template.Droid
 
 					if (txtInputCode.Text != string.Empty) {
 						var progressDialog = ProgressDialog.Show (this, "Please wait...", "Loading Data...", true);
-						if (Convert.ToInt16 (txtInputCode.Text) == codeT) {
+						// A code that is no number is an invalid code.
+						short entered;
+						if (short.TryParse (txtInputCode.Text, out entered) && entered == codeT) {
 							var _ws = new BCon ();
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
-								_ws.EndlogPunchActivity (iar3);
+								try { _ws.EndlogPunchActivity (iar3); }
+								catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 								RunOnUiThread (() => {
 									if (actCount == Convert.ToInt16 (tagID) + 1) {
 										displayReward (actCount, action, tagID, _card);	
@@ -391,15 +397,19 @@ namespace Template.Droid
 				_ws.BeginshareToEmailsMessage (Activity1.userID, _card.id, 
 					Activity1.subProgramID, sendTo, messageToSend, 
 					delegate(IAsyncResult iar3) {
-						var shared = _ws.EndshareToEmailsMessage (iar3);
+						string shared;
+						try { shared = _ws.EndshareToEmailsMessage (iar3); }
+						catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 						RunOnUiThread(() => {
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar4) {
-								_ws.EndlogPunchActivity (iar4);
+								try { _ws.EndlogPunchActivity (iar4); }
+								catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 								RunOnUiThread (() => {
 									writePunch(cardID);
 									if (actCount == Convert.ToInt16 (tagID) + 1) {
 										_ws.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-											_ws.EndclearPC(iar5);
+											try { _ws.EndclearPC (iar5); }
+											catch { RunOnUiThread (() => showFailed (null)); return; }
 											RunOnUiThread(() => {
 												displayReward(actCount, action, tagID, _card);
 											});
@@ -437,15 +447,19 @@ namespace Template.Droid
 				var _ws = new BCon();
 				_ws.BeginshareToTextMessge (Activity1.userID, _card.id, Activity1.subProgramID
 					, sendTo, messageToSend, delegate(IAsyncResult iar3) {
-						var shared = _ws.EndshareToTextMessge (iar3);
+						string shared;
+						try { shared = _ws.EndshareToTextMessge (iar3); }
+						catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 						RunOnUiThread(() => {
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar4) {
-								_ws.EndlogPunchActivity (iar4);
+								try { _ws.EndlogPunchActivity (iar4); }
+								catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 								RunOnUiThread (() => {
 									writePunch(cardID);
 									if (actCount == Convert.ToInt16 (tagID) + 1) {
 										_ws.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-											_ws.EndclearPC(iar5);
+											try { _ws.EndclearPC (iar5); }
+											catch { RunOnUiThread (() => showFailed (null)); return; }
 											RunOnUiThread(() => {
 												displayReward(actCount, action, tagID, _card);
 											});
@@ -502,13 +516,17 @@ namespace Template.Droid
 				case "facebook":
 					var _ws = new BCon ();
 						_ws.BeginconfirmSocial(Activity1.userID, Activity1.storeID, Activity1.subProgramID, _card.rewardID, 0, delegate (IAsyncResult iar) {
-							var confirmed = _ws.EndconfirmSocial (iar);
+							bool confirmed;
+							try { confirmed = _ws.EndconfirmSocial (iar); }
+							catch { RunOnUiThread (() => showFailed (null)); return; }
 							RunOnUiThread (() => {
 								if (confirmed) {
 									writePunch(cardID);
 									_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
-										_ws.EndlogPunchActivity (iar3);
+										try { _ws.EndlogPunchActivity (iar3); }
+										catch { RunOnUiThread (() => showFailed (null)); return; }
 										RunOnUiThread (() => {
+											setPositive (tagID, _card);
 											if (actCount == Convert.ToInt16 (tagID) + 1) {
 												displayReward (actCount, action, tagID.ToString (), _card);	
 											}
@@ -550,14 +568,18 @@ namespace Template.Droid
 					GetCurrentPosition ();
 
 					checkUser.BegincheckUserLocation(Activity1.subProgramID, _card.rewardID, userLat, userLng, maxLat, minLat, maxLng, minLng, delegate(IAsyncResult iar) {
-						var canRedeem = checkUser.EndcheckUserLocation(iar);
+						string canRedeem;
+						try { canRedeem = checkUser.EndcheckUserLocation (iar); }
+						catch { RunOnUiThread (() => showFailed (null)); return; }
 
 						RunOnUiThread(() => {
 							if (canRedeem != "failed") {
 									checkUser.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
-										checkUser.EndlogPunchActivity (iar3);
+										try { checkUser.EndlogPunchActivity (iar3); }
+										catch { RunOnUiThread (() => showFailed (null)); return; }
 										RunOnUiThread (() => {
 											writePunch(cardID);
+											setPositive (tagID, _card);
 											if (actCount == Convert.ToInt16 (tagID) + 1) {
 												displayReward(actCount, action, tagID.ToString(), _card);
 											}
@@ -772,16 +794,19 @@ namespace Template.Droid
 					var _ws2 = new BCon ();
 					_ws2.BeginpostFBMessageByOfferID (token, messageToSend, Activity1.subProgramID, string.Empty, _card.rewardID,
 						Activity1.userID, delegate (IAsyncResult iar4) {
-							_ws2.EndpostFBMessageByOfferID (iar4);
+							try { _ws2.EndpostFBMessageByOfferID (iar4); }
+							catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 							RunOnUiThread (() => {
 								_ws2.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar5) {
-									_ws2.EndlogPunchActivity (iar5);
+									try { _ws2.EndlogPunchActivity (iar5); }
+									catch { RunOnUiThread (() => showFailed (null)); return; }
 									RunOnUiThread (() => {
 										if (which == 0) {
 											writePunch (cardID);
 											if (actCount == Convert.ToInt16 (tagID) + 1) {
 												_ws2.BeginclearPC (Activity1.userID, _card.id, delegate(IAsyncResult iar6) {
-													_ws2.EndclearPC (iar6);
+													try { _ws2.EndclearPC (iar6); }
+													catch { RunOnUiThread (() => showFailed (null)); return; }
 													RunOnUiThread(() => {
 														displayReward(actCount, action, tagID, _card);
 													});
@@ -834,7 +859,8 @@ namespace Template.Droid
 					_ws2.BeginpostTWMessageByOfferID (_card.rewardID, token, sendMsg,
 						string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, Activity1.subProgramID, 
 						delegate (IAsyncResult iar3) {
-							_ws2.EndpostTWMessageByOfferID (iar3);
+							try { _ws2.EndpostTWMessageByOfferID (iar3); }
+							catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 							RunOnUiThread (() => {
 								Android.App.AlertDialog.Builder builders = new Android.App.AlertDialog.Builder (this);
 								builders.SetMessage("Posted!");
@@ -845,12 +871,14 @@ namespace Template.Droid
 								builders.Show();
 								progressDialog.Hide();
 								_ws2.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar4) {
-									_ws2.EndlogPunchActivity (iar4);
+									try { _ws2.EndlogPunchActivity (iar4); }
+									catch { RunOnUiThread (() => showFailed (null)); return; }
 									RunOnUiThread (() => {
 										writePunch(cardID);
 										if (actCount == Convert.ToInt16 (tagID) + 1) {
 											_ws2.BeginclearPC(Activity1.userID, _card.id, delegate(IAsyncResult iar5) {
-												_ws2.EndclearPC(iar5);
+												try { _ws2.EndclearPC (iar5); }
+												catch { RunOnUiThread (() => showFailed (null)); return; }
 												RunOnUiThread(() => {
 													displayReward(actCount, action, tagID, _card);
 												});
@@ -891,6 +919,15 @@ namespace Template.Droid
 			}
 
 			builder2.Show();
+		}
+
+		/// <summary>Closes the given progress dialog, if any, after a failed service call, and says so.</summary>
+		void showFailed(ProgressDialog progressDialog) {
+			progressDialog?.Hide ();
+			Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder (this);
+			builder.SetMessage ("Error. Please try again.");
+			builder.SetNegativeButton ("Close", (s, ea) => { }).Create ();
+			builder.Show ();
 		}
 
 		// Each build adds click handlers; only those of the last build (whose _card is
@@ -1101,7 +1138,9 @@ namespace Template.Droid
 			var progressDialog = ProgressDialog.Show (this, "Please wait...", "Loading Data...", true);
 			_ws.BegingetPunchCardByUser(
 				cardID, Activity1.userID, delegate (IAsyncResult iar2) {
-					var _cardData = _ws.EndgetPunchCardByUser (iar2);
+					punchCards _cardData;
+					try { _cardData = _ws.EndgetPunchCardByUser (iar2); }
+					catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 					RunOnUiThread (() => {
 						try{
 							createPunchCardView (_cardData);

@@ -76,11 +76,12 @@ namespace Template.Droid
                 {
                     BCon _wsa = new BCon();
 
-                    // The delete result is ignored; the screen closes and sets Activity1.fromRec
-                    // either way.
+                    // The delete result is ignored; a call that fails keeps the screen open and
+                    // says so, any other closes it and sets Activity1.fromRec.
                     _wsa.BegindeleteUserRecipe(_recID, Activity1.userID, (iar) =>
                     {
-                        _wsa.EnddeleteUserRecipe(iar);
+                        try { _wsa.EnddeleteUserRecipe(iar); }
+                        catch { RunOnUiThread(showFailed); return; }
 
                         RunOnUiThread(() =>
                         {
@@ -97,7 +98,9 @@ namespace Template.Droid
                     // untouched.
                     _wsa.BeginaddUserRecipe(Activity1.userID, Activity1.subProgramID, _recID, (iar) =>
                     {
-                        Boolean succ = _wsa.EndaddUserRecipe(iar);
+                        Boolean succ;
+                        try { succ = _wsa.EndaddUserRecipe(iar); }
+                        catch { RunOnUiThread(showFailed); return; }
 
                         RunOnUiThread(() =>
                         {
@@ -213,7 +216,9 @@ namespace Template.Droid
                 // shape AddItemView shows; location, price and notes go out empty.
                 _ws11.BeginaddToShoppingListAndroid(userID, string.Empty, Activity1.currentList, product_name, b + "\n" + size + "\n" + c, string.Empty, string.Empty, string.Empty, quan, brand, string.Empty, string.Empty, category, fullUrl, (ar) =>
                 {
-                    var _tableData = _ws11.EndaddToShoppingListAndroid(ar);
+                    string _tableData;
+                    try { _tableData = _ws11.EndaddToShoppingListAndroid(ar); }
+                    catch { RunOnUiThread(showFailed); return; }
                     RunOnUiThread(() =>
                     {
                         var _intent = new Intent();
@@ -224,6 +229,12 @@ namespace Template.Droid
                 }, null);
             }
             catch{ }
+        }
+
+        /// <summary>Says that a save or removal failed; the screen stays open for another try.</summary>
+        void showFailed()
+        {
+            new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
         }
 
         /// <summary>

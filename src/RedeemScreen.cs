@@ -281,7 +281,8 @@ namespace Template.Droid
                     _ws4.BeginpostTWMessageByOfferID(cardID, TWTokenFinal, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
                         ar =>
                         {
-                            _ws4.EndpostTWMessageByOfferID(ar);
+                            try { _ws4.EndpostTWMessageByOfferID(ar); }
+                            catch { RunOnUiThread(showFailed); return; }
                             RunOnUiThread(() =>
                             {
 								AlertDialog.Builder alert5 = new AlertDialog.Builder(this);
@@ -328,7 +329,8 @@ namespace Template.Droid
                     _ws3.BeginpostFBMessageByOfferID(TWTokenFinal, string.Empty, Activity1.subProgramID, string.Empty, cardID, string.Empty,
                         ar =>
                         {
-                            _ws3.EndpostFBMessageByOfferID(ar);
+                            try { _ws3.EndpostFBMessageByOfferID(ar); }
+                            catch { RunOnUiThread(showFailed); return; }
                             RunOnUiThread(() =>
                             {
 								AlertDialog.Builder alert4 = new AlertDialog.Builder(this);
@@ -383,7 +385,7 @@ namespace Template.Droid
                 _ws.BeginredeemPunchOffer(Activity1.subProgramID, cardID, Activity1.userID, ar =>
                     {
                         try { _ws.EndredeemPunchOffer(ar); }
-                        catch { RunOnUiThread(showFailed); return; }
+                        catch { redeeming = false; RunOnUiThread(showFailed); return; }
                         RunOnUiThread(() =>
                         {
                             AlertDialog.Builder dialog = new AlertDialog.Builder(this);
@@ -410,7 +412,7 @@ namespace Template.Droid
                     ar =>
                     {
                         try { _ws2.EndlogRedeemActivityNew(ar); }
-                        catch { RunOnUiThread(showFailed); return; }
+                        catch { redeeming = false; RunOnUiThread(showFailed); return; }
                         RunOnUiThread(() =>
                         {
                             AlertDialog.Builder dialog = new AlertDialog.Builder(this);
@@ -429,10 +431,9 @@ namespace Template.Droid
         }
 
 
-        /// <summary>Says that the redemption failed and lets the user try again.</summary>
+        /// <summary>Says that a redemption or a post failed; the user can try again.</summary>
         void showFailed()
         {
-            redeeming = false;
             new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
         }
 

@@ -86,6 +86,7 @@ namespace Template.Droid
 					        Activity1Intent.AddFlags(ActivityFlags.NewTask);
 					        StartActivity(Activity1Intent);
                             _dialog.Hide();
+                            Finish();
 
                         });
                 }, null);
@@ -424,6 +425,7 @@ namespace Template.Droid
                             var Activity1Intent = new Intent(BaseContext, typeof(Activity1));
                             Activity1Intent.AddFlags(ActivityFlags.NewTask);
                             StartActivity(Activity1Intent);
+                            Finish();
                             
 
                         });
@@ -499,7 +501,9 @@ namespace Template.Droid
 
                 WebService.BegingetBrandDB("AccountNum",  test, "35", iar2 =>
                 {
-                    List<R121WebService.brandDB> _b = WebService.EndgetBrandDB(iar2).ToList();
+                    List<R121WebService.brandDB> _b;
+                    try { _b = WebService.EndgetBrandDB(iar2).ToList(); }
+                    catch { RunOnUiThread(() => showFailed(null)); return; }
                     RunOnUiThread(() =>
                     {
                         if (_b.Count > 0)
@@ -530,7 +534,8 @@ namespace Template.Droid
 
         protected override void OnResume()
         {
-            if (Activity1.userID != string.Empty && Activity1.userID != null && Activity1.lastTappedLog != 8
+            // A Register opened to link an account (FromMenu "1") stays up until the user links or leaves.
+            if (Activity1.userID != string.Empty && Activity1.userID != null && Intent.GetStringExtra("FromMenu") != "1" && Activity1.lastTappedLog != 8
                 && Activity1.lastTappedLog != 5 && Activity1.lastTappedLog != 6 && Activity1.lastTappedLog != 13
                 && Activity1.lastTappedLog != 10 && Activity1.lastTappedLog != 11 && Activity1.lastTappedLog != 9)
             {
@@ -627,6 +632,7 @@ namespace Template.Droid
                                                     var Activity1Intent = new Intent(BaseContext, typeof(Activity1));
                                                     Activity1Intent.AddFlags(ActivityFlags.NewTask);
                                                     StartActivity(Activity1Intent);
+                                                    Finish();
                                                     
                                                 });
                                             }, null);
@@ -697,6 +703,7 @@ namespace Template.Droid
                         var Activity1Intent = new Intent(BaseContext, typeof(Activity1));
                         Activity1Intent.AddFlags(ActivityFlags.NewTask);
                         StartActivity(Activity1Intent);
+                        Finish();
 
                     });
                 }, null);
@@ -831,6 +838,7 @@ namespace Template.Droid
                                             var Activity1Intent = new Intent(BaseContext, typeof(Activity1));
                                             Activity1Intent.AddFlags(ActivityFlags.NewTask);
                                             StartActivity(Activity1Intent);
+                                            Finish();
 
                                         });
                                     }, null);

@@ -166,7 +166,7 @@ namespace Template.Droid
                     String comment = FindViewById<TextView>(Resource.Id.myEditText).Text;
 
                     // The ratings and comment are reset before the reply comes back, so they are
-                    // lost even when the answer is "duplicate".
+                    // lost when the answer is "duplicate"; a failed call puts them back.
                     FindViewById<RatingBar>(Resource.Id.RatingBar1).Rating = 0;
                     FindViewById<RatingBar>(Resource.Id.RatingBar2).Rating = 0;
                     FindViewById<RatingBar>(Resource.Id.RatingBar3).Rating = 0;
@@ -183,10 +183,16 @@ namespace Template.Droid
                         try { _myUser = WebService.EndlogSecretShopper(iar); }
                         catch
                         {
-                            // A submission that fails can be tried again.
+                            // A submission that fails can be tried again, with the answers given.
                             RunOnUiThread(() =>
                             {
                                 isShown = false;
+                                FindViewById<RatingBar>(Resource.Id.RatingBar1).Rating = rate1;
+                                FindViewById<RatingBar>(Resource.Id.RatingBar2).Rating = rate2;
+                                FindViewById<RatingBar>(Resource.Id.RatingBar3).Rating = rate3;
+                                FindViewById<RatingBar>(Resource.Id.RatingBar4).Rating = rate4;
+                                FindViewById<RatingBar>(Resource.Id.RatingBar5).Rating = rate5;
+                                FindViewById<TextView>(Resource.Id.myEditText).Text = comment;
                                 new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
                             });
                             return;

@@ -18,6 +18,9 @@ namespace Template.Droid.Tests
             int users = TestApp.Count("user");
             using (var phone = TestApp.Launch(storage))
             {
+                phone.Menu(3);
+                Assert.StartsWith("== Register", phone.Run("item store_listview 0", "tap btnFace"));
+                phone.Run("back", "back");
                 phone.Menu(11);
                 Assert.StartsWith("== SignInActivity", phone.Run("tap buttonLoginToThird"));
                 Assert.StartsWith("== Activity1", phone.Run("type auth_name Ann Lee", "tap auth_ok"));
@@ -28,6 +31,14 @@ namespace Template.Droid.Tests
                 phone.Menu(3);
                 phone.Run("item store_listview 0");
                 Assert.Contains("\"Posted!\"", phone.Run("tap btnFace"));
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("dialog OK", "tap btnFace"));
+                phone.Network(true);
+                phone.Run("dialog Close", "back");
+                phone.Menu(7);
+                phone.Run("item punchcard_listview 0");
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnFacebook"));
             }
             var post = TestApp.Data.Rows("post", "storeID", "1").Last();
             Assert.Equal("facebook", (string)post.Attribute("network"));

@@ -45,13 +45,15 @@ namespace Template.Droid.Tests
                 OpenStore(phone, 0);
                 phone.Network(false);
                 Assert.StartsWith("== SecretShopperActivity", phone.Run("tap btnStore"));
-                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnSubmit"));
                 phone.Network(true);
-                var screen = phone.Run("dialog Close", "back", "tap btnStore");
+                var screen = phone.Run("back", "tap btnStore");
                 Assert.StartsWith("== SecretShopperActivity", screen);
                 Assert.DoesNotContain("#spinner1", screen);
                 phone.Run("type RatingBar1 5", "type RatingBar2 4", "type RatingBar3 3", "type RatingBar4 2", "type RatingBar5 1", "type myEditText Clean store");
-                Assert.Contains("\"Sent! Thank You!\"", phone.Run("tap btnSubmit"));
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnSubmit"));
+                phone.Network(true);
+                Assert.Contains("\"Sent! Thank You!\"", phone.Run("dialog Close", "tap btnSubmit"));
             }
             var survey = TestApp.Data.Rows("survey", "userID", TestApp.UserID(storage)).Single();
             Assert.Equal("1", (string)survey.Attribute("storeID"));

@@ -13,7 +13,10 @@ namespace Template.Droid.Tests
             {
                 phone.Menu(4);
                 Assert.Contains("#btnStore Button \"Add To Shopping List\"", phone.Run("item offer_listview 1"));
-                phone.Run("tap btnStore");
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnStore"));
+                phone.Network(true);
+                phone.Run("dialog Close", "tap btnStore");
                 var screen = phone.Menu(5);
                 Assert.Contains("[0] TextView \"New List 0\"", screen);
                 Assert.Contains("#shopping_listview ListView rows=1", screen);
@@ -80,7 +83,10 @@ namespace Template.Droid.Tests
             {
                 phone.Menu(4);
                 phone.Run("item offer_listview 0");
-                var screen = phone.Run("tap back_location");
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap back_location"));
+                phone.Network(true);
+                var screen = phone.Run("dialog Close", "tap back_location");
                 Assert.StartsWith("== MapActivity", screen);
                 Assert.Contains("[2] \"Harbor Grocers West Lawn\" \"3959 W 63rd St id:4.\"", screen);
                 Assert.DoesNotContain("[3]", screen);

@@ -20,7 +20,14 @@ namespace Template.Droid.Tests
                 phone.Menu(7);
                 phone.Run("item punchcard_listview 0", "tap btn1", "type txtInputCode 1111");
                 Assert.Contains("\"Error. Invalid Code.\"", phone.Run("dialog Tap To Confirm"));
+                Assert.Contains("\"Error. Invalid Code.\"", phone.Run("dialog Close", "tap btn1", "type txtInputCode 99999", "dialog Tap To Confirm"));
                 Assert.False(Punched(storage, "1", "p1"));
+                phone.Network(false);
+                var screen = phone.Run("dialog Close", "tap btn1", "type txtInputCode 1375", "dialog Tap To Confirm");
+                Assert.Contains("\"Error. Please try again.\"", screen);
+                Assert.DoesNotContain("-- progress", screen);
+                Assert.False(Punched(storage, "1", "p1"));
+                phone.Network(true);
                 phone.Run("dialog Close", "tap btn1", "type txtInputCode 1375");
                 Assert.Contains("#btn1 ImageView bitmap=1x1 url=http://media.example/Punch/stamp_coffee_a.png", phone.Run("dialog Tap To Confirm"));
                 Assert.True(Punched(storage, "1", "p1"));
@@ -46,6 +53,10 @@ namespace Template.Droid.Tests
                 Assert.StartsWith("== PunchcardDetailsActivity", phone.Run("back"));
                 Assert.Single(phone.Run("tap btn1").Split('\n'), line => line.StartsWith("-- dialog"));
                 Assert.DoesNotContain("-- progress", phone.Run("back", "start PunchcardDetailsActivity cardID=99"));
+                phone.Network(false);
+                var screen = phone.Run("back", "start PunchcardDetailsActivity cardID=1");
+                Assert.Contains("\"Error. Please try again.\"", screen);
+                Assert.DoesNotContain("-- progress", screen);
             }
         }
 
@@ -62,7 +73,11 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch(storage))
             {
                 phone.Menu(7);
-                phone.Run("item punchcard_listview 0", "tap btn2");
+                phone.Run("item punchcard_listview 0");
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btn2"));
+                phone.Network(true);
+                Assert.Contains("#btn2 ImageView bitmap=1x1 url=http://media.example/Punch/stamp_coffee_a.png", phone.Run("dialog Close", "tap btn2"));
                 Assert.True(Punched(storage, "1", "p2"));
             }
         }
@@ -78,7 +93,12 @@ namespace Template.Droid.Tests
                     TestApp.Data.Add("punch", "userID", user, "cardID", "2", "punchID", "p" + i, "action", "code");
                 phone.Menu(7);
                 phone.Run("item punchcard_listview 1", "tap btn10", "tap btnEmailShare", "type txtEmailShare ann@example.com");
+                phone.Network(false);
                 var screen = phone.Run("tap btnEmailShare");
+                Assert.Contains("\"Error. Please try again.\"", screen);
+                Assert.DoesNotContain("-- progress", screen);
+                phone.Network(true);
+                screen = phone.Run("dialog Close", "tap btnEmailShare");
                 Assert.Contains("[Redeem Now]", screen);
                 Assert.Contains("[Save For Later]", screen);
                 Assert.StartsWith("== Activity1", phone.Run("dialog Save For Later"));

@@ -41,13 +41,20 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch())
             {
                 Search(phone, "tacos");
-                phone.Run("item itemsSearchList 0", "tap removeBtn");
+                phone.Run("item itemsSearchList 0");
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap removeBtn"));
+                phone.Network(true);
+                phone.Run("dialog Close", "tap removeBtn");
                 var screen = phone.Run("back");
                 Assert.Contains("#recipe_listview ListView rows=1", screen);
                 Assert.Contains("\"Beef Tacos\"", screen);
                 screen = phone.Run("item recipe_listview 0");
                 Assert.Contains("#removeBtn Button \"Remove from Shopping List\"", screen);
-                screen = phone.Run("tap removeBtn");
+                phone.Network(false);
+                Assert.StartsWith("== RecipeView", phone.Run("tap removeBtn"));
+                phone.Network(true);
+                screen = phone.Run("dialog Close", "tap removeBtn");
                 Assert.StartsWith("== Activity1", screen);
                 Assert.Contains("#recipe_listview ListView rows=0", screen);
             }
@@ -62,7 +69,10 @@ namespace Template.Droid.Tests
                 phone.Run("item itemsSearchList 0", "tap viewIngredients");
                 var screen = phone.Run("item ingredientList 0");
                 Assert.StartsWith("== SearchItemView", screen);
-                Assert.StartsWith("== SearchRecipeView", phone.Run("item searchItems_list 0"));
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("item searchItems_list 0"));
+                phone.Network(true);
+                Assert.StartsWith("== SearchRecipeView", phone.Run("dialog Close", "item ingredientList 0", "item searchItems_list 0"));
                 phone.Run("back");
                 screen = phone.Menu(5);
                 Assert.Contains("#shopping_listview ListView rows=1", screen);

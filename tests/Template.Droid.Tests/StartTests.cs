@@ -17,6 +17,7 @@ namespace Template.Droid.Tests
                 Assert.Contains("#left_drawer ListView rows=13", screen);
                 foreach (var entry in new[] { "Home", "Alert", "Favorites", "Stores", "Offers", "Shopping List", "My Recipes", "Punchcard", "Earned", "Help/About", "My Account", "Social" })
                     Assert.Contains("\"" + entry + "\"", screen);
+                Assert.StartsWith("== (home)", phone.Run("back", "back"));
             }
             Assert.Equal(users + 1, TestApp.Count("user"));
             var user = TestApp.Data.Find("user", "id", TestApp.UserID(storage));
@@ -44,7 +45,13 @@ namespace Template.Droid.Tests
             using (var phone = TestApp.Launch(storage, online: false))
             {
                 Assert.StartsWith("== Activity1", phone.Screen());
+                for (int entry = 0; entry < 10; entry++)
+                    Assert.StartsWith("== Activity1", phone.Menu(entry));
                 Assert.Contains("#account_layout", phone.Menu(10));
+                phone.Network(true);
+                phone.Menu(7);
+                phone.Run("item punchcard_listview 0", "tap btn1", "type txtInputCode 1375");
+                Assert.Contains("#btn1 ImageView bitmap=1x1 url=http://media.example/Punch/stamp_coffee_a.png", phone.Run("dialog Tap To Confirm"));
             }
         }
 

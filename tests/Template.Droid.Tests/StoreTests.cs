@@ -12,6 +12,10 @@ namespace Template.Droid.Tests
             {
                 phone.Menu(3);
                 Assert.DoesNotContain("#button Button", phone.Run("item store_listview 0"));
+                phone.Network(false);
+                Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnButton3"));
+                phone.Network(true);
+                phone.Run("dialog Close");
                 Assert.Contains("-- dialog \"\" \"Added to Favorites\"", phone.Run("tap btnButton3"));
                 phone.Run("dialog Close");
                 Assert.Contains("\"Already in Favorites\"", phone.Run("tap btnButton3"));
