@@ -182,6 +182,7 @@ namespace Template.Droid
                                 // Clears the comment only after a successful send, so the text
                                 // stays for the user after a duplicate.
                                 FindViewById<TextView>(Resource.Id.myEditText).Text = string.Empty;
+                                SetResult(Result.Ok);
                                 AlertDialog.Builder builder1 = new AlertDialog.Builder(this);
 
                                 builder1.SetNegativeButton("Close", (s, ea) =>

@@ -617,7 +617,9 @@ namespace Template.Droid
 		{
 			base.OnActivityResult (requestCode, resultCode, data);
 
-			writePunch (cardID);
+			// Only a comment or survey that was sent counts as the day's punch.
+			if (resultCode == Result.Ok)
+				writePunch (cardID);
 			getPunchCard (cardID);
 		}
 

@@ -201,6 +201,7 @@ namespace Template.Droid
                         {
                             if (_myUser != "duplicate")
                             {
+                                SetResult(Result.Ok);
                                 AlertDialog.Builder builder1 = new AlertDialog.Builder(this);
 
                                 builder1.SetNegativeButton("Close", (s, ea) =>

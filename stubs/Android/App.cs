@@ -158,6 +158,7 @@ namespace Android.App
         public void RunOnUiThread(Action action) { if (Sys.OnUi) action(); else Sys.Post(action); }
         public void StartActivityForResult(Intent intent, int requestCode) => Sys.Start(this, intent, requestCode);
         public void SetResult(Result resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
+        public void SetResult(Result resultCode) => SetResult(resultCode, null);
         public void SetProgress(int progress) { }
         public void Finish() { if (!Finishing) { Finishing = true; Sys.Post(() => Sys.Close(this, true)); } }
 

@@ -51,10 +51,14 @@ namespace Template.Droid.Tests
                 phone.Menu(7);
                 Assert.StartsWith("== SecretShopperActivity", phone.Run("item punchcard_listview 0", "tap btn8"));
                 Assert.StartsWith("== PunchcardDetailsActivity", phone.Run("back"));
-                Assert.Single(phone.Run("tap btn1").Split('\n'), line => line.StartsWith("-- dialog"));
+                var screen = phone.Run("tap btn1");
+                Assert.Single(screen.Split('\n'), line => line.StartsWith("-- dialog"));
+                Assert.Contains("[Tap To Confirm]", screen);
+                phone.Run("back", "tap btn10", "type myEditText Quick checkout", "tap btnSearch", "dialog Close", "back");
+                Assert.Contains("\"Error. Only one one punch per card per day allowed.\"", phone.Run("tap btn1"));
                 Assert.DoesNotContain("-- progress", phone.Run("back", "start PunchcardDetailsActivity cardID=99"));
                 phone.Network(false);
-                var screen = phone.Run("back", "start PunchcardDetailsActivity cardID=1");
+                screen = phone.Run("back", "start PunchcardDetailsActivity cardID=1");
                 Assert.Contains("\"Error. Please try again.\"", screen);
                 Assert.DoesNotContain("-- progress", screen);
             }
