@@ -39,6 +39,10 @@ namespace Template.Droid.Tests
                 phone.Run("item punchcard_listview 0");
                 phone.Network(false);
                 Assert.Contains("\"Error. Please try again.\"", phone.Run("tap btnFacebook"));
+                phone.Network(true);
+                for (int i = 1; i <= 9; i++)
+                    TestApp.Data.Add("punch", "userID", TestApp.UserID(storage), "cardID", "2", "punchID", "p" + i, "action", "code");
+                Assert.Contains("[Redeem Now]", phone.Run("dialog Close", "back", "item punchcard_listview 1", "tap btn10", "tap btnShareFB"));
             }
             var post = TestApp.Data.Rows("post", "storeID", "1").Last();
             Assert.Equal("facebook", (string)post.Attribute("network"));
