@@ -333,9 +333,10 @@ namespace Template.Droid
 			// fixed coordinate strings to the store search.
 			_ws1.BeginGetStoresByDistance (subProgramID, "5000", _mylatitude, _mylongitude, "110.192126", "34.620458", "-214.055323", "-30.757511",
 				new AsyncCallback (ar => {
+					// A failed call binds the list emptied above again, so no stale rows stay.
 					List<R121WebService.localstores> _tableData;
 					try { _tableData = _ws1.EndGetStoresByDistance (ar).ToList (); }
-					catch { return; }
+					catch { RunOnUiThread (() => store_listview.Adapter = new StoresAdapter (this, storeItems)); return; }
 
 					RunOnUiThread (() => {
 

@@ -760,10 +760,10 @@ namespace Template.Droid
       Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
       _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
       {
-        // A failed call leaves the list as it was.
+        // A failed call leaves the list emptied above, bound again so no stale rows stay.
         List<R121WebService.offers> _tableData;
         try { _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList(); }
-        catch { return; }
+        catch { RunOnUiThread(() => earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems)); return; }
 
         // The service callback runs off the UI thread; list and adapter changes have to be
         // posted back with RunOnUiThread.
@@ -823,9 +823,10 @@ namespace Template.Droid
       Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
       _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
         {
+          // A failed call binds the list again, as OnResume may have emptied it.
           List<R121WebService.localstores> _tableData;
           try { _tableData = _wsI.EndGetFavStoresByID(ar).ToList(); }
-          catch { return; }
+          catch { RunOnUiThread(() => fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems)); return; }
           RunOnUiThread(() =>
             {
               favoriteItems.Clear();
