@@ -15,7 +15,7 @@ namespace Template.Droid.R121WebService {
             // serialized by position against that method's parameter list, so reordering it swaps
             // the values sent. Nothing is returned, and a SOAP fault surfaces here as an
             // exception.
-            object[] results = this.Invoke("savePointsSavings", new object[] {
+            this.Invoke("savePointsSavings", new object[] {
                         id,
                         pointsEarned,
                         totalSavings});
@@ -62,7 +62,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsavePointsSavingsCompleted(object arg) {
-            // When ni is null the outcome is dropped, including any error. A failed save is then
+            // When savePointsSavingsCompletedHandler is null the outcome is dropped, including any error. A failed save is then
             // not reported anywhere.
             if ((this.savePointsSavingsCompletedHandler != null)) {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so this cast holds
@@ -81,7 +81,7 @@ namespace Template.Droid.R121WebService {
             // after its parameter. category1 to category20 differ only by position, so an
             // off-by-one here shifts every later category and also thirdPartyOffers and
             // mileRadius. mileRadius goes out as text, so the caller does any number formatting.
-            object[] results = this.Invoke("savePreferences", new object[] {
+            this.Invoke("savePreferences", new object[] {
                         cardNumb,
                         userName,
                         password,
@@ -198,7 +198,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsavePreferencesCompleted(object arg) {
-            // When nj is null the outcome and any error of the save are dropped.
+            // When savePreferencesCompletedHandler is null the outcome and any error of the save are dropped.
             if ((this.savePreferencesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so only the error, the cancel flag and the
@@ -211,7 +211,7 @@ namespace Template.Droid.R121WebService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.ret.bz/addProgram", RequestNamespace="http://bcon.ret.bz/", ResponseNamespace="http://bcon.ret.bz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void addProgram(string mainProgram, string programType) {
             // The order is mainProgram, programType.
-            object[] results = this.Invoke("addProgram", new object[] {
+            this.Invoke("addProgram", new object[] {
                         mainProgram,
                         programType});
         }
@@ -245,7 +245,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddProgramCompleted(object arg) {
-            // When nk is null the outcome and any error are dropped.
+            // When addProgramCompletedHandler is null the outcome and any error are dropped.
             if ((this.addProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addProgramCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -257,7 +257,7 @@ namespace Template.Droid.R121WebService {
         public void addBrand(string subProgramBrand, string mainProgramID) {
             // subProgramBrand comes before mainProgramID. Both are strings, so a swap still
             // compiles.
-            object[] results = this.Invoke("addBrand", new object[] {
+            this.Invoke("addBrand", new object[] {
                         subProgramBrand,
                         mainProgramID});
         }
@@ -291,7 +291,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddBrandCompleted(object arg) {
-            // When nl is null the outcome and any error are dropped.
+            // When addBrandCompletedHandler is null the outcome and any error are dropped.
             if ((this.addBrandCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addBrandCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -404,7 +404,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddStoreCompleted(object arg) {
-            // When nm is null the returned string and any error are both dropped.
+            // When addStoreCompletedHandler is null the returned string and any error are both dropped.
             if ((this.addStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed over unchanged, unlike the void operations,
@@ -419,7 +419,7 @@ namespace Template.Droid.R121WebService {
             // The four is*Admin flags are plain strings, so their format is whatever the caller
             // supplies. They sit last and are positional, so swapping two of them changes which
             // role is granted.
-            object[] results = this.Invoke("addAdmin", new object[] {
+            this.Invoke("addAdmin", new object[] {
                         programID,
                         subProgramID,
                         storeID,
@@ -503,7 +503,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddAdminCompleted(object arg) {
-            // When nn is null the outcome and any error are dropped.
+            // When addAdminCompletedHandler is null the outcome and any error are dropped.
             if ((this.addAdminCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addAdminCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -514,7 +514,7 @@ namespace Template.Droid.R121WebService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.ret.bz/saveProgram", RequestNamespace="http://bcon.ret.bz/", ResponseNamespace="http://bcon.ret.bz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void saveProgram(string progID, string mainProgram, string programType) {
             // progID comes first, ahead of the two fields that addProgram sends.
-            object[] results = this.Invoke("saveProgram", new object[] {
+            this.Invoke("saveProgram", new object[] {
                         progID,
                         mainProgram,
                         programType});
@@ -551,7 +551,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsaveProgramCompleted(object arg) {
-            // When no is null the outcome and any error are dropped.
+            // When saveProgramCompletedHandler is null the outcome and any error are dropped.
             if ((this.saveProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.saveProgramCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -562,7 +562,7 @@ namespace Template.Droid.R121WebService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://bcon.ret.bz/saveBrand", RequestNamespace="http://bcon.ret.bz/", ResponseNamespace="http://bcon.ret.bz/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void saveBrand(string brandID, string subprogramBrand) {
             // brandID comes first. Both are strings, so a swap still compiles.
-            object[] results = this.Invoke("saveBrand", new object[] {
+            this.Invoke("saveBrand", new object[] {
                         brandID,
                         subprogramBrand});
         }
@@ -595,7 +595,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsaveBrandCompleted(object arg) {
-            // When np is null the outcome and any error are dropped.
+            // When saveBrandCompletedHandler is null the outcome and any error are dropped.
             if ((this.saveBrandCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.saveBrandCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -609,7 +609,7 @@ namespace Template.Droid.R121WebService {
             // therefore sits two positions earlier than in addStore, so an argument list copied
             // from addStore misaligns every value after programType. Prices and coordinates are
             // sent as text.
-            object[] results = this.Invoke("saveStore", new object[] {
+            this.Invoke("saveStore", new object[] {
                         storeID,
                         localStore,
                         programType,
@@ -696,7 +696,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsaveStoreCompleted(object arg) {
-            // When nq is null the outcome and any error are dropped.
+            // When saveStoreCompletedHandler is null the outcome and any error are dropped.
             if ((this.saveStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.saveStoreCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -708,7 +708,7 @@ namespace Template.Droid.R121WebService {
         public void saveMore(string subProgramID, string field, string html) {
             // html is sent as a string element. The XML writer escapes its markup as text, so
             // callers pass it unencoded.
-            object[] results = this.Invoke("saveMore", new object[] {
+            this.Invoke("saveMore", new object[] {
                         subProgramID,
                         field,
                         html});
@@ -745,7 +745,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsaveMoreCompleted(object arg) {
-            // When nr is null the outcome and any error are dropped.
+            // When saveMoreCompletedHandler is null the outcome and any error are dropped.
             if ((this.saveMoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.saveMoreCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -757,7 +757,7 @@ namespace Template.Droid.R121WebService {
         public void saveAdmin(string adminID, string firstName, string lastName, string userName, string passWord, string phone, string mobile, string email, string address, string city, string state, string zip) {
             // saveAdmin carries no programID, subProgramID, storeID or role flags. The order
             // starts at adminID and otherwise follows addAdmin's personal fields.
-            object[] results = this.Invoke("saveAdmin", new object[] {
+            this.Invoke("saveAdmin", new object[] {
                         adminID,
                         firstName,
                         lastName,
@@ -821,7 +821,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsaveAdminCompleted(object arg) {
-            // When ns is null the outcome and any error are dropped.
+            // When saveAdminCompletedHandler is null the outcome and any error are dropped.
             if ((this.saveAdminCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.saveAdminCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -875,7 +875,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetTriggerParentsCompleted(object arg) {
-            // When nt is null the returned offers and any error are dropped.
+            // When getTriggerParentsCompletedHandler is null the returned offers and any error are dropped.
             if ((this.getTriggerParentsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed over unchanged for the offers to be read from

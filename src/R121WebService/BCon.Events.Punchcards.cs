@@ -51,11 +51,6 @@ namespace Template.Droid.R121WebService {
             remove { deliverWelcomeCompletedHandler -= value; }
         }
         
-        /// <summary>
-        /// The backing field jumps from pr to pt here, with no field named ps. Nothing in these
-        /// accessors depends on the names running in sequence, but any code that raises events must
-        /// use the field that matches each event.
-        /// </summary>
         public event AddUserNewR121CompletedEventHandler AddUserNewR121Completed {
             add { AddUserNewR121CompletedHandler += value; }
             remove { AddUserNewR121CompletedHandler -= value; }

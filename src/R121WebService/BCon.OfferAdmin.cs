@@ -70,7 +70,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetTriggerPartnerParentsCompleted(object arg) {
-            // When nothing is attached to nu, the completion is dropped, but the request itself
+            // When nothing is attached to getTriggerPartnerParentsCompletedHandler, the completion is dropped, but the request itself
             // has still run. Error and Cancelled are forwarded unchanged, so a handler must check
             // them before using the result.
             if ((this.getTriggerPartnerParentsCompletedHandler != null)) {
@@ -120,7 +120,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetMyOffersCompleted(object arg) {
-            // Same rule as the other completions: with nothing attached to nv, the result is
+            // Same rule as the other completions: with nothing attached to getMyOffersCompletedHandler, the result is
             // discarded.
             if ((this.getMyOffersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -690,8 +690,8 @@ namespace Template.Droid.R121WebService {
         
         /// <remarks/>
         public void snAsync(string user, string message, string subProgramID, object userState) {
-            // The completion callback is created and cached here, but no matching completion
-            // handler is defined in this class.
+            // The completion callback is created once and cached here. OnsnCompleted raises
+            // snCompleted.
             if ((this.snOperationCompleted == null)) {
                 this.snOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsnCompleted);
             }

@@ -68,7 +68,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnaddUserRecipeCompleted(object arg) {
-            // When ta is null the response, including any error, is discarded without notice.
+            // When addUserRecipeCompletedHandler is null the response, including any error, is discarded without notice.
             if ((this.addUserRecipeCompletedHandler != null)) {
                 // Results, Error, Cancelled and UserState are copied as they are. A failed call
                 // still arrives here, with Error set.
@@ -116,7 +116,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetUserRecipesCompleted(object arg) {
-            // When tb is null the response is discarded.
+            // When getUserRecipesCompletedHandler is null the response is discarded.
             if ((this.getUserRecipesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getUserRecipesCompletedHandler(this, new getUserRecipesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -155,7 +155,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetRecipeByIdCompleted(object arg) {
-            // When tc is null the response is discarded.
+            // When getRecipeByIdCompletedHandler is null the response is discarded.
             if ((this.getRecipeByIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getRecipeByIdCompletedHandler(this, new getRecipeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -214,7 +214,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsearchRecipeCompleted(object arg) {
-            // When td is null the response is discarded.
+            // When searchRecipeCompletedHandler is null the response is discarded.
             if ((this.searchRecipeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.searchRecipeCompletedHandler(this, new searchRecipeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -260,7 +260,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnpickPaySendMessageCompleted(object arg) {
-            // When te is null the response is discarded.
+            // When pickPaySendMessageCompletedHandler is null the response is discarded.
             if ((this.pickPaySendMessageCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.pickPaySendMessageCompletedHandler(this, new pickPaySendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -322,7 +322,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsubmitPickAndPayCompleted(object arg) {
-            // When tf is null the outcome is discarded.
+            // When submitPickAndPayCompletedHandler is null the outcome is discarded.
             if ((this.submitPickAndPayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to carry, so plain AsyncCompletedEventArgs holds only the
@@ -363,7 +363,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OncreateListCompleted(object arg) {
-            // When tg is null the response is discarded.
+            // When createListCompletedHandler is null the response is discarded.
             if ((this.createListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.createListCompletedHandler(this, new createListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -443,7 +443,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnAddTrumpiaContactCompleted(object arg) {
-            // When th is null the response is discarded.
+            // When AddTrumpiaContactCompletedHandler is null the response is discarded.
             if ((this.AddTrumpiaContactCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.AddTrumpiaContactCompletedHandler(this, new AddTrumpiaContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -501,7 +501,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetFactualProductCompleted(object arg) {
-            // When ti is null the response is discarded.
+            // When getFactualProductCompletedHandler is null the response is discarded.
             if ((this.getFactualProductCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getFactualProductCompletedHandler(this, new getFactualProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -553,7 +553,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsubmitShoppingListAsOrderCompleted(object arg) {
-            // When tj is null the response is discarded.
+            // When submitShoppingListAsOrderCompletedHandler is null the response is discarded.
             if ((this.submitShoppingListAsOrderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.submitShoppingListAsOrderCompletedHandler(this, new submitShoppingListAsOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -605,7 +605,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsendStoreNotificationCompleted(object arg) {
-            // When tl is null the response is discarded.
+            // When sendStoreNotificationCompletedHandler is null the response is discarded.
             if ((this.sendStoreNotificationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.sendStoreNotificationCompletedHandler(this, new sendStoreNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -658,7 +658,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OnsendUserNotificationCompleted(object arg) {
-            // When tm is null the response is discarded.
+            // When sendUserNotificationCompletedHandler is null the response is discarded.
             if ((this.sendUserNotificationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.sendUserNotificationCompletedHandler(this, new sendUserNotificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -706,7 +706,7 @@ namespace Template.Droid.R121WebService {
         }
         
         private void OngetOrderStatusCompleted(object arg) {
-            // When tn is null the outcome is discarded.
+            // When getOrderStatusCompletedHandler is null the outcome is discarded.
             if ((this.getOrderStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the error, cancel flag and state are reported, because the operation has no

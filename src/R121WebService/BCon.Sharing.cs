@@ -8,7 +8,7 @@ namespace Template.Droid.R121WebService {
     public partial class BCon : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// Nothing is raised while rp is null. Otherwise the completion argument is cast to
+        /// Nothing is raised while snCompleted is null. Otherwise the completion argument is cast to
         /// InvokeCompletedEventArgs, and only its error, cancel flag and user state are passed on,
         /// because this operation returns no value.
         /// </summary>
@@ -122,7 +122,7 @@ namespace Template.Droid.R121WebService {
 
         /// <summary>
         /// The help result is wrapped in getHelpCompletedEventArgs together with the error and
-        /// cancel state. Nothing is raised while rr is null.
+        /// cancel state. Nothing is raised while getHelpCompleted is null.
         /// </summary>
         private void OngetHelpCompleted(object arg) {
             if ((this.getHelpCompleted != null)) {
@@ -169,7 +169,7 @@ namespace Template.Droid.R121WebService {
 
         /// <summary>
         /// This operation has no return value, so plain AsyncCompletedEventArgs is used. Nothing is
-        /// raised while rs is null.
+        /// raised while convertFiestaInventoryCompleted is null.
         /// </summary>
         private void OnconvertFiestaInventoryCompleted(object arg) {
             if ((this.convertFiestaInventoryCompleted != null)) {
@@ -214,7 +214,7 @@ namespace Template.Droid.R121WebService {
 
         /// <summary>
         /// There is no return value, so only error, cancel flag and user state are forwarded.
-        /// Nothing is raised while rt is null.
+        /// Nothing is raised while importFiestaCompleted is null.
         /// </summary>
         private void OnimportFiestaCompleted(object arg) {
             if ((this.importFiestaCompleted != null)) {
@@ -264,7 +264,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// The points text is wrapped for the handler. Nothing is raised while ru is null.
+        /// The points text is wrapped for the handler. Nothing is raised while getR121PointsCompleted is null.
         /// </summary>
         private void OngetR121PointsCompleted(object arg) {
             if ((this.getR121PointsCompleted != null)) {
@@ -313,7 +313,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// The store text is wrapped for the handler. Nothing is raised while rv is null.
+        /// The store text is wrapped for the handler. Nothing is raised while GetStoreInfoCompleted is null.
         /// </summary>
         private void OnGetStoreInfoCompleted(object arg) {
             if ((this.GetStoreInfoCompleted != null)) {
@@ -378,7 +378,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// The bool result is wrapped for the handler. Nothing is raised while rw is null.
+        /// The bool result is wrapped for the handler. Nothing is raised while confirmSocialCompleted is null.
         /// </summary>
         private void OnconfirmSocialCompleted(object arg) {
             if ((this.confirmSocialCompleted != null)) {
@@ -440,7 +440,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// Nothing is raised while rx is null.
+        /// Nothing is raised while shareToEmailsMessageCompleted is null.
         /// </summary>
         private void OnshareToEmailsMessageCompleted(object arg) {
             if ((this.shareToEmailsMessageCompleted != null)) {
@@ -495,7 +495,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// Nothing is raised while ry is null.
+        /// Nothing is raised while shareToEmailsCompletedHandler is null.
         /// </summary>
         private void OnshareToEmailsCompleted(object arg) {
             if ((this.shareToEmailsCompletedHandler != null)) {
@@ -551,7 +551,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// Nothing is raised while rz is null.
+        /// Nothing is raised while shareToTextCompletedHandler is null.
         /// </summary>
         private void OnshareToTextCompleted(object arg) {
             if ((this.shareToTextCompletedHandler != null)) {
@@ -610,7 +610,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// The completion is raised through sc, and nothing is raised while sc is null.
+        /// The completion is raised through shareToTextMessgeCompletedHandler, and nothing is raised while shareToTextMessgeCompletedHandler is null.
         /// </summary>
         private void OnshareToTextMessgeCompleted(object arg) {
             if ((this.shareToTextMessgeCompletedHandler != null)) {
@@ -668,7 +668,7 @@ namespace Template.Droid.R121WebService {
 
         /// <summary>
         /// This operation has no result, so plain AsyncCompletedEventArgs is used. Nothing is
-        /// raised while se is null.
+        /// raised while addShareTextCompletedHandler is null.
         /// </summary>
         private void OnaddShareTextCompleted(object arg) {
             if ((this.addShareTextCompletedHandler != null)) {
@@ -719,7 +719,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// Nothing is raised while sf is null.
+        /// Nothing is raised while CheckLikesCompletedHandler is null.
         /// </summary>
         private void OnCheckLikesCompleted(object arg) {
             if ((this.CheckLikesCompletedHandler != null)) {
@@ -766,7 +766,7 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// Nothing is raised while sg is null.
+        /// Nothing is raised while clearShoppingListCompletedHandler is null.
         /// </summary>
         private void OnclearShoppingListCompleted(object arg) {
             if ((this.clearShoppingListCompletedHandler != null)) {

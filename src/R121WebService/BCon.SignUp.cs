@@ -44,7 +44,7 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnpostTWMessageByOfferIDCompleted(object arg) {
-			// The completion is raised only when pl has a handler. Otherwise the outcome,
+			// The completion is raised only when postTWMessageByOfferIDCompleted has a handler. Otherwise the outcome,
 			// including any Error, is dropped without a trace.
 			if ((this.postTWMessageByOfferIDCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -111,7 +111,7 @@ namespace Template.Droid.R121WebService {
 		}
 
 		private void OnpostFBMessageByLocationCompleted(object arg) {
-			// As with the other void operations, nothing is raised when pm is null, so a failure
+			// As with the other void operations, nothing is raised when postFBMessageByLocationCompletedHandler is null, so a failure
 			// goes unseen.
 			if ((this.postFBMessageByLocationCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -307,7 +307,7 @@ namespace Template.Droid.R121WebService {
 				this.AddUserNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddUserNewCompleted);
 			}
 			// This returns at once. The outcome reaches handlers only through
-			// OnAddUserNewCompleted, and only if a handler is attached to pp.
+			// OnAddUserNewCompleted, and only if a handler is attached to AddUserNewCompletedHandler.
 			this.InvokeAsync("AddUserNew", new object[] {
 						cardNumb,
 						userName,
@@ -464,7 +464,7 @@ namespace Template.Droid.R121WebService {
 
 		/// <summary>
 		/// As with the other void operations, a failure of this call shows up only as Error in the
-		/// event raised through pr.
+		/// event raised through deliverWelcomeCompletedHandler.
 		/// </summary>
 		public void deliverWelcomeAsync(string userID, string subProgramID, object userState) {
 			if ((this.deliverWelcomeOperationCompleted == null)) {
@@ -585,7 +585,7 @@ namespace Template.Droid.R121WebService {
 		private void OnAddUserNewR121Completed(object arg) {
 			if ((this.AddUserNewR121CompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				// If no handler is attached to pt, the registration result, and any error it
+				// If no handler is attached to AddUserNewR121CompletedHandler, the registration result, and any error it
 				// carried, is discarded.
 				this.AddUserNewR121CompletedHandler(this, new AddUserNewR121CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}

@@ -16,10 +16,10 @@ namespace Template.Droid.R121WebService {
         
         /// <summary>
         /// Each field in this group holds the SendOrPostCallback for one remote operation. Its name
-        /// is the operation name followed by "OperationCompleted". None of these fields is assigned
-        /// in the code here, so each one stays null until something else in the partial class sets
-        /// it. When a callback runs through the SynchronizationContext captured for an asynchronous
-        /// call, it runs on that context, which on Android is usually the UI thread. Treat each
+        /// is the operation name followed by "OperationCompleted". Each one stays null until the
+        /// operation's Async method with a userState argument creates it on its first call. When a
+        /// callback runs through the SynchronizationContext captured for an asynchronous call, it
+        /// runs on that context, which on Android is usually the UI thread. Treat each
         /// field as belonging to exactly one operation. If two operations share a field, a
         /// completion could reach the handler of the wrong operation.
         /// </summary>
@@ -254,10 +254,6 @@ namespace Template.Droid.R121WebService {
         
         private System.Threading.SendOrPostCallback AddUserNewR121OperationCompleted;
         
-        /// <summary>
-        /// This field follows the same pattern as every other operation field. Nothing in the shown
-        /// code treats it differently.
-        /// </summary>
         private System.Threading.SendOrPostCallback HelloWorldOperationCompleted;
         
         private System.Threading.SendOrPostCallback getFPBalanceByUserIDOperationCompleted;
@@ -356,10 +352,6 @@ namespace Template.Droid.R121WebService {
         
         private System.Threading.SendOrPostCallback GetSubProgramsAllOperationCompleted;
         
-        /// <summary>
-        /// The name is used as it stands. Its pairing with snCompletedHandler is the only rule
-        /// shown here.
-        /// </summary>
         private System.Threading.SendOrPostCallback snOperationCompleted;
         
         private System.Threading.SendOrPostCallback getAllOfferImagesOperationCompleted;
@@ -860,10 +852,6 @@ namespace Template.Droid.R121WebService {
         
         private CheckLikesCompletedEventHandler CheckLikesCompletedHandler;
         
-        /// <summary>
-        /// From here on, the fields are separated by empty lines with no indentation. The compiler
-        /// treats them the same as the ones above.
-        /// </summary>
         private clearShoppingListCompletedEventHandler clearShoppingListCompletedHandler;
 
         private getFRTokenCompletedEventHandler getFRTokenCompletedHandler;
@@ -995,8 +983,8 @@ namespace Template.Droid.R121WebService {
         }
 
         /// <summary>
-        /// This constructor lets the caller pick the endpoint, for example a test server. The shown
-        /// code does no checking: the string is passed straight to the Url property. An empty or
+        /// This constructor lets the caller pick the endpoint, for example a test server. The
+        /// constructor does no checking: the string is passed straight to the Url property. An empty or
         /// badly formed value surfaces only when a request is made. The address must serve the same
         /// SOAP binding named on the class, because the operation and namespace names in the
         /// requests are fixed by that binding.
