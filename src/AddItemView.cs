@@ -26,7 +26,7 @@ namespace Template.Droid
     [Activity(Label = "AddItemView", Theme="@android:style/Theme.Black.NoTitleBar.Fullscreen", ScreenOrientation = ScreenOrientation.Portrait)]
     public class AddItemView : Activity
     {
-        private TextView _tv;
+        private TextView _name;
         private TextView _desc;
         private TextView _location;
         private TextView _quan;
@@ -64,7 +64,7 @@ namespace Template.Droid
 
             Button _back = FindViewById<Button>(Resource.Id.back_to_edit);
 
-            _tv = FindViewById<TextView>(Resource.Id.quan_name);
+            _name = FindViewById<TextView>(Resource.Id.quan_name);
             _desc = FindViewById<TextView>(Resource.Id.quan_description);
             _img = FindViewById<ImageView>(Resource.Id.quan_image);
             _location = FindViewById<TextView>(Resource.Id.quan_location);
@@ -142,18 +142,18 @@ namespace Template.Droid
                 if (searchStatus == false)
                 {
                     AlertDialog.Builder searchPop = new AlertDialog.Builder(this);
-                    View checkBoxView = LayoutInflater.Inflate(Resource.Layout.d_search_poup, null);
-                    searchPop.SetView(checkBoxView);
+                    View popupView = LayoutInflater.Inflate(Resource.Layout.d_search_poup, null);
+                    searchPop.SetView(popupView);
 
                     // Request code 1 is not checked in OnActivityResult; any result with data
                     // fills the fields.
                     searchPop.SetPositiveButton("Go", (s, ea) =>
                     {
-                        TextView _search_term = checkBoxView.FindViewById<TextView>(Resource.Id.search_term);
+                        TextView _search_term = popupView.FindViewById<TextView>(Resource.Id.search_term);
 
-                        var intent2 = new Intent(this, typeof(SearchItemView));
-                        intent2.PutExtra("searchTerm", _search_term.Text);
-                        StartActivityForResult(intent2, 1);
+                        var intent = new Intent(this, typeof(SearchItemView));
+                        intent.PutExtra("searchTerm", _search_term.Text);
+                        StartActivityForResult(intent, 1);
                     }).Create();
 
                     searchPop.Show();
@@ -172,11 +172,11 @@ namespace Template.Droid
                 string userID = prefs.GetString("userID", null);
 
                 BCon _ws11 = new BCon();
-                _ws11.BeginaddToShoppingListAndroid(userID, offerID, Activity1.currentList, _tv.Text, _desc.Text, _location.Text, string.Empty, _notes.Text, _quan.Text, brand, _price.Text, string.Empty, category, fullUrl, (ar) =>
+                _ws11.BeginaddToShoppingListAndroid(userID, offerID, Activity1.currentList, _name.Text, _desc.Text, _location.Text, string.Empty, _notes.Text, _quan.Text, brand, _price.Text, string.Empty, category, fullUrl, (ar) =>
                 {
                     // The reply is not inspected; a call that fails keeps the screen open and says
                     // so, anything else closes it with an Ok result.
-                    try { var _tableData = _ws11.EndaddToShoppingListAndroid(ar); }
+                    try { _ws11.EndaddToShoppingListAndroid(ar); }
                     catch
                     {
                         RunOnUiThread(() => new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show());
@@ -214,7 +214,7 @@ namespace Template.Droid
             brand = b;
             category = c;
 
-            _tv.Text = product_name;
+            _name.Text = product_name;
 
             _img.SetUrlDrawable(url, Resource.Drawable.refresh_cart);
 

@@ -195,26 +195,26 @@ namespace Template.Droid
 			getPunchCard (cardID);
 		}
 
-		public bool isFilledLess1(punchCards _card) {
-			var isLess1 = false;
-			var pfalse = 0;
+		public bool isShareNext(punchCards _card) {
+			var shareNext = false;
+			var shareIndex = 0;
 
 			for (int i = 0; i < _card.Actions.Length; i++) {
 				if (_card.Actions [i] == "share") {
-					pfalse = i;
+					shareIndex = i;
 					break;
 				}
 			}
-			var truesString = _card.p1Verified + "," + _card.p2Verified + "," + _card.p3Verified + "," + _card.p4Verified + "," + _card.p5Verified + "," + 
+			var verifiedList = _card.p1Verified + "," + _card.p2Verified + "," + _card.p3Verified + "," + _card.p4Verified + "," + _card.p5Verified + "," + 
 				_card.p6Verified + "," + _card.p7Verified + "," + _card.p8Verified + "," + _card.p9Verified;
-			truesString = truesString.Replace (",false", string.Empty);
-			var trueCount = truesString.Split (",".ToCharArray()).Count (p => p == "true");
+			verifiedList = verifiedList.Replace (",false", string.Empty);
+			var trueCount = verifiedList.Split (",".ToCharArray()).Count (p => p == "true");
 
-			if (trueCount == pfalse) {
-				isLess1 = true;
+			if (trueCount == shareIndex) {
+				shareNext = true;
 			}
 
-			return isLess1;
+			return shareNext;
 		}
 
 		public void displayReward(int actCount, string action, string tagID, punchCards _card)
@@ -249,7 +249,7 @@ namespace Template.Droid
 
 		public bool canPunch (string tagID)
 		{
-			var can1Punch = false;
+			var allowed = false;
 		
 			ISharedPreferences settings = PreferenceManager.GetDefaultSharedPreferences (this.ApplicationContext);
 			var lastPunch = settings.GetString ("lastPunch" + cardID, DateTime.Now.AddYears(-10).ToString());
@@ -258,25 +258,25 @@ namespace Template.Droid
 			var days = lastPunchDays.TotalDays;
 
 			if (days > 1) {
-				can1Punch = true;
+				allowed = true;
 			}
 
 			// The program's settings are missing while their load has not succeeded.
 			if (Activity1._subProgram.appSettings?.onePunchPerDay != "1") {
-				can1Punch = true;
+				allowed = true;
 			}
 
-			if (!can1Punch) {
-				Android.App.AlertDialog.Builder builderwww = new Android.App.AlertDialog.Builder (this);
-				builderwww.SetMessage("Error. Only one one punch per card per day allowed.");
-				builderwww.SetNegativeButton("Close", (sr, ear) => {
+			if (!allowed) {
+				Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder (this);
+				builder.SetMessage("Error. Only one one punch per card per day allowed.");
+				builder.SetNegativeButton("Close", (sr, ear) => {
 					return;
 				}).Create();
 
-				builderwww.Show();
+				builder.Show();
 			}
 
-			return can1Punch;
+			return allowed;
 		}
 
 		public void confirmWithCode(int actCounter, string tagID, string action, punchCards _card) {
@@ -285,7 +285,7 @@ namespace Template.Droid
 			View view = LayoutInflater.Inflate(Resource.Layout.ConfirmCodePopup, null);
 			builder.SetView(view);
 
-			int codeT = 0;
+			int expectedCode = 0;
 
 			builder.SetPositiveButton("Tap To Confirm", (s, ea) => {
 				if (canPunch (tagID)) {
@@ -323,9 +323,9 @@ namespace Template.Droid
 							break;
 						}
 
-						codeT = Convert.ToInt16(dailyCode);
+						expectedCode = Convert.ToInt16(dailyCode);
 					} else {
-						codeT = Convert.ToInt16(dailyCode) + Convert.ToInt16(tagID);
+						expectedCode = Convert.ToInt16(dailyCode) + Convert.ToInt16(tagID);
 					}
 
 					var txtInputCode = view.FindViewById<TextView> (Resource.Id.txtInputCode);
@@ -334,7 +334,7 @@ namespace Template.Droid
 						var progressDialog = ProgressDialog.Show (this, "Please wait...", "Loading Data...", true);
 						// A code that is no number is an invalid code.
 						short entered;
-						if (short.TryParse (txtInputCode.Text, out entered) && entered == codeT) {
+						if (short.TryParse (txtInputCode.Text, out entered) && entered == expectedCode) {
 							var _ws = new BCon ();
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
 								try { _ws.EndlogPunchActivity (iar3); }
@@ -397,8 +397,7 @@ namespace Template.Droid
 				_ws.BeginshareToEmailsMessage (Activity1.userID, _card.id, 
 					Activity1.subProgramID, sendTo, messageToSend, 
 					delegate(IAsyncResult iar3) {
-						string shared;
-						try { shared = _ws.EndshareToEmailsMessage (iar3); }
+						try { _ws.EndshareToEmailsMessage (iar3); }
 						catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 						RunOnUiThread(() => {
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar4) {
@@ -447,8 +446,7 @@ namespace Template.Droid
 				var _ws = new BCon();
 				_ws.BeginshareToTextMessge (Activity1.userID, _card.id, Activity1.subProgramID
 					, sendTo, messageToSend, delegate(IAsyncResult iar3) {
-						string shared;
-						try { shared = _ws.EndshareToTextMessge (iar3); }
+						try { _ws.EndshareToTextMessge (iar3); }
 						catch { RunOnUiThread (() => showFailed (progressDialog)); return; }
 						RunOnUiThread(() => {
 							_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar4) {
@@ -522,12 +520,12 @@ namespace Template.Droid
 							RunOnUiThread (() => {
 								if (confirmed) {
 									writePunch(cardID);
-									_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
+									_ws.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (tagID + 1), action, delegate(IAsyncResult iar3) {
 										try { _ws.EndlogPunchActivity (iar3); }
 										catch { RunOnUiThread (() => showFailed (null)); return; }
 										RunOnUiThread (() => {
 											setPositive (tagID, _card);
-											if (actCount == Convert.ToInt16 (tagID) + 1) {
+											if (actCount == tagID + 1) {
 												displayReward (actCount, action, tagID.ToString (), _card);	
 											}
 										});
@@ -574,13 +572,13 @@ namespace Template.Droid
 
 						RunOnUiThread(() => {
 							if (canRedeem != "failed") {
-									checkUser.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (Convert.ToInt16 (tagID) + 1), action, delegate(IAsyncResult iar3) {
+									checkUser.BeginlogPunchActivity (Activity1.subProgramID, Activity1.userID, _card.id, "p" + (tagID + 1), action, delegate(IAsyncResult iar3) {
 										try { checkUser.EndlogPunchActivity (iar3); }
 										catch { RunOnUiThread (() => showFailed (null)); return; }
 										RunOnUiThread (() => {
 											writePunch(cardID);
 											setPositive (tagID, _card);
-											if (actCount == Convert.ToInt16 (tagID) + 1) {
+											if (actCount == tagID + 1) {
 												displayReward(actCount, action, tagID.ToString(), _card);
 											}
 										});
@@ -598,7 +596,7 @@ namespace Template.Droid
 					break;
 					case "share":
 
-						if (isFilledLess1(_card) || Activity1.subProgramID == "71") {
+						if (isShareNext(_card) || Activity1.subProgramID == "71") {
 							shareOffer(_card, tagID.ToString(), action, actCount, 0);
 						}
 
@@ -667,25 +665,20 @@ namespace Template.Droid
 		var longitude = Math.Round(Convert.ToDecimal(Activity1._longitude), 6);
 		var iMiles = Convert.ToInt16(userMiles);
 
-		double EARTH_RADIUS = 57.29577951308232;
+		double DEGREES_PER_RADIAN = 57.29577951308232;
 		double DEG_TO_RADIAN = 0.017453292519943295;
-		var r_miles = iMiles / 3956.547;
-		var rad = EARTH_RADIUS * r_miles;
+		var radiusRadians = iMiles / 3956.547;
+		var latSpan = DEGREES_PER_RADIAN * radiusRadians;
 
-		var maxLatB = latitude + Convert.ToDecimal (rad);
-		var minLatB = latitude - Convert.ToDecimal (rad);
-		var maxLngB = longitude + Convert.ToDecimal (r_miles / Math.Cos (37.81076 * DEG_TO_RADIAN) * EARTH_RADIUS);
-		var minLngB = longitude - Convert.ToDecimal (r_miles / Math.Cos (37.81076 * DEG_TO_RADIAN) * EARTH_RADIUS);
+		var maxLatB = latitude + Convert.ToDecimal (latSpan);
+		var minLatB = latitude - Convert.ToDecimal (latSpan);
+		var maxLngB = longitude + Convert.ToDecimal (radiusRadians / Math.Cos (37.81076 * DEG_TO_RADIAN) * DEGREES_PER_RADIAN);
+		var minLngB = longitude - Convert.ToDecimal (radiusRadians / Math.Cos (37.81076 * DEG_TO_RADIAN) * DEGREES_PER_RADIAN);
 
-		var maxLatC = Math.Round (maxLatB, 6);
-		var minLatC = Math.Round (minLatB, 6);
-		var minLngC = Math.Round (minLngB, 6);
-		var maxLngC = Math.Round (maxLngB, 6);
-
-		maxLat = maxLatC.ToString();
-		minLat = minLatC.ToString();
-		maxLng = maxLngC.ToString();
-		minLng = minLngC.ToString();
+		maxLat = Math.Round (maxLatB, 6).ToString();
+		minLat = Math.Round (minLatB, 6).ToString();
+		maxLng = Math.Round (maxLngB, 6).ToString();
+		minLng = Math.Round (minLngB, 6).ToString();
 	}
 
 	public void checkStatus(int tagID, punchCards _card) {

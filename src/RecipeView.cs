@@ -98,8 +98,7 @@ namespace Template.Droid
                     // untouched.
                     _wsa.BeginaddUserRecipe(Activity1.userID, Activity1.subProgramID, _recID, (iar) =>
                     {
-                        Boolean succ;
-                        try { succ = _wsa.EndaddUserRecipe(iar); }
+                        try { _wsa.EndaddUserRecipe(iar); }
                         catch { RunOnUiThread(showFailed); return; }
 
                         RunOnUiThread(() =>
@@ -216,8 +215,7 @@ namespace Template.Droid
                 // shape AddItemView shows; location, price and notes go out empty.
                 _ws11.BeginaddToShoppingListAndroid(userID, string.Empty, Activity1.currentList, product_name, b + "\n" + size + "\n" + c, string.Empty, string.Empty, string.Empty, quan, brand, string.Empty, string.Empty, category, fullUrl, (ar) =>
                 {
-                    string _tableData;
-                    try { _tableData = _ws11.EndaddToShoppingListAndroid(ar); }
+                    try { _ws11.EndaddToShoppingListAndroid(ar); }
                     catch { RunOnUiThread(showFailed); return; }
                     RunOnUiThread(() =>
                     {

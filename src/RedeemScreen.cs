@@ -119,7 +119,7 @@ namespace Template.Droid
         /// <summary>
         /// Builds a confirm dialog whose Go button redeems and whose Cancel does nothing.
         /// </summary>
-        public void getRedeemCode()
+        public void showRedeemDialog()
         {
             AlertDialog.Builder dialog = new AlertDialog.Builder(this);
 
@@ -160,7 +160,7 @@ namespace Template.Droid
 
             TextView descT = FindViewById<TextView>(Resource.Id.descrip);
             descT.Text = desc;
-            BarcodeWriter wr = new BarcodeWriter();
+            BarcodeWriter wr;
 
             Bitmap barcodeBitmap = null;
 
@@ -265,20 +265,19 @@ namespace Template.Droid
             share2.Click += (sender, e) =>
             {
                 ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
-                prefs = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
                 // The "facebook" value is read here but only the "twitter" and "token" values
                 // decide whether posting goes ahead.
-                string userID = prefs.GetString("facebook", null);
-                string veriCode = prefs.GetString("twitter", null);
-                string TWTokenFinal = prefs.GetString("token", null);
+                string facebook = prefs.GetString("facebook", null);
+                string twitter = prefs.GetString("twitter", null);
+                string token = prefs.GetString("token", null);
 
 
-                if (veriCode != null && TWTokenFinal != null)
+                if (twitter != null && token != null)
                 {
                     R121WebService.BCon _ws4 = new R121WebService.BCon();
                     // Posts asynchronously; the callback runs off the UI thread, hence
                     // RunOnUiThread for the alert.
-                    _ws4.BeginpostTWMessageByOfferID(cardID, TWTokenFinal, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
+                    _ws4.BeginpostTWMessageByOfferID(cardID, token, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
                         ar =>
                         {
                             try { _ws4.EndpostTWMessageByOfferID(ar); }
@@ -316,17 +315,17 @@ namespace Template.Droid
             {
                 ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext);
 
-                string FBFinalsToken = prefs.GetString("facebook", null);
-                string veriCode = prefs.GetString("twitter", null);
-                string TWTokenFinal = prefs.GetString("token", null);
+                string facebook = prefs.GetString("facebook", null);
+                string twitter = prefs.GetString("twitter", null);
+                string token = prefs.GetString("token", null);
 
 
                 // Facebook posting requires both the "facebook" value and the "token" value, and
                 // sends the token value.
-                if (FBFinalsToken != null && TWTokenFinal != null)
+                if (facebook != null && token != null)
                 {
                     R121WebService.BCon _ws3 = new R121WebService.BCon();
-                    _ws3.BeginpostFBMessageByOfferID(TWTokenFinal, string.Empty, Activity1.subProgramID, string.Empty, cardID, string.Empty,
+                    _ws3.BeginpostFBMessageByOfferID(token, string.Empty, Activity1.subProgramID, string.Empty, cardID, string.Empty,
                         ar =>
                         {
                             try { _ws3.EndpostFBMessageByOfferID(ar); }

@@ -53,18 +53,18 @@ namespace Template.Droid
 			view.FindViewById<TextView>(Resource.Id.storeMiles).Text = "Category: " + item.category;
 			view.FindViewById<TextView>(Resource.Id.storeMiles).Visibility = ViewStates.Visible;
 
-			string sizet = string.Empty;
+			string size = string.Empty;
 			
 			// size may be null or empty; the label then shows "Size: " with no value.
 			try
 			{
-				sizet = item.size[0];
+				size = item.size[0];
 			}
 			catch
 			{
 				
 			}
-			view.FindViewById<TextView>(Resource.Id.addres2).Text = "Size: " + sizet;
+			view.FindViewById<TextView>(Resource.Id.addres2).Text = "Size: " + size;
 			view.FindViewById<TextView>(Resource.Id.addres2).Visibility = ViewStates.Visible;
 			
 			// Fallback when there is no image, which leaves the placeholder drawable showing.

@@ -101,30 +101,30 @@ namespace Template.Droid
 			// image become empty strings.
 			searchitems_listview.ItemClick += (s, evt) =>
 			{
-				R121WebService.factualProduct values = _itemsList[evt.Position];
+				R121WebService.factualProduct product = _itemsList[evt.Position];
 				Intent intent = new Intent();
-				intent.PutExtra("product_name", values.productName);
-				intent.PutExtra("brand", values.brand);
-				string sizez = string.Empty;
+				intent.PutExtra("product_name", product.productName);
+				intent.PutExtra("brand", product.brand);
+				string size = string.Empty;
 				try
 				{
-					sizez = values.size[0];
+					size = product.size[0];
 				}
 				catch
 				{
 
 				}
-				intent.PutExtra("size",sizez);
-				intent.PutExtra("category", values.category);
-				string urlz = string.Empty;
+				intent.PutExtra("size",size);
+				intent.PutExtra("category", product.category);
+				string imageUrl = string.Empty;
 				try
 				{
-					urlz = values.image_urls[0];
+					imageUrl = product.image_urls[0];
 				}catch
 				{
 					
 				}
-				intent.PutExtra("url", urlz);
+				intent.PutExtra("url", imageUrl);
 
 				SetResult(Result.Ok, intent);
 					Finish();

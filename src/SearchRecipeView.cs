@@ -95,8 +95,7 @@ namespace Template.Droid
                 {
                     progressDialog.Dismiss();
 
-                    var tSpend = FindViewById<TextView>(Resource.Id.stillSearchText);
-                    tSpend.Text = string.Empty;
+                    FindViewById<TextView>(Resource.Id.stillSearchText).Text = string.Empty;
 
                     for (int i = 0; i < _tableData.Count; i++)
                     {
