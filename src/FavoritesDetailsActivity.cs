@@ -43,13 +43,13 @@ namespace Template.Droid
 		ListView punchcard_listview;
 		bool mapStatus;
 		bool locationsStatus;
-		bool ssStatus;
+		bool shoppingListStatus;
 		bool redeemStatus;
-		bool fbStatus;
-		bool btnSS;
-		bool btnStore1;
-		bool btnFeed1;
-		bool ssSS2;
+		bool partnerFeedbackStatus;
+		bool partnerSurveyStatus;
+		bool dealsStatus;
+		bool feedbackStatus;
+		bool surveyStatus;
 		/// <summary>
 		/// Every button that opens another screen is guarded by one bool field. The first tap sets
 		/// the field so fast repeated taps start only one activity. OnResume clears all of them, so
@@ -94,8 +94,8 @@ namespace Template.Droid
 			// null here is passed on unchanged to the web service calls below.
 			var settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext); 
 			string reg = settings.GetString ("reg", null);
-			var userID = settings.GetString("userID", null); // [**access userid
-			var subprogramID = settings.GetString("subProgramID", null); // [**access subprogramid
+			var userID = settings.GetString("userID", null);
+			var subprogramID = settings.GetString("subProgramID", null);
 			String plu = Intent.GetStringExtra ("plu");
 
 			// This prefix is always added, even when "OfferImage" is already a full URL. It is the
@@ -172,20 +172,20 @@ namespace Template.Droid
 				// type "0".
 				btnButton1.Click += (object sender, EventArgs e) => 
 				{
-					if (!btnStore1) {
+					if (!dealsStatus) {
 
 						var intent = new Intent(this, typeof(StoreDealsActivity));
 						intent.PutExtra("type", "0");
 						intent.PutExtra("ID", ID);
 			
 						this.StartActivity(intent);
-						btnStore1 = true;
+						dealsStatus = true;
 					}
 				};
 
 				btnStore.Click	+= (object sender, EventArgs e) => {
 					
-					if (!ssSS2) {
+					if (!surveyStatus) {
 						var intent = new Intent (this, typeof(SecretShopperActivity));
 						intent.PutExtra ("StoreName", storeName);
 						intent.PutExtra ("ID", ID);
@@ -193,16 +193,15 @@ namespace Template.Droid
 						intent.PutExtra ("Address", address);
 		
 						this.StartActivity (intent);
-						ssSS2 = true;
+						surveyStatus = true;
 					}	
 				};
 				
-				// The button named btnSS opens feedback and btnStore opens secret shopper. Each is
-				// guarded by a flag whose name doesn't match the button.
+				// The button named btnSS opens feedback and btnStore opens secret shopper.
 				btnSS.Click += (object sender, EventArgs e) => 
 				{
 					
-					if (!btnFeed1) {
+					if (!feedbackStatus) {
 		
 						var intent = new Intent (this, typeof(FeedbackActivity));
 						intent.PutExtra ("StoreName", storeName);
@@ -210,7 +209,7 @@ namespace Template.Droid
 						intent.PutExtra ("ID", ID);
             intent.PutExtra("Image", Intent.GetStringExtra("Image"));
 						this.StartActivity (intent);
-						btnFeed1 = true;
+						feedbackStatus = true;
 					}
 				};
 			}
@@ -312,8 +311,8 @@ namespace Template.Droid
 				// that branch is never shown.
 				btnTW.Click	+= (object sender, EventArgs e) => {
 					
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext); 
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext); 
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -356,8 +355,8 @@ namespace Template.Droid
 
                 btnFace.Click += (object sender, EventArgs e) =>
                 {
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext);
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -398,20 +397,20 @@ namespace Template.Droid
 				btnButton1.Click += (object sender, EventArgs e) => 
 				{
 					
-					if (!btnStore1) {
+					if (!dealsStatus) {
 						
 						var intent = new Intent(this, typeof(StoreDealsActivity));
 						intent.PutExtra("type", "0");
 						intent.PutExtra("ID", ID);
 						
 						this.StartActivity(intent);
-						btnStore1 = true;
+						dealsStatus = true;
 					}
 				};
 				
 				btnStore.Click	+= (object sender, EventArgs e) => {
 					
-					if (!ssSS2) {
+					if (!surveyStatus) {
 						var intent = new Intent (this, typeof(SecretShopperActivity));
 						intent.PutExtra ("StoreName", storeName);
 						intent.PutExtra ("ID", ID);
@@ -419,14 +418,14 @@ namespace Template.Droid
 						intent.PutExtra ("Address", address);
 						
 						this.StartActivity (intent);
-						ssSS2 = true;
+						surveyStatus = true;
 					}	
 				};				
 				
 				btnSS.Click += (object sender, EventArgs e) => 
 				{
 					
-					if (!btnFeed1) {
+					if (!feedbackStatus) {
 						
 						var intent = new Intent (this, typeof(FeedbackActivity));
 						intent.PutExtra ("StoreName", storeName);
@@ -434,7 +433,7 @@ namespace Template.Droid
 						intent.PutExtra ("ID", ID);
             intent.PutExtra("Image", Intent.GetStringExtra("Image"));
 						this.StartActivity (intent);
-						btnFeed1 = true;
+						feedbackStatus = true;
 					}
 				};
             }
@@ -473,38 +472,37 @@ namespace Template.Droid
                 btnStore.Click += (object sender, EventArgs e) =>
                 {
                     
-                    // This is the btnSS field, not the local button of the same name. It guards
-                    // only the partner secret shopper screen, which is opened without an ID. The
-                    // button itself is hidden above.
-                    if (!this.btnSS)
+                    // partnerSurveyStatus guards only the partner secret shopper screen, which is
+                    // opened without an ID. The button itself is hidden above.
+                    if (!partnerSurveyStatus)
                     {
                         var intent = new Intent(this, typeof(SecretShopperActivity));
                         intent.PutExtra("StoreName", storeName);
                         intent.PutExtra("Image", Intent.GetStringExtra("Image"));
                         intent.PutExtra("Address", address);
                         this.StartActivity(intent);
-                        this.btnSS = true;
+                        partnerSurveyStatus = true;
                     }
                 };
 
                 btnButton1.Click += (object sender, EventArgs e) =>
                 {
 
-                    if (!btnStore1)
+                    if (!dealsStatus)
                     {
                         var intent = new Intent(this, typeof(StoreDealsActivity));
 						intent.PutExtra("type", "1");
 						intent.PutExtra("ID", ID);
                         intent.PutExtra("isPartner", "True");
                         this.StartActivity(intent);
-                        btnStore1 = true;
+                        dealsStatus = true;
                     }
                 };
 
                 btnTW.Click += (object sender, EventArgs e) =>
                 {
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext); 
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext); 
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -544,8 +542,8 @@ namespace Template.Droid
 
                 btnFace.Click += (object sender, EventArgs e) =>
                 {
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext);
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -586,16 +584,16 @@ namespace Template.Droid
                 btnSS.Click += (object sender, EventArgs e) =>
                 {
 
-                    // fbStatus guards the partner feedback screen only, which is also opened
+                    // partnerFeedbackStatus guards the partner feedback screen only, which is also opened
                     // without an ID.
-                    if (!fbStatus)
+                    if (!partnerFeedbackStatus)
                     {
                         var intent = new Intent(this, typeof(FeedbackActivity));
                         intent.PutExtra("StoreName", storeName);
                         intent.PutExtra("Address", address);
                         intent.PutExtra("Image", Intent.GetStringExtra("Image"));
                         this.StartActivity(intent);
-                        fbStatus = true;
+                        partnerFeedbackStatus = true;
                     }
                 };
 
@@ -701,8 +699,7 @@ namespace Template.Droid
 						intent.PutExtra("content", plu);
 						intent.PutExtra("cardID", offerID);
 						intent.PutExtra("plu", plu);
-                                                var imageurl = Imageurl;
-                                                intent.PutExtra("image", imageurl);
+                                                intent.PutExtra("image", Imageurl);
 						intent.PutExtra("desc", details);
 						
                         this.StartActivity(intent);
@@ -734,7 +731,7 @@ namespace Template.Droid
 				
 				btnStore.Click += (object sender, EventArgs e) => {
 					
-					if (!ssStatus) 
+					if (!shoppingListStatus) 
 					{
 						if (lastTapped == "5") 
 						{
@@ -745,7 +742,7 @@ namespace Template.Droid
 							_ws11.BegindeleteFromShoppingCart(shoppingListID, iar => {
 										string	_tableData;
 										try { _tableData = _ws11.EndaddToShoppingListAndroid(iar); }
-										catch { RunOnUiThread(() => { ssStatus = false; showFailed(); }); return; }
+										catch { RunOnUiThread(() => { shoppingListStatus = false; showFailed(); }); return; }
 									
 									RunOnUiThread(() =>  
 									{
@@ -758,8 +755,8 @@ namespace Template.Droid
 						{
 							// userID is read again from preferences at tap time, so an ID saved
 							// after the screen opened is still used.
-							settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext); 
-							userID = settings.GetString("userID", null); // [**access userid
+							settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext); 
+							userID = settings.GetString("userID", null);
 							// Items are always added to the list named "New List 0", and that name
 							// is also written to Activity1.currentList.
 							Activity1.currentList = "New List 0";
@@ -767,7 +764,7 @@ namespace Template.Droid
 							_ws11.BeginaddToShoppingListAndroid(userID, offerID, Activity1.currentList, details, string.Empty, string.Empty, string.Empty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty, "http://media.example/Offers/"+Intent.GetStringExtra ("OfferImage"), iar => {
 								string	_tableData;
 								try { _tableData = _ws11.EndaddToShoppingListAndroid(iar); }
-								catch { RunOnUiThread(() => { ssStatus = false; showFailed(); }); return; }
+								catch { RunOnUiThread(() => { shoppingListStatus = false; showFailed(); }); return; }
 									
 									RunOnUiThread(() =>  
 									{
@@ -779,7 +776,7 @@ namespace Template.Droid
 						string msg = string.Empty;
 						// The flag is set as soon as the request is sent, not when it finishes. A
 						// second tap before the reply cannot send it twice.
-						ssStatus = true;
+						shoppingListStatus = true;
 					}
 				};
 				btnSearch.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.button_non_star));
@@ -828,8 +825,8 @@ namespace Template.Droid
 				
 				btnTW.Click += (object sender, EventArgs e) =>
 				{
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext);
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -870,8 +867,8 @@ namespace Template.Droid
 				};
 
 				btnFace.Click += (object sender, EventArgs e) => {
-					settings = PreferenceManager.GetDefaultSharedPreferences(((Context)this).ApplicationContext);
-					// [** check for user's facebook and twitter.
+					settings = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
+					// Check for the user's facebook and twitter.
 					string fb = settings.GetString ("facebook", null);
 					string tw = settings.GetString ("twitter", null);
 					string token = settings.GetString ("token", null);
@@ -955,9 +952,9 @@ namespace Template.Droid
 				}
 			};
 			
-			Button ppBtn1 = FindViewById<Button>(Resource.Id.button1);
+			Button btnBack = FindViewById<Button>(Resource.Id.button1);
 
-			ppBtn1.Click += (object sender, EventArgs e) => {
+			btnBack.Click += (object sender, EventArgs e) => {
 				OnBackPressed();
 				Finish();
 				Finish();
@@ -1025,13 +1022,13 @@ namespace Template.Droid
 		{
 			mapStatus = false;
 			locationsStatus = false;
-            ssStatus = false;
+            shoppingListStatus = false;
             redeemStatus = false;
-            fbStatus = false;
-            btnSS = false;
-            btnStore1 = false;
-            btnFeed1 = false;
-            ssSS2 = false;
+            partnerFeedbackStatus = false;
+            partnerSurveyStatus = false;
+            dealsStatus = false;
+            feedbackStatus = false;
+            surveyStatus = false;
 
 			base.OnResume();
 		}

@@ -22,9 +22,9 @@ namespace Template.Droid
 
         TextView txtAddress, txtAddress2, myEditText;
 
-        bool isShown;
+        bool isSent;
 
-        List<string> feedbackItems = new List<string>();
+        List<string> storeNames = new List<string>();
         List<StoreItems> storeItems = new List<StoreItems>();
 
         public string subProgramID = "71";
@@ -37,7 +37,7 @@ namespace Template.Droid
             ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
             // Lets each opening of the screen submit once; it is set right after the first send is
             // started and is never reset.
-            isShown = false; 
+            isSent = false; 
             userID = pref.GetString("userID", null);
             subProgramID = pref.GetString("subProgramID", null);
             string latitude = pref.GetString("lat", null);
@@ -54,8 +54,8 @@ namespace Template.Droid
             txtAddress = FindViewById<TextView>(Resource.Id.txtAddress);
             txtAddress2 = FindViewById<TextView>(Resource.Id.txtAddress2);
             myEditText = FindViewById<TextView>(Resource.Id.myEditText);
-            // Performs the Done action on the text field once at start; HandleEditorAction is not
-            // attached anywhere shown.
+            // Performs the Done action on the text field once at start; HandleEditorAction is
+            // never attached.
             myEditText.OnEditorAction(Android.Views.InputMethods.ImeAction.Done);
 
             // Throws if the launching Intent has no StoreName or Address extra.
@@ -80,7 +80,7 @@ namespace Template.Droid
                 catch { return; }
                 RunOnUiThread(() =>
                 {
-                    feedbackItems.Clear();
+                    storeNames.Clear();
                     storeItems.Clear();
                     Console.WriteLine("table data" + _tableData.Count);
                     for (int y = 0; y < _tableData.Count; y++)
@@ -97,7 +97,7 @@ namespace Template.Droid
                         });
                         // Kept in step with storeItems, so a spinner position maps to the same
                         // index in storeItems.
-                        feedbackItems.Add(_tableData[y].localStore);
+                        storeNames.Add(_tableData[y].localStore);
                     }
 
                     // Uses the nearest store when no ID was passed. A missing extra gives null,
@@ -119,7 +119,7 @@ namespace Template.Droid
                     // The Spinner normally raises ItemSelected for position 0 once the adapter is
                     // set, which replaces the store and labels with the first result.
                     SpinnerItems.ItemSelected += spinner_ItemSelected;
-                    var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, feedbackItems);
+                    var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, storeNames);
                     adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                     SpinnerItems.Adapter = adapter;
                 });
@@ -153,7 +153,7 @@ namespace Template.Droid
 
             btnSearch.Click += delegate
             {
-                if (isShown == false)
+                if (isSent == false)
                 {
                     String comment = FindViewById<TextView>(Resource.Id.myEditText).Text;
                     var _ws1 = new R121WebService.BCon();
@@ -161,14 +161,14 @@ namespace Template.Droid
                     // and sends the reply choice as "True" or "False".
                     _ws1.BeginlogFeedback(Activity1.userID, id, wantReply.ToString(), String.Empty, String.Empty, String.Empty, comment, (iar) =>
                     {
-                        string _myUser;
-                        try { _myUser = _ws1.EndlogFeedback(iar); }
+                        string reply;
+                        try { reply = _ws1.EndlogFeedback(iar); }
                         catch
                         {
                             // A send that fails can be tried again.
                             RunOnUiThread(() =>
                             {
-                                isShown = false;
+                                isSent = false;
                                 new AlertDialog.Builder(this).SetMessage("Error. Please try again.").SetNegativeButton("Close", (sr, ear) => { }).Show();
                             });
                             return;
@@ -177,7 +177,7 @@ namespace Template.Droid
                         {
                             // The service answers "duplicate" when the limit on this store has
                             // been reached; any other answer counts as sent.
-                            if (_myUser != "duplicate")
+                            if (reply != "duplicate")
                             {
                                 // Clears the comment only after a successful send, so the text
                                 // stays for the user after a duplicate.
@@ -210,7 +210,7 @@ namespace Template.Droid
 
                     // Set before the answer arrives, so a duplicate send still blocks a retry until
                     // the screen is reopened; a failed one clears it again.
-                    isShown = true;
+                    isSent = true;
                 }
             };
         }

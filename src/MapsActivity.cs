@@ -268,13 +268,13 @@ namespace Template.Droid
 		MapFragment _mapFragment;
 		/// <summary>
 		/// These hold the raw intent extras; latitude and longitude are parsed only into
-		/// Passchendaele.
+		/// addressPosition.
 		/// </summary>
 		public string latitude, longitude,address, from;
 		List<StoreItems> storeItems = new List<StoreItems> ();
-		public bool isPart {get;set;}
+		public bool isPartner {get;set;}
 		List<LatLng> LocationForCustomIconMarkers = new List<LatLng>();
-		public LatLng Passchendaele ;
+		public LatLng addressPosition ;
 		string isViewMap =string.Empty;
 		protected override void OnCreate (Bundle bundle)
 		{
@@ -290,9 +290,9 @@ namespace Template.Droid
 
 
 			if (typeOfstore == "1") {
-				isPart = true;
+				isPartner = true;
 			} else {
-				isPart = false;
+				isPartner = false;
 			}
 			Button btnBack = FindViewById<Button> (Resource.Id.btnBarBack1);
 			btnBack.Click+= delegate 
@@ -325,7 +325,7 @@ namespace Template.Droid
 				}
 			}
 
-			Passchendaele = new LatLng (Convert.ToDouble(latitude),Convert.ToDouble( longitude));
+			addressPosition = new LatLng (Convert.ToDouble(latitude),Convert.ToDouble( longitude));
 			InitMapFragment ();
 			SetupMapIfNeeded ();
 
@@ -338,7 +338,7 @@ namespace Template.Droid
 
 		}
 
-		void AddMonkeyMarkersToMap ()
+		void AddLocationMarkersToMap ()
 		{
 			System.Console.WriteLine ("COUNT" + LocationForCustomIconMarkers.Count);
 			if (from == "offers") {
@@ -453,23 +453,23 @@ namespace Template.Droid
 					if (from =="stores")
 					{
 
-						AddMonkeyMarkersToMap ();
+						AddLocationMarkersToMap ();
 					}
 					else if (from == "favourites") {
 
-						AddMonkeyMarkersToMap ();
+						AddLocationMarkersToMap ();
 					}
 					else if (from == "offers") {
 
-						AddMonkeyMarkersToMap ();
+						AddLocationMarkersToMap ();
 					}
 					else
 					{
 						var markerOptions = new MarkerOptions();
-						markerOptions.SetPosition(Passchendaele);
+						markerOptions.SetPosition(addressPosition);
 						markerOptions.SetTitle(address);
 						_map.AddMarker(markerOptions);
-						CameraUpdate cameraUpdate = CameraUpdateFactory.NewLatLngZoom(Passchendaele, 13);
+						CameraUpdate cameraUpdate = CameraUpdateFactory.NewLatLngZoom(addressPosition, 13);
 						_map.MoveCamera(cameraUpdate);
 					}
 
@@ -492,7 +492,7 @@ namespace Template.Droid
 				// A single address's marker has no snippet and so no id to open.
 				int searchIndex = desc == null ? -1 : desc.IndexOf ("id:");
 				if (searchIndex != -1) {
-					// The snippet is built as "<address> id:<id>." by AddMonkeyMarkersToMap, so
+					// The snippet is built as "<address> id:<id>." by AddLocationMarkersToMap, so
 					// everything after "id:" with periods removed is the id; for "12 Main St
 					// id:42." this yields "42". An address that itself contains "id:" would make
 					// IndexOf match there first.
@@ -504,10 +504,10 @@ namespace Template.Droid
 
 
 					R121WebService.BCon _ws1 = new R121WebService.BCon ();
-					// isPart comes from the "storeType" extra; "1" routes the lookup to the
+					// isPartner comes from the "storeType" extra; "1" routes the lookup to the
 					// partner service and marks the details page as "Partner", any other value
 					// uses the store service.
-					if (!isPart) {
+					if (!isPartner) {
 						// Convert.ToInt16 accepts only -32768 to 32767 and throws FormatException
 						// on non-numeric text, so ids outside that range or a malformed snippet
 						// end this handler with an exception.

@@ -22,9 +22,9 @@ namespace Template.Droid
 
         TextView txtAddress, txtAddress2;
 
-        bool isShown;
+        bool isSent;
 
-        List<string> feedbackItems = new List<string>();
+        List<string> storeNames = new List<string>();
         List<StoreItems> storeItems = new List<StoreItems>();
 
         public string userID = string.Empty;
@@ -34,7 +34,7 @@ namespace Template.Droid
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            isShown = false;
+            isSent = false;
             ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
             userID = pref.GetString("userID", null);
             subProgramID = pref.GetString("subProgramID", null);
@@ -70,7 +70,7 @@ namespace Template.Droid
                 catch { return; }
                 RunOnUiThread(() =>
                 {
-                    feedbackItems.Clear();
+                    storeNames.Clear();
                     storeItems.Clear();
 
                     Console.WriteLine("table data" + _tableData.Count);
@@ -87,12 +87,12 @@ namespace Template.Droid
                             Latitude = _tableData[y].latitude,
                             Longitude = _tableData[y].longitude
                         });
-                        feedbackItems.Add(_tableData[y].localStore);
+                        storeNames.Add(_tableData[y].localStore);
                     }
 
                     SpinnerItems = FindViewById<Spinner>(Resource.Id.spinner1);
                     SpinnerItems.ItemSelected += spinner_ItemSelected;
-                    var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, feedbackItems);
+                    var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem, storeNames);
                     adapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
                     SpinnerItems.Adapter = adapter;          
                     // With no ID passed in, falls back to the nearest store, shows the spinner and
@@ -147,7 +147,7 @@ namespace Template.Droid
 
             btnSubmit.Click += delegate
             {
-                if (isShown == false)
+                if (isSent == false)
                 {
                     float rate1 = FindViewById<RatingBar>(Resource.Id.RatingBar1).Rating;
                     float rate2 = FindViewById<RatingBar>(Resource.Id.RatingBar2).Rating;
@@ -174,19 +174,19 @@ namespace Template.Droid
                     FindViewById<RatingBar>(Resource.Id.RatingBar5).Rating = 0;
                     FindViewById<TextView>(Resource.Id.myEditText).Text = string.Empty;
 
-                    var WebService = new R121WebService.BCon();
+                    var _ws1 = new R121WebService.BCon();
                     // Ratings are sent as float strings, for example "3.5" when half stars are
                     // allowed.
-                    WebService.BeginlogSecretShopper(Activity1.userID, ID, qst1.ToString(), rate1.ToString(), qst2.ToString(), rate2.ToString(), qst3.ToString(), rate3.ToString(), qst4.ToString(), rate4.ToString(), qst5.ToString(), rate5.ToString(), comment, (iar) =>
+                    _ws1.BeginlogSecretShopper(Activity1.userID, ID, qst1, rate1.ToString(), qst2, rate2.ToString(), qst3, rate3.ToString(), qst4, rate4.ToString(), qst5, rate5.ToString(), comment, (iar) =>
                     {
-                        string _myUser;
-                        try { _myUser = WebService.EndlogSecretShopper(iar); }
+                        string reply;
+                        try { reply = _ws1.EndlogSecretShopper(iar); }
                         catch
                         {
                             // A submission that fails can be tried again, with the answers given.
                             RunOnUiThread(() =>
                             {
-                                isShown = false;
+                                isSent = false;
                                 FindViewById<RatingBar>(Resource.Id.RatingBar1).Rating = rate1;
                                 FindViewById<RatingBar>(Resource.Id.RatingBar2).Rating = rate2;
                                 FindViewById<RatingBar>(Resource.Id.RatingBar3).Rating = rate3;
@@ -199,7 +199,7 @@ namespace Template.Droid
                         }
                         RunOnUiThread(() =>
                         {
-                            if (_myUser != "duplicate")
+                            if (reply != "duplicate")
                             {
                                 SetResult(Result.Ok);
                                 AlertDialog.Builder builder1 = new AlertDialog.Builder(this);
@@ -228,7 +228,7 @@ namespace Template.Droid
                     }, null);
 
                     // One submission per opening of the screen, unless the call fails.
-                    isShown = true;
+                    isSent = true;
                 }
             };
         }

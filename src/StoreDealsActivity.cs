@@ -311,7 +311,7 @@ namespace Template.Droid
             offerstatus = false;
             // Set once here and never re-attached, so it serves both the first load and the later
             // tab reloads.
-            offer_listview.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs>((s, evt) =>
+            offer_listview.ItemClick += (s, evt) =>
             {
                 // Blocks a second tap from starting another details screen until OnResume clears
                 // the flag.
@@ -320,7 +320,6 @@ namespace Template.Droid
                     offerstatus = true;
                     // Taken by position, so offerItems must still match the adapter's rows when
                     // the tap arrives.
-                    OfferItems item = offerItems[evt.Position];
                     Intent nextScreen = new Intent(this, typeof(FavoritesDetailsActivity));
                     nextScreen.PutExtra("Status", "Offers");
                     // An offer with no image passes none.
@@ -334,7 +333,7 @@ namespace Template.Droid
                     nextScreen.PutExtra("plu", offerItems[evt.Position].plu);
                     this.StartActivity(nextScreen);
                 }
-            });
+            };
 
             // Switching tabs is only offered for the program-wide list; the store and partner
             // lists hide both buttons.
