@@ -96,11 +96,11 @@ namespace Template.Droid
 
 		public void updateInfo(string userID)
 		{
-			R121WebService.BCon _ws1w = new R121WebService.BCon();
-			_ws1w.BeginGetUsersByField ("id", userID, new AsyncCallback (iar => {
+			R121WebService.BCon _ws = new R121WebService.BCon();
+			_ws.BeginGetUsersByField ("id", userID, new AsyncCallback (iar => {
 
 				List<R121WebService.users> _tableData;
-				try { _tableData = _ws1w.EndGetUsersByField (iar).ToList (); }
+				try { _tableData = _ws.EndGetUsersByField (iar).ToList (); }
 				catch { return; }
 				// No user for the id leaves the fields as they are.
 				if (_tableData.Count == 0)
@@ -177,12 +177,12 @@ namespace Template.Droid
 			editor.PutString ("currentList", list);
 			editor.Commit ();
 
-			R121WebService.BCon _wsI = new R121WebService.BCon ();
-			_wsI.BegingetUserShoppingList (userID, list, false, new AsyncCallback (ar => {
+			R121WebService.BCon _ws = new R121WebService.BCon ();
+			_ws.BegingetUserShoppingList (userID, list, false, new AsyncCallback (ar => {
 
 				// A failed call leaves the list as it was.
 				List<R121WebService.shoppingList> _tableData;
-				try { _tableData = _wsI.EndgetUserShoppingList (ar).ToList (); }
+				try { _tableData = _ws.EndgetUserShoppingList (ar).ToList (); }
 				catch { return; }
 
 				#region results
@@ -194,7 +194,7 @@ namespace Template.Droid
 
 					if (_tableData.Count > 0) {
 
-						var noI = _list.FindViewById<TextView> (Resource.Id.noItems);
+						var noI = _shoppingLayout.FindViewById<TextView> (Resource.Id.noItems);
 
 						noI.Visibility = ViewStates.Gone;
 
@@ -213,7 +213,7 @@ namespace Template.Droid
 
 						shoppingListView.Adapter = new ShoppingListAdapter (this, _shoppingList);
 					} else {
-						var noI = _list.FindViewById<TextView> (Resource.Id.noItems);
+						var noI = _shoppingLayout.FindViewById<TextView> (Resource.Id.noItems);
 
 						noI.Visibility = ViewStates.Visible;
 						shoppingListView.Adapter = new ShoppingListAdapter (this, _shoppingList);
@@ -249,7 +249,7 @@ namespace Template.Droid
 			string toast = string.Format("You Select : {0}", spinner.GetItemAtPosition(e.Position));
 		}
 
-		private void ChoosSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
+		private void listSpinner_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
 		{
 			Spinner spinner = (Spinner)sender;
 
@@ -265,7 +265,7 @@ namespace Template.Droid
 			currentList = selList;
 			editor.Commit ();
 
-			loadShoppingList (selList.ToString());
+			loadShoppingList (selList);
 		}
 
 		public override void OnBackPressed ()
@@ -298,8 +298,8 @@ namespace Template.Droid
 		public static string storeID = string.Empty;
 		public static bool hasSpanish = true;
 		public static bool allowAnon = true;
-		public static bool SpanishVerison = true;
-		public static int lastTappedLog = 0;
+		public static bool SpanishVersion = true;
+		public static int lastTappedMenuEntry = 0;
 		/// <summary>
 		/// 604800000 ms is 7 days: 7 × 24 × 3600 × 1000.
 		/// </summary>
@@ -307,7 +307,7 @@ namespace Template.Droid
 		private void BottomItemClick(object sender, AdapterView.ItemClickEventArgs e)
 		{
 		}
-		public void initStuff () {
+		public void loadStoresAndOffers () {
 			ISharedPreferences preferences2 = PreferenceManager.GetDefaultSharedPreferences (ApplicationContext);
 			// reg is read but not used in this method.
 			string reg = preferences2.GetString ("reg", null);
@@ -367,13 +367,13 @@ namespace Template.Droid
 			#endregion
 
 			#region offers
-			R121WebService.BCon _ws1w = new R121WebService.BCon ();
+			R121WebService.BCon _ws2 = new R121WebService.BCon ();
 			// Arguments are joined with '^' as subProgramID^userID^2; for example, "71^0^2" for a
 			// member who is not signed in.
-			_ws1w.BeginnewGetProgramWideOffers (subProgramID + "^" + userID + "^2",
+			_ws2.BeginnewGetProgramWideOffers (subProgramID + "^" + userID + "^2",
 				new AsyncCallback (ar => {
 					List<R121WebService.offers> _tableData;
-					try { _tableData = _ws1w.EndnewGetProgramWideOffers (ar).ToList (); }
+					try { _tableData = _ws2.EndnewGetProgramWideOffers (ar).ToList (); }
 					catch { return; }
 
 					RunOnUiThread (() => {
@@ -874,8 +874,8 @@ namespace Template.Droid
 
 			// The cell edge is 55/480 of the screen width; for example, a 1080 px wide screen
 			// gives 1080 × 55 / 480 = 123 px square.
-			int degreesPer = (this.mContext.Resources.DisplayMetrics.WidthPixels * 55) / 480;
-			Gallery.LayoutParams lp = new Gallery.LayoutParams(degreesPer, degreesPer);
+			int cellSize = (this.mContext.Resources.DisplayMetrics.WidthPixels * 55) / 480;
+			Gallery.LayoutParams lp = new Gallery.LayoutParams(cellSize, cellSize);
 			imageView.LayoutParameters = lp;
 			return imageView;
 

@@ -298,8 +298,8 @@ namespace Template.Droid
       earnedOffersListView = FindViewById<ListView>(Resource.Id.earnedOffers_listview);
       inbox_listView = FindViewById<ListView>(Resource.Id.inbox_listview);
       punchcard_listview = FindViewById<ListView>(Resource.Id.punchcard_listview);
-      _fvc = FindViewById<LinearLayout>(Resource.Id.fav_layout);
-      _list = FindViewById<LinearLayout>(Resource.Id.shopping_layout);
+      _favLayout = FindViewById<LinearLayout>(Resource.Id.fav_layout);
+      _shoppingLayout = FindViewById<LinearLayout>(Resource.Id.shopping_layout);
       _recipe = FindViewById<LinearLayout>(Resource.Id.recipe_layout);
       _earnedOffers = FindViewById<LinearLayout>(Resource.Id.earnedOffer_layout);
       _account = FindViewById<LinearLayout>(Resource.Id.account_layout);
@@ -310,21 +310,21 @@ namespace Template.Droid
         Resource.Id.earnedOffer_layout, Resource.Id.help_layout, Resource.Id.account_layout };
       List<InBox> messages = new List<InBox>();
       Spinner listSpinner = FindViewById<Spinner>(Resource.Id.listSpinner);
-      listSpinner.ItemSelected += ChoosSpinner_ItemSelected;
+      listSpinner.ItemSelected += listSpinner_ItemSelected;
 
       drawerList.ItemClick += (sender, e) =>
       {
         // Row 0 is the header.
         if (e.Position == 0)
           return;
-        lastTappedLog = (int)e.Id;
+        lastTappedMenuEntry = (int)e.Id;
         drawerLayout.CloseDrawer(drawerList);
         // An entry with no panel of its own (Social) leaves the panels as they were.
-        if (lastTappedLog < panels.Length)
+        if (lastTappedMenuEntry < panels.Length)
           for (int i = 0; i < panels.Length; i++)
-            FindViewById(panels[i]).Visibility = i == lastTappedLog ? ViewStates.Visible : ViewStates.Gone;
+            FindViewById(panels[i]).Visibility = i == lastTappedMenuEntry ? ViewStates.Visible : ViewStates.Gone;
         R121WebService.BCon _ws = new R121WebService.BCon();
-        switch (lastTappedLog)
+        switch (lastTappedMenuEntry)
         {
           case 0:
             slideGallery.Adapter = new GalleryAdapter(this);
@@ -350,7 +350,7 @@ namespace Template.Droid
             break;
           case 3:
           case 4:
-            initStuff();
+            loadStoresAndOffers();
             break;
           case 5:
             _ws.BegingetShoppingListsByUser(userID, ar =>
@@ -527,7 +527,7 @@ namespace Template.Droid
     public static bool showingList { get; set; }
     public static bool fromFav { get; set; }
 
-    LinearLayout _fvc;
+    LinearLayout _favLayout;
     bool sd;
 
     bool adItem;
@@ -535,7 +535,7 @@ namespace Template.Droid
     bool inboxStatus;
     bool isShown;
 
-    LinearLayout _list;
+    LinearLayout _shoppingLayout;
     LinearLayout _recipe;
     LinearLayout _earnedOffers;
     LinearLayout _account;
@@ -718,7 +718,7 @@ namespace Template.Droid
         }
 
         // Refresh offers list if deleted from fav list
-        if (lastTappedLog == 2)
+        if (lastTappedMenuEntry == 2)
         {
           if (fromFav == true)
           {
@@ -757,12 +757,12 @@ namespace Template.Droid
       // by another refresh are not duplicated.
       earnedOffersItems.Clear();
 
-      Template.Droid.R121WebService.BCon _ws1w = new Template.Droid.R121WebService.BCon();
-      _ws1w.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
+      Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
+      _ws.BegingetCompletedPunchcards(subProgramID, Activity1.userID, (iar2) =>
       {
         // A failed call leaves the list emptied above, bound again so no stale rows stay.
         List<R121WebService.offers> _tableData;
-        try { _tableData = _ws1w.EndgetCompletedPunchcards(iar2).ToList(); }
+        try { _tableData = _ws.EndgetCompletedPunchcards(iar2).ToList(); }
         catch { RunOnUiThread(() => earnedOffersListView.Adapter = new EarnedOffersAdapter(this, earnedOffersItems)); return; }
 
         // The service callback runs off the UI thread; list and adapter changes have to be
@@ -803,10 +803,10 @@ namespace Template.Droid
 
     void loadMyRecipes()
     {
-      Template.Droid.R121WebService.BCon _wsIA = new Template.Droid.R121WebService.BCon();
-      _wsIA.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
+      Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
+      _ws.BegingetUserRecipes(Activity1.userID, Activity1.subProgramID, string.Empty, (ar) =>
       {
-        try { _recipeList = _wsIA.EndgetUserRecipes(ar).ToList(); }
+        try { _recipeList = _ws.EndgetUserRecipes(ar).ToList(); }
         catch { return; }
         RunOnUiThread(() =>
         {
@@ -820,12 +820,12 @@ namespace Template.Droid
 
     void loadFavorites()
     {
-      Template.Droid.R121WebService.BCon _wsI = new Template.Droid.R121WebService.BCon();
-      _wsI.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
+      Template.Droid.R121WebService.BCon _ws = new Template.Droid.R121WebService.BCon();
+      _ws.BeginGetFavStoresByID(Activity1.userID, Activity1.subProgramID, (ar) =>
         {
           // A failed call binds the list again, as OnResume may have emptied it.
           List<R121WebService.localstores> _tableData;
-          try { _tableData = _wsI.EndGetFavStoresByID(ar).ToList(); }
+          try { _tableData = _ws.EndGetFavStoresByID(ar).ToList(); }
           catch { RunOnUiThread(() => fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems)); return; }
           RunOnUiThread(() =>
             {
@@ -835,7 +835,7 @@ namespace Template.Droid
               {
                 // textView1 in the favourites container is the empty-state message. It is
                 // hidden when stores come back and shown when none do.
-                _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
+                _favLayout.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Gone;
 
                 for (int i = 0; i < _tableData.Count; i++)
                 {
@@ -849,7 +849,7 @@ namespace Template.Droid
               }
               else
               {
-                _fvc.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
+                _favLayout.FindViewById<TextView>(Resource.Id.textView1).Visibility = ViewStates.Visible;
                 fav_listView.Adapter = new FavoritesAdapter(this, favoriteItems);
               }
             });

@@ -666,9 +666,9 @@ namespace Template.Droid
 				Button btnSearch = FindViewById<Button>(Resource.Id.back_location);
                     Button btnRedeem = FindViewById<Button>(Resource.Id.back_redeem);
 				btnSearch.Visibility = ViewStates.Visible;
-				// Location search is hidden for partner offers and when Activity1.lastTappedLog is
+				// Location search is hidden for partner offers and when Activity1.lastTappedMenuEntry is
 				// 3.
-				if ((isPartner == "True") || Activity1.lastTappedLog==3) {
+				if ((isPartner == "True") || Activity1.lastTappedMenuEntry==3) {
 					btnSearch.Visibility = ViewStates.Gone;
 				}
                     // plu and showRedeem are set to empty when null, so the ToLower call and the

@@ -290,7 +290,7 @@ namespace Template.Droid
                             chooseSpanish();
                         };
 
-                        if (Activity1.SpanishVerison == false)
+                        if (Activity1.SpanishVersion == false)
                         {
                             _spanish.Visibility = ViewStates.Gone;
                         }
@@ -316,10 +316,10 @@ namespace Template.Droid
                         try
                         {
                             
-                            R121WebService.BCon testSubproItem = new R121WebService.BCon();
-                            testSubproItem.BeginGetSubProgramByID(Convert.ToInt16(subProgramID), ar =>
+                            R121WebService.BCon _ws = new R121WebService.BCon();
+                            _ws.BeginGetSubProgramByID(Convert.ToInt16(subProgramID), ar =>
                             {
-                                try { Activity1._subProgram = testSubproItem.EndGetSubProgramByID(ar); }
+                                try { Activity1._subProgram = _ws.EndGetSubProgramByID(ar); }
                                 catch { }
                             }, null);
                         }
@@ -354,7 +354,7 @@ namespace Template.Droid
             builder.Show();
         }
 
-        public void showFilledDataAndConfirm(List<R121WebService.brandDB> _b)
+        public void showFilledDataAndConfirm(List<R121WebService.brandDB> brands)
         {
             var _regUserWZip = LayoutInflater.Inflate(Resource.Layout.LoginToEmail, null);
 
@@ -392,13 +392,13 @@ namespace Template.Droid
 
             try
             {
-                _fNameToEmail.Text = _b[0].FirstName;
-                _lNameToEmail.Text = _b[0].LastName;
-                _address.Text = _b[0].Address1;
-                _cty.Text = _b[0].City;
-                _sta.Text = _b[0].State;
-                _email.Text = _b[0].Email;
-                _cardNumber.Text = _b[0].AccountNum;
+                _fNameToEmail.Text = brands[0].FirstName;
+                _lNameToEmail.Text = brands[0].LastName;
+                _address.Text = brands[0].Address1;
+                _cty.Text = brands[0].City;
+                _sta.Text = brands[0].State;
+                _email.Text = brands[0].Email;
+                _cardNumber.Text = brands[0].AccountNum;
             }
             catch { }
 
@@ -436,7 +436,7 @@ namespace Template.Droid
 
        
 
-        public void getSecurity(List<R121WebService.brandDB> _b)
+        public void getSecurity(List<R121WebService.brandDB> brands)
         {
             Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
 
@@ -449,7 +449,7 @@ namespace Template.Droid
 
                 bool isConfirmed = false;
 
-                if (_b[0].Zip.Trim() == _zip.Trim())
+                if (brands[0].Zip.Trim() == _zip.Trim())
                 {
                     isConfirmed = true;
                 }
@@ -464,7 +464,7 @@ namespace Template.Droid
 
 
 
-                    showFilledDataAndConfirm(_b);
+                    showFilledDataAndConfirm(brands);
                 }
                 else
                 {
@@ -495,21 +495,21 @@ namespace Template.Droid
             builder.SetPositiveButton("Submit", (s, ea) =>
             {
 
-                var test = view.FindViewById<TextView>(Resource.Id.GetCardNumberinput).Text;
+                var cardNumber = view.FindViewById<TextView>(Resource.Id.GetCardNumberinput).Text;
 
-                R121WebService.BCon WebService = new R121WebService.BCon();
+                R121WebService.BCon _ws = new R121WebService.BCon();
 
-                WebService.BegingetBrandDB("AccountNum",  test, "35", iar2 =>
+                _ws.BegingetBrandDB("AccountNum",  cardNumber, "35", iar2 =>
                 {
-                    List<R121WebService.brandDB> _b;
-                    try { _b = WebService.EndgetBrandDB(iar2).ToList(); }
+                    List<R121WebService.brandDB> brands;
+                    try { brands = _ws.EndgetBrandDB(iar2).ToList(); }
                     catch { RunOnUiThread(() => showFailed(null)); return; }
                     RunOnUiThread(() =>
                     {
-                        if (_b.Count > 0)
+                        if (brands.Count > 0)
                         {
 
-                            getSecurity(_b);
+                            getSecurity(brands);
                         }
                         else
                         {
@@ -535,9 +535,9 @@ namespace Template.Droid
         protected override void OnResume()
         {
             // A Register opened to link an account (FromMenu "1") stays up until the user links or leaves.
-            if (Activity1.userID != string.Empty && Activity1.userID != null && Intent.GetStringExtra("FromMenu") != "1" && Activity1.lastTappedLog != 8
-                && Activity1.lastTappedLog != 5 && Activity1.lastTappedLog != 6 && Activity1.lastTappedLog != 13
-                && Activity1.lastTappedLog != 10 && Activity1.lastTappedLog != 11 && Activity1.lastTappedLog != 9)
+            if (Activity1.userID != string.Empty && Activity1.userID != null && Intent.GetStringExtra("FromMenu") != "1" && Activity1.lastTappedMenuEntry != 8
+                && Activity1.lastTappedMenuEntry != 5 && Activity1.lastTappedMenuEntry != 6 && Activity1.lastTappedMenuEntry != 13
+                && Activity1.lastTappedMenuEntry != 10 && Activity1.lastTappedMenuEntry != 11 && Activity1.lastTappedMenuEntry != 9)
             {
 
                 var Activity1Intent = new Intent(BaseContext, typeof(Activity1));
@@ -869,12 +869,12 @@ namespace Template.Droid
 
  
     [Activity(Label = "HomeViewActivity", MainLauncher = false)]
-    public class HomeViewActivity : LinearLayout
+    public class HomeView : LinearLayout
     {
 
         Activity context;
 
-        public HomeViewActivity(Activity context) : base(context) {
+        public HomeView(Activity context) : base(context) {
 			Initialize();
             this.context = context;
         }
@@ -923,7 +923,7 @@ namespace Template.Droid
             view.FindViewById<TextView>(Resource.Id.TextViewDetails).Text = item.Address;
             view.FindViewById<TextView>(Resource.Id.DistanceValue).Text = item.Miles;
 
-            view.FindViewById<ImageView>(Resource.Id.ImageViewLocationPhoto).SetUrlDrawable("http://images.example/Stores/" + item.imageUrl, item.Icon, (long)Activity1.cache_length);
+            view.FindViewById<ImageView>(Resource.Id.ImageViewLocationPhoto).SetUrlDrawable("http://images.example/Stores/" + item.imageUrl, item.Icon, Activity1.cache_length);
 
             return view;
         }
