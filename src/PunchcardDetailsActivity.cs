@@ -63,13 +63,13 @@ namespace Template.Droid
 		int actCount = 0;
 		bool mapStatus;
 		bool locationsStatus;
-		bool ssStatus;
+		bool shoppingListStatus;
 		bool redeemStatus;
-		bool fbStatus;
-		bool btnSS;
-		bool btnStore1;
-		bool btnFeed1;
-		bool ssSS2;
+		bool partnerFeedbackStatus;
+		bool partnerSurveyStatus;
+		bool dealsStatus;
+		bool feedbackStatus;
+		bool surveyStatus;
 		string dailyCode = string.Empty;
 
 		protected override void OnCreate (Bundle bundle)
